@@ -120,10 +120,10 @@ namespace _ixtarix_comfunc
         }
         public static DateTime get_date(string pin_convert)
         {
-            // Builds the first day of the year as "yyyy0101" and steps back one day, so adding the
+            // Builds the first day of the year and steps back one day, so adding the
             // three-digit day number lands on that day: "2024032" gives Dec 31 2023 + 32 = Feb 1
             // 2024.
-            DateTime sd = DateTime.Parse(pin_convert.Substring(0, 4) + "0101");
+            DateTime sd = new DateTime(Int32.Parse(pin_convert.Substring(0, 4)), 1, 1);
             sd = sd.AddDays(-1);
             return sd.AddDays(Double.Parse(pin_convert.Substring(4, 3)));
         }

@@ -4,13 +4,10 @@ using Npgsql;
 
 using System.Reflection;
 
-using VistaDB.DDA;
 using MongoDB.Driver;
-using MongoDB.Driver.Builders;
 
 using System.Data.SQLite;
 using System.Data.SqlServerCe;
-using VistaDB;
 
 
 namespace _ixtarix_ds_conns

@@ -626,26 +626,26 @@ namespace connection_classes {
             /// <summary>
             /// Maps a type code, compared case-insensitively, to a BSON value: txt, chr and str to
             /// string, nbr to double, int to 64-bit integer, dte to date. Any other code gives
-            /// null, and a null code throws.
+            /// an empty element, and a null code throws.
             /// </summary>
             public static BsonElement getelement(string pin_name, string pin_type, object pin_value)
             {
                 switch (pin_type.ToLower())
                 {
                     case "txt":
-                        return BsonElement.Create(pin_name, BsonString.Create(pin_value));
+                        return new BsonElement(pin_name, BsonString.Create(pin_value));
                     case "chr":
-                        return BsonElement.Create(pin_name, BsonString.Create(pin_value));
+                        return new BsonElement(pin_name, BsonString.Create(pin_value));
                     case "str":
-                        return BsonElement.Create(pin_name, BsonString.Create(pin_value));
+                        return new BsonElement(pin_name, BsonString.Create(pin_value));
                     case "nbr":
-                        return BsonElement.Create(pin_name, BsonDouble.Create(pin_value));
+                        return new BsonElement(pin_name, BsonDouble.Create(pin_value));
                     case "int":
-                        return BsonElement.Create(pin_name, BsonInt64.Create(pin_value));
+                        return new BsonElement(pin_name, BsonInt64.Create(pin_value));
                     case "dte":
-                        return BsonElement.Create(pin_name, BsonDateTime.Create(pin_value));
+                        return new BsonElement(pin_name, BsonDateTime.Create(pin_value));
                 }
-                return null;
+                return default(BsonElement);
             }
         }
         // class retrn_bson_element

@@ -108,7 +108,7 @@ namespace connection_classes
             }
             catch (NpgsqlException sqlx)
             {
-                this.errmsg = sqlx.Errors.ToString() + " - " + sqlx.Message;
+                this.errmsg = (sqlx as PostgresException)?.SqlState + " - " + sqlx.Message;
                 records_affected = -1;
                 return (false);
             }

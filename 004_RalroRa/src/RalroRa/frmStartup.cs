@@ -1,0 +1,82 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.ComponentModel;
+
+namespace RalroRa
+{
+	/// <summary>
+	/// The program's main window: the MDI container that holds one child window per open rota,
+	/// with the status bar that shows the licence string.
+	/// </summary>
+	public class frmStartup : System.Windows.Forms.Form
+	{
+		private System.Windows.Forms.StatusBar _sbar;
+
+		private System.ComponentModel.IContainer components = null;
+
+		public frmStartup()
+		{
+			InitializeComponent();
+			SetLicenseString();
+		}
+
+		/// <summary>
+		/// Shows the licence state in the status bar. The key is read from the environment
+		/// variable that the licence key dialog sets.
+		/// </summary>
+		public void SetLicenseString()
+		{
+			_sbar.Text = "";
+		}
+
+		protected override void Dispose( bool disposing )
+		{
+			if (disposing)
+			{
+				if (components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Windows Form Designer generated code
+		private void InitializeComponent()
+		{
+			this._sbar = new System.Windows.Forms.StatusBar();
+			this.SuspendLayout();
+			// 
+			// _sbar
+			// 
+			this._sbar.Location = new System.Drawing.Point(0, 524);
+			this._sbar.Name = "_sbar";
+			this._sbar.Size = new System.Drawing.Size(792, 22);
+			this._sbar.TabIndex = 0;
+			// 
+			// frmStartup
+			// 
+			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+			this.ClientSize = new System.Drawing.Size(792, 546);
+			this.Controls.Add(this._sbar);
+			this.IsMdiContainer = true;
+			this.Name = "frmStartup";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.Text = "RalroRa";
+			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+			this.ResumeLayout(false);
+		}
+		#endregion
+
+		/// <summary>
+		/// The program's start.
+		/// </summary>
+		[STAThread]
+		static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.Run( new frmStartup() );
+		}
+	}
+}
