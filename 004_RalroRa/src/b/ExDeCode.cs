@@ -19,5 +19,14 @@ namespace b {
 				Payload = k.ac(payloadStream);
 			}
 		}
+
+		/// <summary>
+		/// The hidden text with this number. The texts are not part of the source, so the number
+		/// itself comes back as text.
+		/// </summary>
+		internal static string ab(int id)
+		{
+			return id.ToString();
+		}
 	}
 }
