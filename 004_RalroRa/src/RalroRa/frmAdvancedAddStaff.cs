@@ -55,7 +55,7 @@ namespace RalroRa
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
-			label1.Text = RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_Label1aText) + RotaText.Local.Get().RotaLFull + RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_Label1bText);
+			label1.Text = RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Label1aText) + RotaText.Local.Get().RotaLFull + RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Label1bText);
 			_imgs.AddImage(Properties.Resources.Unknown);
 			_imgs.AddImage(Properties.Resources.Staff);
 			_se = RotaData.Session.GetInstance().StaffEngine;
@@ -86,7 +86,7 @@ namespace RalroRa
 				ArrayList		al1	= new ArrayList();
 				// first get a list of the staff ids for staff groups which are already included in the rota and the variant locations
 
-				foreach(RotaData.dsRota2.InclusionRow drei in _re.RotaData.Inclusion.Select(RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter1)))
+				foreach(RotaData.dsRota2.InclusionRow drei in _re.RotaData.Inclusion.Select(RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter1)))
 				{
 					if (drei.FixedPatterns == true)
 					{
@@ -99,7 +99,7 @@ namespace RalroRa
 				}
 				ArrayList		al4	= new ArrayList();
 				ArrayList		al3	= new ArrayList();
-				foreach(RotaData.dsRota2.InclusionRow drei in _re.RotaData.Inclusion.Select(RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter2)))
+				foreach(RotaData.dsRota2.InclusionRow drei in _re.RotaData.Inclusion.Select(RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter2)))
 				{
 					if (drei.FixedPatterns == true)
 					{
@@ -130,14 +130,14 @@ namespace RalroRa
 					}
 					// Gives the number of staff in the group followed by a caption, so a group of
 					// 3 shows "3" plus the caption text.
-					count = this._se.StaffData.Staff.Select(RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter3) + dre.ID).Length.ToString() + RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_GrpStaffCountCat);
+					count = this._se.StaffData.Staff.Select(RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter3) + dre.ID).Length.ToString() + RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_GrpStaffCountCat);
 					
 					XPTable.Models.Row		row1;
 					// Cells are placed by position and must follow the column model order: image,
 					// name, other info, Include, patterns.
 					Cell[] arraycell = new Cell[5];
 					arraycell[0] = new XPTable.Models.Cell("", (Image) _imgs[0]);
-					arraycell[1] = new XPTable.Models.Cell(RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_Group) + dre.Description);
+					arraycell[1] = new XPTable.Models.Cell(RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Group) + dre.Description);
 					arraycell[2] = new XPTable.Models.Cell(count);
 					arraycell[3] = new XPTable.Models.Cell("", check);
 					arraycell[4] = new XPTable.Models.Cell("", chkFP);
@@ -171,16 +171,16 @@ namespace RalroRa
 						grp = this._re.RotaData.Groups.FindByID(dre.GroupID).Description;
 						if (al2.Contains(dre.GroupID))
 						{
-							grp += RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_beingIncluded);
+							grp += RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_beingIncluded);
 						}
 						else if (al1.Contains(dre.GroupID))
 						{
-							grp += RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_beingAlteredFixed);
+							grp += RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_beingAlteredFixed);
 						}
 					}
 					else
 					{
-						grp = RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_NoGroup);
+						grp = RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_NoGroup);
 					}
 
 
@@ -194,9 +194,9 @@ namespace RalroRa
 					{
 						if( grp != string.Empty)
 						{
-							grp += RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_FirstSep);
+							grp += RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_FirstSep);
 						}
-						grp += RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_StartDate) + dre.StartDate.ToShortDateString();
+						grp += RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_StartDate) + dre.StartDate.ToShortDateString();
 						enabled = false;
 					}
 					if (!dre.IsEndDateNull())
@@ -206,9 +206,9 @@ namespace RalroRa
 						{
 							if( grp != string.Empty)
 							{
-								grp += RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_FirstSep);
+								grp += RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_FirstSep);
 							}
-							grp += RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_EndDate) + dre.EndDate.ToShortDateString();
+							grp += RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_EndDate) + dre.EndDate.ToShortDateString();
 							enabled = false;
 						}
 					}
@@ -477,7 +477,7 @@ namespace RalroRa
 			if (_host.RotaEngine.ReadOnly || !(_host.RotaEngine.Syncronised && _host.RotaEngine.IsPartialRota))
 			{
 				// The dialog stays open here because DialogResult is not set.
-				System.Windows.Forms.MessageBox.Show(RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_ReadOnly1), RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_ReadOnly1));
+				System.Windows.Forms.MessageBox.Show(RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_ReadOnly1), RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_ReadOnly1));
 				return;
 			}
 			
@@ -607,7 +607,7 @@ namespace RalroRa
 							if (rstaff.IsGroupIDNull())
 							{
 								// break here, we need to setup this rotastaff's pattern to unique
-								RotaData.dsRota2.RotaStaffRow[] rows = this._re.RotaData.RotaStaff.Select(RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter4) + sid) as RotaData.dsRota2.RotaStaffRow[];
+								RotaData.dsRota2.RotaStaffRow[] rows = this._re.RotaData.RotaStaff.Select(RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter4) + sid) as RotaData.dsRota2.RotaStaffRow[];
 								foreach (RotaData.dsRota2.RotaStaffRow row in rows)
 								{
 									this._re.SetupRotaStaffDay(row);
@@ -622,7 +622,7 @@ namespace RalroRa
 								}								
 							}
 							// our first trip round
-							RotaData.dsRota2.RotaStaffRow[] rows2 = this._re.RotaData.RotaStaff.Select(RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter4) + sid) as RotaData.dsRota2.RotaStaffRow[];
+							RotaData.dsRota2.RotaStaffRow[] rows2 = this._re.RotaData.RotaStaff.Select(RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter4) + sid) as RotaData.dsRota2.RotaStaffRow[];
 							foreach (RotaData.dsRota2.RotaStaffRow row in rows2)
 							{
 								this._re.SetupRotaStaffDay(row);
@@ -662,7 +662,7 @@ namespace RalroRa
 		{
 			if (staffID != null)
 			{
-				DataRow[]	dres	= this._re.RotaData.Inclusion.Select(RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter4) + staffID);
+				DataRow[]	dres	= this._re.RotaData.Inclusion.Select(RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter4) + staffID);
 				if (dres.Length > 0)
 				{
 					return dres[0] as RotaData.dsRota2.InclusionRow;
@@ -671,7 +671,7 @@ namespace RalroRa
 			}
 			else if (groupID != null)
 			{
-				DataRow[] dres = this._re.RotaData.Inclusion.Select(RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter3) + groupID);
+				DataRow[] dres = this._re.RotaData.Inclusion.Select(RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter3) + groupID);
 				if (dres.Length > 0)
 				{
 					return dres[0] as RotaData.dsRota2.InclusionRow;
@@ -686,7 +686,7 @@ namespace RalroRa
 		/// </summary>
 		private void cmdHelp_Click(object sender, System.EventArgs e)
 		{
-			ZalveRen.RotaHelp.ShowHelp(this, ZalveRen.RotaHelp.Pages.Staff, HelpNavigator.KeywordIndex, RotaText.GetRotaText(RotaText.IDs.Advanced_AddStaff_FormTitle));
+			ZalveRen.RotaHelp.ShowHelp(this, ZalveRen.RotaHelp.Pages.Staff, HelpNavigator.KeywordIndex, RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_FormTitle));
 		}
 
 		/// <summary>

@@ -68,7 +68,7 @@ namespace RotaData {
 						
 						foreach (dsRota2.RotaStaffHoursRow rshr in rsr.GetRotaStaffHoursRows()) {
 							if (!rshr.StatusRow.AtWork) continue;
-							if (!rshr[RotaText.Local.Role].Equals(roleID)) continue;
+							if (!rshr["RoleID"].Equals(roleID)) continue;
 							// End is start plus duration, so it may fall on the next day: a start
 							// of 22:30 with 9.5 hours ends at 08:00 the day after.
 							DateTime endthis = rsr.DaysRow.dDate.AddHours (rshr.StartHour).AddMinutes (rshr.StartMinute).AddHours (rshr.Hours);
@@ -119,7 +119,7 @@ namespace RotaData {
 						
 						foreach (dsRota2.RotaStaffHoursRow rshr in rsr.GetRotaStaffHoursRows()) {
 							if (!rshr.StatusRow.AtWork) continue;
-							if (!rshr[RotaText.Local.Role].Equals(roleID)) continue;
+							if (!rshr["RoleID"].Equals(roleID)) continue;
 							DateTime startthis = rsr.DaysRow.dDate.AddHours (rshr.StartHour).AddMinutes (rshr.StartMinute);
 							if (startthis < startNext) {
 								startNext = startthis;

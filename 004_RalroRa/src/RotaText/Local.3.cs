@@ -1,16 +1,6 @@
 using System.Windows.Forms;
 using System.Data;
-using _ixtarix.Filing;
-using v4Comports;
-using v4MiscWidgets;
-using v4Boards;
-using v4tables;
-using HelperControls;
-using Processors;
-using _ixtarix.Message;
-using _ixtarix.Communications.Messages;
 using v4HelperControls;
-using VM.xPort.Ds2xl;
 
 namespace RotaText
 {

@@ -311,11 +311,11 @@ namespace ZalveRen
 			mnuHelp = AddMenu(RotaText.Local.Get().MainMenuManager_AMIT0988);
 				mnuShowHelp = AddMenu(mnuHelp, RotaText.Local.Get().MainMenuManager_AMIT0988, new EventHandler(help));
 				MenuItem mnuSepHelp1 = AddMenu(mnuHelp, "-");
-				MenuItem mnuCysariaOnline = AddMenu(mnuHelp, "Goto " + RotaText.ProductNameExternal + " Online...", new EventHandler(goto_cysaria_online));
-				MenuItem mnuForumOnline = AddMenu(mnuHelp, "Visit " + RotaText.ProductNameExternal + " Forum...", new EventHandler(forum_online));
+				MenuItem mnuCysariaOnline = AddMenu(mnuHelp, "Goto " + RotaText.Local.ProductNameExternal + " Online...", new EventHandler(goto_cysaria_online));
+				MenuItem mnuForumOnline = AddMenu(mnuHelp, "Visit " + RotaText.Local.ProductNameExternal + " Forum...", new EventHandler(forum_online));
 				MenuItem mnuFeedbackOnline = AddMenu(mnuHelp, "Send Feedback...", new EventHandler(feedback_online));
 				MenuItem mnuHelpOnline = AddMenu(mnuHelp, "Online Help...", new EventHandler(help_online));
-				MenuItem mnuBuyOnline = AddMenu(mnuHelp, "Buy " + RotaText.ProductNameExternal + " License Online...", new EventHandler(buy_online));
+				MenuItem mnuBuyOnline = AddMenu(mnuHelp, "Buy " + RotaText.Local.ProductNameExternal + " License Online...", new EventHandler(buy_online));
 				MenuItem mnuLicenseSep = AddMenu(mnuHelp, "-");
 				MenuItem mnuLicenseKey = AddMenu(mnuHelp, "License Key...", new EventHandler(license_key));
 				mnuAbout = AddMenu(mnuHelp, RotaText.Local.Get().MainMenuManager_AMIT0989, new EventHandler(about));

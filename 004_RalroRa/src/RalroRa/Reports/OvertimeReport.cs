@@ -30,7 +30,7 @@ namespace RalroRa.Reports
 		}
 		public OvertimeReport(RotaData.RotaEngine2 re):base()
 		{
-			DocumentName = RalroRa.RotaText.Local.Get().TimesheetReport_Set_manual;
+			DocumentName = RotaText.Local.Get().TimesheetReport_Set_manual;
 			ReportTitle = RotaText.Local.NotImp("Overtime Report");
 			DefaultPageSettings.Landscape=false;
 			EndDate = re.End;

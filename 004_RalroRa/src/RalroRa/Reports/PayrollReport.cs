@@ -65,7 +65,7 @@ namespace RalroRa.Reports
 		}
 		public PayrollReport(RotaData.RotaEngine2 re, bool byWeek,bool	byStaff, bool byDay,int rate, bool UseMonthForWeek):base()
 		{
-			DocumentName = RalroRa.RotaText.Local.Get().TimesheetReport_Set_manual;
+			DocumentName = RotaText.Local.Get().TimesheetReport_Set_manual;
 			// A rate of 2 gives "FixedPay". Any other rate gives "Fixed" plus rate+1, so 0 gives
 			// "Fixed1".
 			ReportTitle = RotaText.Local.NotImp("Fixed"+(rate==2?"Pay":(rate+1).ToString())+"  ");
