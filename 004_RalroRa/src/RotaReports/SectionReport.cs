@@ -7,6 +7,7 @@ namespace RotaReports {
     using System.Drawing;
     using v4HelperControls;
     using RalroRa;
+    using DateAndTimeFormats = RalroRa.DateAndTimeFormats;
 
     public class SectionReport : ReportBase, RalroRa.IReportWithDates {
         protected int SiteID;

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using RotaData;
 using RalroRa;
+using DateAndTimeFormats = RalroRa.DateAndTimeFormats;
 using RotaReports;
 using _ixtarix;
 using VM.xPort.Ds2xl;

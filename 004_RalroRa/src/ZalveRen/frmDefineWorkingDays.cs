@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using RalroRa;
+using DateAndTimeFormats = RalroRa.DateAndTimeFormats;
 using RotaControls;
 using RotaData;
 using RotaText;

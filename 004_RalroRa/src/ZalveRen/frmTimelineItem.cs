@@ -6,6 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using RalroRa;
+using DateAndTimeFormats = RalroRa.DateAndTimeFormats;
 using RotaData;
 using RotaText;
 

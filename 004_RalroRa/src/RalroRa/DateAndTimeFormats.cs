@@ -1,0 +1,79 @@
+using System;
+
+namespace RalroRa
+{
+	/// <summary>
+	/// The date and time formats that the forms and reports print with. They follow two options:
+	/// US dates, and the 12 hour clock. With the 24 hour clock VeryShortTime is "HH:mm", which the
+	/// ruler and the staff level report take as the sign of the 24 hour clock.
+	/// </summary>
+	public class DateAndTimeFormats
+	{
+		public static string ShortTime;
+		public static string VeryShortTime;
+		public static string ShortDate;
+		public static string LongDate;
+		public static string Format_DateTimeDisplay;
+		public static string Format_DayStart = "dddd";
+		public static string CalendarShortDate;
+		public static string CalendarLongDate;
+
+		static DateAndTimeFormats()
+		{
+			RebuildFormats();
+		}
+
+		/// <summary>
+		/// Builds the formats again after the preferences have changed the options. Until the
+		/// session holds the options, both are off: day-first dates and the 24 hour clock.
+		/// </summary>
+		public static void RebuildFormats()
+		{
+			RebuildFormats(false, false);
+		}
+
+		/// <summary>
+		/// usDates is the state of OPT_USDATES. twelveHourClock is the state of OPT_DISABLE12HOUR,
+		/// which the preferences dialog saves from its "12 hour clock" box.
+		/// </summary>
+		public static void RebuildFormats(bool usDates, bool twelveHourClock)
+		{
+			if (twelveHourClock)
+			{
+				ShortTime = "h:mm tt";
+				VeryShortTime = "htt";
+			}
+			else
+			{
+				ShortTime = "HH:mm";
+				VeryShortTime = "HH:mm";
+			}
+
+			if (usDates)
+			{
+				ShortDate = "MM/dd/yyyy";
+				LongDate = "dddd, MMMM d, yyyy";
+				Format_DateTimeDisplay = "MMM d, yyyy";
+				CalendarShortDate = "MM/dd";
+				CalendarLongDate = "MMMM d, yyyy";
+			}
+			else
+			{
+				ShortDate = "dd/MM/yyyy";
+				LongDate = "dddd d MMMM yyyy";
+				Format_DateTimeDisplay = "d MMM yyyy";
+				CalendarShortDate = "dd/MM";
+				CalendarLongDate = "d MMMM yyyy";
+			}
+		}
+
+		/// <summary>
+		/// The time of day at this hour and minute, in ShortTime. Hours from 24 on run into the
+		/// next day, so (24, 30) gives the time of 00:30.
+		/// </summary>
+		public static string GetShortTime(int hour, int minute)
+		{
+			return DateTime.MinValue.AddHours(hour).AddMinutes(minute).ToString(ShortTime);
+		}
+	}
+}
