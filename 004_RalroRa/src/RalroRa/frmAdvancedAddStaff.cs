@@ -56,8 +56,8 @@ namespace RalroRa
 			//
 			InitializeComponent();
 			label1.Text = RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Label1aText) + RotaText.Local.Get().RotaLFull + RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Label1bText);
-			_imgs.AddImage(Properties.Resources.Unknown);
-			_imgs.AddImage(Properties.Resources.Staff);
+			_imgs.AddImage(ZalveRen.Properties.Resources.Unknown);
+			_imgs.AddImage(ZalveRen.Properties.Resources.Staff);
 			_se = RotaData.Session.GetInstance().StaffEngine;
 			_namer = new RalroRa.Reports.NameFormatter(RotaData.Session.GetInstance().StaffNameFormat, RotaData.Session.GetInstance().StaffEngine.StaffData);
 			_host = host;	
