@@ -1,0 +1,10 @@
+namespace ZalveRen
+{
+	/// <summary>
+	/// Command keys that the calendar passes on with CommandKeyPressed.
+	/// </summary>
+	public class TabKeys
+	{
+		public const string EnterComments = "d";
+	}
+}
