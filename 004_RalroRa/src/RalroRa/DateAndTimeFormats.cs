@@ -68,11 +68,14 @@ namespace RalroRa
 		}
 
 		/// <summary>
-		/// The time of day at this hour and minute, in ShortTime. Hours from 24 on run into the
-		/// next day, so (24, 30) gives the time of 00:30.
+		/// The time at this hour and minute, in ShortTime. The 24 hour clock counts on past
+		/// midnight as the ruler does, so (24, 30) gives "24:30"; the 12 hour clock gives
+		/// "12:30 AM".
 		/// </summary>
 		public static string GetShortTime(int hour, int minute)
 		{
+			if (!ShortTime.EndsWith("tt"))
+				return hour.ToString("00") + ":" + minute.ToString("00");
 			return DateTime.MinValue.AddHours(hour).AddMinutes(minute).ToString(ShortTime);
 		}
 	}
