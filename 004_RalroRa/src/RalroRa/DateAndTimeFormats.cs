@@ -20,16 +20,17 @@ namespace RalroRa
 
 		static DateAndTimeFormats()
 		{
-			RebuildFormats();
+			RebuildFormats(false, false);
 		}
 
 		/// <summary>
-		/// Builds the formats again after the preferences have changed the options. Until the
-		/// session holds the options, both are off: day-first dates and the 24 hour clock.
+		/// Builds the formats again from the session's options, when it starts and after the
+		/// preferences have changed them. Before that, day-first dates and the 24 hour clock.
 		/// </summary>
 		public static void RebuildFormats()
 		{
-			RebuildFormats(false, false);
+			RebuildFormats(RotaData.Session.GetInstance().GetOptionState("OPT_USDATES"),
+				RotaData.Session.GetInstance().GetOptionState("OPT_DISABLE12HOUR"));
 		}
 
 		/// <summary>

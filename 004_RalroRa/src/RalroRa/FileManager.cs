@@ -180,7 +180,15 @@ namespace RalroRa
 
         public bool LockData(bool force, ref string getGUID, ref string getFileName)
         {
-            FileInfo cfn = new FileInfo(Session.GetInstance().DataLocation);
+            return LockData(Session.GetInstance().DataLocation, force, ref getGUID, ref getFileName);
+        }
+
+        /// <summary>
+        /// Locks any file as the staff data file is locked, e.g. a rota file.
+        /// </summary>
+        public bool LockData(string dataFile, bool force, ref string getGUID, ref string getFileName)
+        {
+            FileInfo cfn = new FileInfo(dataFile);
             FileInfo[] fils = cfn.Directory.GetFiles(cfn.Name + ".l*");
             string tempStr = null;
             int col = 0;
@@ -261,8 +269,8 @@ namespace RalroRa
             FileStream fs = new FileStream(Filename, FileMode.Open, FileAccess.Read);
             CryptoStream cr = new CryptoStream(fs, new DESCryptoServiceProvider().CreateDecryptor(key, IV), CryptoStreamMode.Read);
 
-            byte[] bytes = new byte[16];
-            cr.Read(bytes, 0, 16);
+            byte[] bytes = new byte[5];
+            cr.Read(bytes, 0, 5);
             if (System.Text.Encoding.ASCII.GetString(bytes).StartsWith("     "))
             {
                 bytes = new byte[36];
@@ -343,7 +351,7 @@ namespace RalroRa
 
             FileStream fs = new FileStream(Filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             long temppos = (long) fs.Read(headbuf, 0, 8);
-            if (System.Text.Encoding.ASCII.GetString(headbuf) == "IXTARIX2000")
+            if (System.Text.Encoding.ASCII.GetString(headbuf) == "IXTARIX2")
                 key = System.Text.Encoding.ASCII.GetBytes("bc234lm1");
             else
                 temppos = fs.Seek(0, SeekOrigin.Begin);

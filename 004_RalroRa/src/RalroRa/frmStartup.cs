@@ -18,16 +18,16 @@ namespace RalroRa
 		public frmStartup()
 		{
 			InitializeComponent();
+			this.Text = RotaText.Local.Get().frmStartup_Text_Text;
 			SetLicenseString();
 		}
 
 		/// <summary>
-		/// Shows the licence state in the status bar. The key is read from the environment
-		/// variable that the licence key dialog sets.
+		/// Refreshes the status bar's text, after the licence key has changed.
 		/// </summary>
 		public void SetLicenseString()
 		{
-			_sbar.Text = "";
+			_sbar.Text = RotaText.Local.Get().frmStartup_Text__sbar;
 		}
 
 		protected override void Dispose( bool disposing )
@@ -70,12 +70,18 @@ namespace RalroRa
 		#endregion
 
 		/// <summary>
-		/// The program's start.
+		/// The program's start: the session loads the options and the static data, and the main
+		/// window opens once the user has logged in. A refused login ends the program.
 		/// </summary>
 		[STAThread]
 		static void Main()
 		{
 			Application.EnableVisualStyles();
+			RotaData.Session.GetInstance();
+			frmLogin login = new frmLogin();
+			DialogResult result = login.ShowDialog();
+			login.Dispose();
+			if (result != DialogResult.OK) return;
 			Application.Run( new frmStartup() );
 		}
 	}

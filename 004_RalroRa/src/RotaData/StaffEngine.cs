@@ -1,6 +1,5 @@
 using System;
 using RotaData;
-using DevComponents.DotNetBar;
 
 namespace RotaData
 {

@@ -2590,6 +2590,10 @@ namespace RotaData {
             
             private global::System.Data.DataColumn columnLastUser;
             
+            private global::System.Data.DataColumn columnPartialRota;
+            
+            private global::System.Data.DataColumn columnFixedPatterns;
+            
             public SettingsDataTable() {
                 this.TableName = "Settings";
                 this.BeginInit();
@@ -2717,6 +2721,18 @@ namespace RotaData {
                 }
             }
             
+            public global::System.Data.DataColumn PartialRotaColumn {
+                get {
+                    return this.columnPartialRota;
+                }
+            }
+            
+            public global::System.Data.DataColumn FixedPatternsColumn {
+                get {
+                    return this.columnFixedPatterns;
+                }
+            }
+            
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2765,6 +2781,8 @@ namespace RotaData {
                 this.columnSaveVersion = base.Columns["SaveVersion"];
                 this.columnTimeStamp = base.Columns["TimeStamp"];
                 this.columnLastUser = base.Columns["LastUser"];
+                this.columnPartialRota = base.Columns["PartialRota"];
+                this.columnFixedPatterns = base.Columns["FixedPatterns"];
             }
             
             private void InitClass() {
@@ -2808,6 +2826,12 @@ namespace RotaData {
                 base.Columns.Add(this.columnTimeStamp);
                 this.columnLastUser = new global::System.Data.DataColumn("LastUser", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLastUser);
+                this.columnPartialRota = new global::System.Data.DataColumn("PartialRota", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartialRota);
+                this.columnFixedPatterns = new global::System.Data.DataColumn("FixedPatterns", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFixedPatterns);
+                this.columnFixedPatterns.DefaultValue = ((bool)(false));
+                this.columnPartialRota.DefaultValue = ((bool)(false));
                 this.columnUseAllowedRoles.DefaultValue = ((bool)(false));
                 this.columnGlobalAccessSet.DefaultValue = ((bool)(false));
                 this.columnGlobalRead.DefaultValue = ((bool)(false));
@@ -6506,6 +6530,50 @@ namespace RotaData {
             
             public void SetLastUserNull() {
                 this[this.tableSettings.LastUserColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool PartialRota {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSettings.PartialRotaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PartialRota\' in table \'Settings\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSettings.PartialRotaColumn] = value;
+                }
+            }
+            
+            public bool IsPartialRotaNull() {
+                return this.IsNull(this.tableSettings.PartialRotaColumn);
+            }
+            
+            public void SetPartialRotaNull() {
+                this[this.tableSettings.PartialRotaColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool FixedPatterns {
+                get {
+                    try {
+                        return ((bool)(this[this.tableSettings.FixedPatternsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FixedPatterns\' in table \'Settings\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableSettings.FixedPatternsColumn] = value;
+                }
+            }
+            
+            public bool IsFixedPatternsNull() {
+                return this.IsNull(this.tableSettings.FixedPatternsColumn);
+            }
+            
+            public void SetFixedPatternsNull() {
+                this[this.tableSettings.FixedPatternsColumn] = global::System.Convert.DBNull;
             }
             
         }

@@ -28,6 +28,8 @@ namespace RotaData {
         
         private StaffGroupsDataTable tableStaffGroups;
         
+        private UsersDataTable tableUsers;
+        
         private EmploymentCategoriesDataTable tableEmploymentCategories;
         
         private EmploymentCategoryDaysDataTable tableEmploymentCategoryDays;
@@ -123,6 +125,14 @@ namespace RotaData {
         public StaffGroupsDataTable StaffGroups {
             get {
                 return this.tableStaffGroups;
+            }
+        }
+        
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public UsersDataTable Users {
+            get {
+                return this.tableUsers;
             }
         }
         
@@ -237,6 +247,10 @@ namespace RotaData {
             if ((this.tableStaffGroups != null)) {
                 this.tableStaffGroups.InitVars();
             }
+            this.tableUsers = ((UsersDataTable)(base.Tables["Users"]));
+            if ((this.tableUsers != null)) {
+                this.tableUsers.InitVars();
+            }
             this.tableEmploymentCategories = ((EmploymentCategoriesDataTable)(base.Tables["EmploymentCategories"]));
             if ((this.tableEmploymentCategories != null)) {
                 this.tableEmploymentCategories.InitVars();
@@ -299,6 +313,8 @@ namespace RotaData {
             base.Tables.Add(this.tableStaffRoles);
             this.tableStaffGroups = new StaffGroupsDataTable();
             base.Tables.Add(this.tableStaffGroups);
+            this.tableUsers = new UsersDataTable();
+            base.Tables.Add(this.tableUsers);
             this.tableEmploymentCategories = new EmploymentCategoriesDataTable();
             base.Tables.Add(this.tableEmploymentCategories);
             this.tableEmploymentCategoryDays = new EmploymentCategoryDaysDataTable();
@@ -2087,6 +2103,108 @@ namespace RotaData {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        public partial class UsersDataTable : global::System.Data.TypedTableBase<UsersRow> {
+            
+            private global::System.Data.DataColumn columnUsername;
+            
+            private global::System.Data.DataColumn columnPassword;
+            
+            private global::System.Data.DataColumn columnUserLevel;
+            
+            public UsersDataTable() {
+                this.TableName = "Users";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            public global::System.Data.DataColumn UsernameColumn {
+                get {
+                    return this.columnUsername;
+                }
+            }
+            
+            public global::System.Data.DataColumn PasswordColumn {
+                get {
+                    return this.columnPassword;
+                }
+            }
+            
+            public global::System.Data.DataColumn UserLevelColumn {
+                get {
+                    return this.columnUserLevel;
+                }
+            }
+            
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            public UsersRow this[int index] {
+                get {
+                    return ((UsersRow)(this.Rows[index]));
+                }
+            }
+            
+            public void AddUsersRow(UsersRow row) {
+                this.Rows.Add(row);
+            }
+            
+            public UsersRow FindByUsername(string Username) {
+                return ((UsersRow)(this.Rows.Find(new object[] {
+                            Username})));
+            }
+            
+            public override global::System.Data.DataTable Clone() {
+                UsersDataTable cln = ((UsersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new UsersDataTable();
+            }
+            
+            internal void InitVars() {
+                this.columnUsername = base.Columns["Username"];
+                this.columnPassword = base.Columns["Password"];
+                this.columnUserLevel = base.Columns["UserLevel"];
+            }
+            
+            private void InitClass() {
+                this.columnUsername = new global::System.Data.DataColumn("Username", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUsername);
+                this.columnPassword = new global::System.Data.DataColumn("Password", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPassword);
+                this.columnUserLevel = new global::System.Data.DataColumn("UserLevel", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUserLevel);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnUsername}, true));
+                this.columnUsername.AllowDBNull = false;
+                this.columnUsername.Unique = true;
+                this.columnPassword.DefaultValue = ((string)(""));
+                this.columnUserLevel.AllowDBNull = false;
+            }
+            
+            public UsersRow NewUsersRow() {
+                return ((UsersRow)(this.NewRow()));
+            }
+            
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new UsersRow(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(UsersRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
         public partial class EmploymentCategoriesDataTable : global::System.Data.TypedTableBase<EmploymentCategoriesRow> {
             
             private global::System.Data.DataColumn columnID;
@@ -2545,6 +2663,8 @@ namespace RotaData {
             
             private global::System.Data.DataColumn columnDescription;
             
+            private global::System.Data.DataColumn columnPattern;
+            
             public WorkingWeekTemplatesDataTable() {
                 this.TableName = "WorkingWeekTemplates";
                 this.BeginInit();
@@ -2561,6 +2681,12 @@ namespace RotaData {
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
+                }
+            }
+            
+            public global::System.Data.DataColumn PatternColumn {
+                get {
+                    return this.columnPattern;
                 }
             }
             
@@ -2599,6 +2725,7 @@ namespace RotaData {
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
                 this.columnDescription = base.Columns["Description"];
+                this.columnPattern = base.Columns["Pattern"];
             }
             
             private void InitClass() {
@@ -2606,6 +2733,8 @@ namespace RotaData {
                 base.Columns.Add(this.columnID);
                 this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDescription);
+                this.columnPattern = new global::System.Data.DataColumn("Pattern", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPattern);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnID}, true));
                 this.columnID.AutoIncrement = true;
@@ -5601,6 +5730,51 @@ namespace RotaData {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        public partial class UsersRow : global::System.Data.DataRow {
+            
+            private UsersDataTable tableUsers;
+            
+            internal UsersRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableUsers = ((UsersDataTable)(this.Table));
+            }
+            
+            public string Username {
+                get {
+                    return ((string)(this[this.tableUsers.UsernameColumn]));
+                }
+                set {
+                    this[this.tableUsers.UsernameColumn] = value;
+                }
+            }
+            
+            public string Password {
+                get {
+                    try {
+                        return ((string)(this[this.tableUsers.PasswordColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Password\' in table \'Users\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableUsers.PasswordColumn] = value;
+                }
+            }
+            
+            public int UserLevel {
+                get {
+                    return ((int)(this[this.tableUsers.UserLevelColumn]));
+                }
+                set {
+                    this[this.tableUsers.UserLevelColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
         public partial class EmploymentCategoriesRow : global::System.Data.DataRow {
             
             private EmploymentCategoriesDataTable tableEmploymentCategories;
@@ -6000,6 +6174,28 @@ namespace RotaData {
             
             public void SetDescriptionNull() {
                 this[this.tableWorkingWeekTemplates.DescriptionColumn] = global::System.Convert.DBNull;
+            }
+            
+            public string Pattern {
+                get {
+                    try {
+                        return ((string)(this[this.tableWorkingWeekTemplates.PatternColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Pattern\' in table \'WorkingWeekTemplates\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableWorkingWeekTemplates.PatternColumn] = value;
+                }
+            }
+            
+            public bool IsPatternNull() {
+                return this.IsNull(this.tableWorkingWeekTemplates.PatternColumn);
+            }
+            
+            public void SetPatternNull() {
+                this[this.tableWorkingWeekTemplates.PatternColumn] = global::System.Convert.DBNull;
             }
             
         }

@@ -38,9 +38,9 @@ namespace RotaText
         private string _fileUsedAfterRestart = "The new data file will be used when the program is next started.";
         private string _nextWeek = "Next Week";
         private string _previousWeek = "Previous Week";
-        private string _session_PasswordChangeError;
+        private string _session_PasswordChangeError = "The old password is not correct.";
         private string _hTMLCopyError = "The style files could not be copied to the export folder";
-        private string _session_PasswordSaveError;
+        private string _session_PasswordSaveError = "The new password could not be saved.";
         private string _on = "on";
         private string _session_LockRetry;
         private string _session_LockDataChanged;
@@ -255,7 +255,7 @@ namespace RotaText
         private string _passwordProtect = "Password Protect";
         private string _globalPageNotes = "These settings say what every user may do with this rota when it is opened without the write password.";
         private string _oneDayView = "1 &Day";
-        private string _enterRotaPassword;
+        private string _enterRotaPassword = "Enter Rota Password";
         private string _replaceStaffPattern;
         private string _noReadPasswordWarningTitle = "No Write Password";
         private string _showAllRoleColors = "Mark invalid roles";
@@ -335,12 +335,12 @@ namespace RotaText
         private string _frmAbsenceReason_Text_Text;
         private string _frmAbsenceReason_Mbox0034;
         private string _frmAbsenceReason_Mbox0034_02;
-        private string _frmChangePassword_Text_label3;
-        private string _frmChangePassword_Text_label2;
-        private string _frmChangePassword_Text_label1;
-        private string _frmChangePassword_S1100910;
-        private string _frmChangePassword_Text_cmdOK;
-        private string _frmChangePassword_Text_Text;
+        private string _frmChangePassword_Text_label3 = "Confirm new password";
+        private string _frmChangePassword_Text_label2 = "New password";
+        private string _frmChangePassword_Text_label1 = "Old password";
+        private string _frmChangePassword_S1100910 = "The new password and its confirmation are not the same.";
+        private string _frmChangePassword_Text_cmdOK = "&OK";
+        private string _frmChangePassword_Text_Text = "Change Password";
         private string _frmColorOptions_Text_label1;
         private string _frmColorOptions_Text_label2;
         private string _frmColorOptions_Text_label3;
@@ -385,13 +385,13 @@ namespace RotaText
         private string _frmGetDate_Text_cmdOk;
         private string _frmGetDate_Text_Text;
         private string _frmLogin_Text_cmdChangePassword = "Change &Password...";
-        private string _frmLogin_Text_cmdOk;
+        private string _frmLogin_Text_cmdOk = "&OK";
         private string _frmLogin_S1100915;
-        private string _frmLogin_Text_label2;
-        private string _frmLogin_Text_label1;
-        private string _frmLogin_Text_Text;
-        private string _frmLogin_Mbox0916;
-        private string _frmLogin_Mbox0916_02;
+        private string _frmLogin_Text_label2 = "Password";
+        private string _frmLogin_Text_label1 = "User name";
+        private string _frmLogin_Text_Text = "Login";
+        private string _frmLogin_Mbox0916 = "The user name or the password is not correct.";
+        private string _frmLogin_Mbox0916_02 = "Login";
         private string _frmMiscMaintenanceForm_S1070001;
         private string _frmMiscMaintenanceForm_S1070002;
         private string _frmMiscMaintenanceForm_S1070003;
@@ -511,8 +511,8 @@ namespace RotaText
         private string _frmStaffMenu_Text_Text = "Staff Menu";
         private string _frmStaffMenu_Mbox0033 = "This staff member cannot be deleted while rotas still use them.";
         private string _frmStaffMenu_Mbox0033_02 = "Staff";
-        private string _frmStartup_Text__sbar;
-        private string _frmStartup_Text_Text;
+        private string _frmStartup_Text__sbar = "Ready";
+        private string _frmStartup_Text_Text = "Staff Rota";
         private string _frmStatus_S1101141;
         private string _frmStatus_S1101142;
         private string _frmStatus_Text_groupBox1;
@@ -737,12 +737,16 @@ namespace RotaText
 
         /// <summary>
         /// The one instance that every form and report reads its texts from. It is made on first
-        /// use and starts with the English texts above.
+        /// use from the English texts above, with the rows of lang.dat laid over them.
         /// </summary>
         public static Local Get()
         {
             if (_local == null)
+            {
                 _local = new Local();
+                foreach (dsLocal.LocalisedTextRow row in new RalroRa.FileManager().GetLangDotDat().LocalisedText)
+                    _local.FillVariables(row);
+            }
             return _local;
         }
 
@@ -3228,6 +3232,108 @@ namespace RotaText
         {
             get {
                 return _writing;
+            }
+        }
+        public string frmLogin_Text_Text
+        {
+            get {
+                return _frmLogin_Text_Text;
+            }
+        }
+        public string frmLogin_Text_label1
+        {
+            get {
+                return _frmLogin_Text_label1;
+            }
+        }
+        public string frmLogin_Text_label2
+        {
+            get {
+                return _frmLogin_Text_label2;
+            }
+        }
+        public string frmLogin_Text_cmdOk
+        {
+            get {
+                return _frmLogin_Text_cmdOk;
+            }
+        }
+        public string frmLogin_Mbox0916
+        {
+            get {
+                return _frmLogin_Mbox0916;
+            }
+        }
+        public string frmLogin_Mbox0916_02
+        {
+            get {
+                return _frmLogin_Mbox0916_02;
+            }
+        }
+        public string frmChangePassword_Text_Text
+        {
+            get {
+                return _frmChangePassword_Text_Text;
+            }
+        }
+        public string frmChangePassword_Text_label1
+        {
+            get {
+                return _frmChangePassword_Text_label1;
+            }
+        }
+        public string frmChangePassword_Text_label2
+        {
+            get {
+                return _frmChangePassword_Text_label2;
+            }
+        }
+        public string frmChangePassword_Text_label3
+        {
+            get {
+                return _frmChangePassword_Text_label3;
+            }
+        }
+        public string frmChangePassword_Text_cmdOK
+        {
+            get {
+                return _frmChangePassword_Text_cmdOK;
+            }
+        }
+        public string frmChangePassword_S1100910
+        {
+            get {
+                return _frmChangePassword_S1100910;
+            }
+        }
+        public string Session_PasswordChangeError
+        {
+            get {
+                return _session_PasswordChangeError;
+            }
+        }
+        public string Session_PasswordSaveError
+        {
+            get {
+                return _session_PasswordSaveError;
+            }
+        }
+        public string frmStartup_Text_Text
+        {
+            get {
+                return _frmStartup_Text_Text;
+            }
+        }
+        public string frmStartup_Text__sbar
+        {
+            get {
+                return _frmStartup_Text__sbar;
+            }
+        }
+        public string EnterRotaPassword
+        {
+            get {
+                return _enterRotaPassword;
             }
         }
     }
