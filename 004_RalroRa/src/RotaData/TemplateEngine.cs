@@ -134,15 +134,20 @@ namespace RotaData
 				sdhr.StaffDaysRow = (dsStaff.StaffDaysRow)day;
 				row = sdhr;
 			}
+			SetItem(row, startHour, startMinute, hours, unpaidHours, status);
+			row["RoleID"] = (roleID == null) ? DBNull.Value : roleID;
+			row.Table.Rows.Add(row);
+			return row;
+		}
+
+		private static void SetItem(DataRow row, int startHour, int startMinute, float hours, float unpaidHours, object status)
+		{
 			row["StartHour"] = startHour;
 			row["StartMinute"] = startMinute;
 			row["Hours"] = hours;
 			row["UnpaidHours"] = unpaidHours;
 			row["PaidHours"] = hours - unpaidHours;
 			row["Status"] = status;
-			row["RoleID"] = (roleID == null) ? DBNull.Value : roleID;
-			row.Table.Rows.Add(row);
-			return row;
 		}
 
 		private static void ClearItems(DataRow day)
@@ -191,12 +196,7 @@ namespace RotaData
 		/// </summary>
 		public void EditTimeLineItem(DataRow hoursRow, int startHour, int startMinute, float hours, float unpaidHours, int status, object roleID)
 		{
-			hoursRow["StartHour"] = startHour;
-			hoursRow["StartMinute"] = startMinute;
-			hoursRow["Hours"] = hours;
-			hoursRow["UnpaidHours"] = unpaidHours;
-			hoursRow["PaidHours"] = hours - unpaidHours;
-			hoursRow["Status"] = status;
+			SetItem(hoursRow, startHour, startMinute, hours, unpaidHours, status);
 			if (roleID != null) hoursRow["RoleID"] = roleID;
 			DayChanged(DayOf(hoursRow));
 		}
