@@ -197,10 +197,9 @@ namespace RotaData
 		internal void AddMRU(string filename)
 		{
 			foreach (dsSettings.MRURow row in _settings.MRU.Select("FileName = '" + filename.Replace("'", "''") + "'"))
-				row.Delete();
-			_settings.MRU.AcceptChanges();
+				_settings.MRU.Rows.Remove(row);
 			while (_settings.MRU.Count >= MRU_LENGTH)
-				_settings.MRU[0].Delete();
+				_settings.MRU.Rows.RemoveAt(0);
 			dsSettings.MRURow added = _settings.MRU.NewMRURow();
 			added.FileName = filename;
 			_settings.MRU.AddMRURow(added);
