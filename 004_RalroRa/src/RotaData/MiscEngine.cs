@@ -103,13 +103,11 @@ namespace RotaData
 		/// </summary>
 		public DataTable GetSimpleStaffListFromRota(object groupID, RotaEngine2 re, bool currentOnly, bool byName)
 		{
-			string filter = (groupID == null) ? "" : (groupID == DBNull.Value) ? "GroupID IS NULL" : "GroupID = " + Convert.ToInt32(groupID);
 			DataTable list = new DataTable("Staff");
 			list.Columns.Add("ID", typeof(int));
 			list.Columns.Add("GroupDescription");
-			foreach (dsRota2.StaffRow staff in re.RotaData.Staff.Select(filter, byName ? "CommonName" : "RowIndex"))
-				if (!currentOnly || staff.IsEndDateNull() || staff.EndDate >= re.Start)
-					list.Rows.Add(new object[] { staff.ID, staff["CommonName"] });
+			foreach (dsRota2.StaffRow staff in re.StaffOfGroup(groupID, currentOnly, byName ? "CommonName" : "RowIndex"))
+				list.Rows.Add(new object[] { staff.ID, staff["CommonName"] });
 			return list;
 		}
 

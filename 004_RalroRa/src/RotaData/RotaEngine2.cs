@@ -433,13 +433,23 @@ namespace RotaData
 			return _selectedStaffGroup == null;
 		}
 
+		/// <summary>
+		/// The rota's staff of a group (null every group, DBNull none), in the order asked for;
+		/// only those who had not left before the rota starts, when asked.
+		/// </summary>
+		internal dsRota2.StaffRow[] StaffOfGroup(object group, bool currentOnly, string sort)
+		{
+			string filter = (group == null) ? "" : (group == DBNull.Value) ? "GroupID IS NULL" : "GroupID = " + Convert.ToInt32(group);
+			DateTime start = Start;
+			ArrayList staff = new ArrayList();
+			foreach (dsRota2.StaffRow row in _data.Staff.Select(filter, sort))
+				if (!currentOnly || row.IsEndDateNull() || row.EndDate >= start) staff.Add(row);
+			return (dsRota2.StaffRow[])staff.ToArray(typeof(dsRota2.StaffRow));
+		}
+
 		public dsRota2.StaffRow[] SelectedStaff
 		{
-			get
-			{
-				string filter = (_selectedStaffGroup == null) ? "" : (_selectedStaffGroup == DBNull.Value) ? "GroupID IS NULL" : "GroupID = " + _selectedStaffGroup;
-				return (dsRota2.StaffRow[])_data.Staff.Select(filter, "CommonName");
-			}
+			get { return StaffOfGroup(_selectedStaffGroup, false, "CommonName"); }
 		}
 
 		/// <summary>
@@ -447,13 +457,7 @@ namespace RotaData
 		/// </summary>
 		public dsRota2.StaffRow[] SelectedCurrentStaff
 		{
-			get
-			{
-				ArrayList current = new ArrayList();
-				foreach (dsRota2.StaffRow staff in SelectedStaff)
-					if (staff.IsEndDateNull() || staff.EndDate >= Start) current.Add(staff);
-				return (dsRota2.StaffRow[])current.ToArray(typeof(dsRota2.StaffRow));
-			}
+			get { return StaffOfGroup(_selectedStaffGroup, true, "CommonName"); }
 		}
 
 		public string SelectedStaffDetail
@@ -580,12 +584,7 @@ namespace RotaData
 			_data.Staff.Clear();
 			AddDays(start, end);
 			CopyLists();
-			if (IsPartialRota)
-				SynchroniseForNewStaff();
-			else
-				foreach (dsStaff.StaffRow staff in StaffData.Staff.Select())
-					if (Employed(staff, start, end)) AddStaff(staff, UsingFixedPatterns);
-			RenumberStaff();
+			SynchroniseStaff();
 			_synchronised = true;
 		}
 
@@ -601,12 +600,7 @@ namespace RotaData
 				_synchronised = GUIDMatch;
 				if (!_synchronised) return true;
 				CopyLists();
-				if (IsPartialRota)
-					SynchroniseForNewStaff();
-				else
-					foreach (dsStaff.StaffRow staff in StaffData.Staff.Select())
-						if (_data.Staff.FindByID(staff.ID) != null || Employed(staff, Start, End)) AddStaff(staff, UsingFixedPatterns);
-				RenumberStaff();
+				SynchroniseStaff();
 				return true;
 			}
 			catch (Exception e)
@@ -615,6 +609,25 @@ namespace RotaData
 				_synchronised = false;
 				return false;
 			}
+		}
+
+		/// <summary>
+		/// Brings the staff up to date: a partial rota's from its Inclusion rows; on a full rota
+		/// each staff member it has, and those employed in its dates, set up from their pattern
+		/// with fixed patterns.
+		/// </summary>
+		private void SynchroniseStaff()
+		{
+			if (IsPartialRota)
+			{
+				SynchroniseForNewStaff();
+				return;
+			}
+			DateTime start = Start;
+			DateTime end = End;
+			foreach (dsStaff.StaffRow staff in StaffData.Staff.Select())
+				if (_data.Staff.FindByID(staff.ID) != null || Employed(staff, start, end)) AddStaff(staff, UsingFixedPatterns);
+			RenumberStaff();
 		}
 
 		public bool Syncronised
@@ -630,12 +643,14 @@ namespace RotaData
 		public void SynchroniseForNewStaff()
 		{
 			Hashtable included = new Hashtable();
+			DateTime start = Start;
+			DateTime end = End;
 			foreach (dsRota2.InclusionRow inclusion in _data.Inclusion)
 			{
 				if (inclusion.RowState == DataRowState.Deleted) continue;
 				string filter = inclusion.IsStaffIDNull() ? "GroupID = " + inclusion.GroupID : "ID = " + inclusion.StaffID;
 				foreach (dsStaff.StaffRow staff in StaffData.Staff.Select(filter))
-					if (Employed(staff, Start, End) && !included.ContainsKey(staff.ID))
+					if (Employed(staff, start, end) && !included.ContainsKey(staff.ID))
 						included[staff.ID] = inclusion.FixedPatterns;
 			}
 			foreach (dsRota2.StaffRow staff in _data.Staff.Select())
@@ -664,7 +679,10 @@ namespace RotaData
 				if (day.dDate < start.Date || day.dDate > end.Date) day.Delete();
 			AddDays(start, end);
 			foreach (dsRota2.StaffRow staff in _data.Staff.Select())
-				if (StaffData.Staff.FindByID(staff.ID) != null) AddStaff(StaffData.Staff.FindByID(staff.ID), fixedPatterns);
+			{
+				dsStaff.StaffRow current = StaffData.Staff.FindByID(staff.ID);
+				if (current != null) AddStaff(current, fixedPatterns);
+			}
 			if (fullRota)
 				ValidateAndSynchronise();
 			else
