@@ -884,6 +884,13 @@ namespace RotaData {
                 return ((StaffRow)(this.NewRow()));
             }
             
+            /// <summary>
+            /// The staff rows that the filter selects, typed as the import's duplicate checks read them.
+            /// </summary>
+            public new StaffRow[] Select(string filterExpression) {
+                return global::System.Array.ConvertAll(base.Select(filterExpression), row => (StaffRow)row);
+            }
+            
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new StaffRow(builder);
             }
