@@ -457,11 +457,11 @@ namespace RalroRa.Rules
             }
             else
             {
-                // With no day status, a Role rule without a specified role claims the day when the
-                // day's template equals _templateID.
+                // With no day status, a Template rule without a specified role claims the day when
+                // the day's template equals _templateID.
                 if (p_day.DayItem.TemplateID != 0)
                 {
-                    if (_type == RuleAppliesTo.Role &&
+                    if (_type == RuleAppliesTo.Template &&
                             _additional != AdditionalInfo.SpecifiedRole)
                     {
                         if (p_day.DayItem.TemplateID == _templateID)
@@ -561,7 +561,7 @@ namespace RalroRa.Rules
             {
                 if (p_day.DayItem.TemplateID != 0)
                 {
-                    if (_type == RuleAppliesTo.Role &&
+                    if (_type == RuleAppliesTo.Template &&
                             _additional != AdditionalInfo.SpecifiedRole)
                     {
                         if (p_day.DayItem.TemplateID == _templateID)

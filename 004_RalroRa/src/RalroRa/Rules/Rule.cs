@@ -35,12 +35,11 @@ namespace RalroRa.Rules
 		{
 			get
 			{
-				if ((this._appliesDetail == RuleAppliesDetail.After) || (this._appliesDetail == RuleAppliesDetail.Between))
+				if ((this._appliesDetail == RuleAppliesDetail.Before) || (this._appliesDetail == RuleAppliesDetail.Between))
 				{
 					return new RuleTime(this._endHour, this._endMinute);
 				}
-				// 0x18 is 24, so any detail other than After and Between spans the whole day,
-				// 00:00 to 24:00.
+				// 0x18 is 24, so any detail other than Before and Between ends at 24:00.
 				return new RuleTime(0x18, 0);
 			}
 		}

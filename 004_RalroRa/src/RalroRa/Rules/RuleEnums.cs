@@ -20,9 +20,9 @@ namespace RalroRa.Rules
     /// numbers, inserting or reordering members changes their meaning, so add new members at the
     /// end.
     /// </summary>
-    public enum RuleType { MustWork, PrefersWork, TotalHours, Percentage, BreaksBetween, DaysOff, Required, MustFollow, DaysOffBefore, DaysOffAfter, ConsecutiveDays }
+    public enum RuleType { MustWork, PrefersWork, TotalHours, Percentage, BreaksBetween, DaysOff, Required, MustFollow, DaysOffBefore, DaysOffAfter, ConsecutiveDays, MaxDaysInARow }
     public enum SubRuleBalanceType { EmployeeCount, EmployeeContractHours }
-    public enum SubRuleCategory { Require, Balance, Favor }
+    public enum SubRuleCategory { Require, Balance, Favor, Allocate }
     public enum SubRuleOrder { Ascending, Descending }
     public enum SubRuleRequirement { Role, EmploymentCategory, Template, Status }
     /// <summary>
@@ -58,7 +58,8 @@ namespace RalroRa.Rules
         IsWorkingNextDay,
         IsWorkingPreviousDay,
         StaffGroup,
-        PayScaleAmount
+        PayScaleAmount,
+        Skill
     }
 #pragma warning restore 1591
 }

@@ -291,7 +291,7 @@ namespace RalroRa.Rules
 
 			///process the staff rules
 
-			DataRow[] staffRules = _profile.Table.DataSet.Tables["StaffRules"].Select("RuleProfileID = " + _profile.ID,"RuleProfileID asc");
+			DataRow[] staffRules = _profile.Table.DataSet.Tables["StaffRules"].Select("ProfileID = " + _profile.ID,"ProfileID asc");
 			foreach(dsRules.StaffRulesRow staffRuleRow in staffRules)
 			{//order of rules must => maxhours, minhoursbetweenwork, continousdaystowork then daysofftorequest
 			 //because we have to exclude the other rules from being factored into the percentages.
@@ -1180,9 +1180,9 @@ namespace RalroRa.Rules
 
 		/// <summary>
 		/// Every requirement on the day re-claims this participant's items after clearing its
-		/// units. If the best result does not comply or covers no hours, its claim is returned to
-		/// the requirement and the claiming repeats. The loop ends when there are no requirements
-		/// or the best result complies with positive hours.
+		/// units. While the best result complies with positive hours, its claim is put on the
+		/// requirement and the claiming repeats. The loop ends when there are no requirements
+		/// or the best result does not comply or covers no hours.
 		/// </summary>
 		public void UpdateRequirements(RuleParticipantDay day)
 		{
@@ -1202,9 +1202,9 @@ namespace RalroRa.Rules
 
 				results.Sort();
 
-				if(!(results[results.Count - 1] as RuleScore).Complies || !((results[results.Count - 1] as RuleScore).AppropriateHours > 0))
+				if((results[results.Count - 1] as RuleScore).Complies && (results[results.Count - 1] as RuleScore).AppropriateHours > 0)
 				{
-					// move the claimed time back onto the requirement
+					// move the claimed time onto the requirement
 					(results[results.Count-1] as RuleScore).RequirementDay.AddRequirementUnits((results[results.Count-1] as RuleScore).AvailableUnits);
 					(results[results.Count-1] as RuleScore).RequirementDay.ClearUnits();
 				}
@@ -1231,9 +1231,9 @@ namespace RalroRa.Rules
 
 				results.Sort();
 
-				if(!(results[results.Count - 1] as RuleScore).Complies || !((results[results.Count - 1] as RuleScore).AppropriateHours > 0))
+				if((results[results.Count - 1] as RuleScore).Complies && (results[results.Count - 1] as RuleScore).AppropriateHours > 0)
 				{
-					// move the claimed time back onto the requirement
+					// move the claimed time onto the requirement
 					(results[results.Count-1] as RuleScore).RequirementDay.AddRequirementUnits((results[results.Count-1] as RuleScore).AvailableUnits);
 					(results[results.Count-1] as RuleScore).RequirementDay.ClearUnits();
 				}
@@ -1249,8 +1249,8 @@ namespace RalroRa.Rules
 			foreach(Rule r in _rules)
 			{
 				// Required rules become requirements covering 00:00 to 24:00 by default. After and
-				// Between take the end from EndTimePeriod, and Before and Between take the start
-				// from StartTimePeriod. Every other rule is attached to each day it applies to.
+				// Between take the start from StartTimePeriod, and Before and Between take the end
+				// from EndTimePeriod. Every other rule is attached to each day it applies to.
 				if(r.Type == RuleType.Required)
 				{
 					RuleTime st = new RuleTime(0,0);
@@ -1258,12 +1258,12 @@ namespace RalroRa.Rules
 
 					if(r.AppliesDetail == RuleAppliesDetail.After || r.AppliesDetail == RuleAppliesDetail.Between)
 					{
-						end = r.EndTimePeriod;
+						st = r.StartTimePeriod;
 					}
 						
 					if(r.AppliesDetail == RuleAppliesDetail.Before || r.AppliesDetail == RuleAppliesDetail.Between)
 					{
-						st		= r.StartTimePeriod;
+						end		= r.EndTimePeriod;
 					}
 
 					Requirement p = new Requirement(st,end,r as AllocationTypeRule);
@@ -1586,7 +1586,7 @@ namespace RalroRa.Rules
 						ssr.IsDefault = false;
 				}
 
-				if(previousShift != 0 && !shr.IsTemplateIDNull())
+				if(previousShift != 0 && !shr.IsDayTemplateIDNull())
 				{
 					ssr.TemplateID = previousShift;
 				}
@@ -1633,11 +1633,13 @@ namespace RalroRa.Rules
 							ssr.IsDefault = false;
 					}
 
-					if(!shr.IsTemplateIDNull())
+					if(!shr.IsDayTemplateIDNull())
 					{
 						ssr.TemplateID		= s.DayItem.TemplateID;
 
-						if(previousShift != 0)
+						// An item of the day's own template is the day's, even when the day
+						// before had the same template.
+						if(previousShift != 0 && previousShift != s.DayItem.TemplateID)
 						{
 							if(shr["DayTemplateID"].Equals(_te.GetDayID(prev)))
 							{

@@ -3,11 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using VotingModel;
-using _ixtarix_comfunc;
-using RalroRa.XmlProcessing;
-
-using cpsdll;
 #endregion
 
 namespace RalroRa.Rules

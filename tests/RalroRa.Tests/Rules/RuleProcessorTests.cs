@@ -1,0 +1,191 @@
+using System;
+using RalroRa.Rules;
+using RalroRa.Tests.Rota;
+using RotaData;
+using Xunit;
+
+namespace RalroRa.Tests.Rules
+{
+	public class RuleProcessorTests : SessionTest
+	{
+		private static readonly DateTime Monday = new DateTime(2024, 3, 4);
+		private readonly Session _session;
+		private readonly dsRules _rules = new dsRules();
+		private readonly dsRules.RuleProfilesRow _profile;
+
+		public RuleProcessorTests(SessionFixture fixture) : base(fixture)
+		{
+			_session = SessionFixture.Restart();
+			_session.FirstDayOfWeek = 1;
+			_profile = _rules.RuleProfiles.AddRuleProfilesRow("Test");
+			dsRules.Settings1Row settings = _rules.Settings1.NewSettings1Row();
+			settings.ProfileID = _profile.ID;
+			foreach (string option in new string[] { "IncludeRestOfGroup", "IncludeEveryone", "ClearScheduleBeforeProcessing", "Speed", "Accuracy", "SameShiftAllWeek",
+				"DaysFromPattern", "KeepFixedPatterns", "UseRandomizedFixedPatterns", "MostExpensive", "MostExperience", "LeastExpensive", "LeastExperience" })
+				settings[option] = false;
+			_rules.Settings1.AddSettings1Row(settings);
+		}
+
+		private int NewRole(string name)
+		{
+			dsStaff.RolesRow role = _session.StaffEngine.StaffData.Roles.NewRolesRow();
+			role.Description = name;
+			_session.StaffEngine.StaffData.Roles.AddRolesRow(role);
+			return role.ID;
+		}
+
+		/// <summary>
+		/// A day template of one working item.
+		/// </summary>
+		private int NewShift(string name, int startHour, float hours)
+		{
+			dsStaff data = _session.StaffEngine.StaffData;
+			dsStaff.DayTemplatesRow template = data.DayTemplates.NewDayTemplatesRow();
+			template.Description = name;
+			data.DayTemplates.AddDayTemplatesRow(template);
+			dsStaff.DayTemplateHoursRow item = data.DayTemplateHours.NewDayTemplateHoursRow();
+			item.DayTemplateID = template.ID;
+			item.StartHour = startHour;
+			item.StartMinute = 0;
+			item.Hours = hours;
+			item.UnpaidHours = 0;
+			item.Status = 1;
+			data.DayTemplateHours.AddDayTemplateHoursRow(item);
+			return template.ID;
+		}
+
+		/// <summary>
+		/// A staff member in the role who works no day of their pattern.
+		/// </summary>
+		private dsStaff.StaffRow NewStaff(string name, int roleID)
+		{
+			dsStaff.StaffRow staff = _session.StaffEngine.GetNewStaff();
+			staff.CommonName = name;
+			staff.StartDate = Monday.AddYears(-1);
+			staff.PatternStartDate = Monday;
+			staff.RoleID = roleID;
+			staff.EmploymentCategoryID = 1;
+			_session.TemplateEngine.SetupStaffDays(_session.StaffEngine.StaffData, staff, 7);
+			staff.PatternLength = 7;
+			return staff;
+		}
+
+		private dsRules.RequirementsRow NewRequirement(int shiftID, object roleID, int required)
+		{
+			dsRules.RequirementsRow requirement = _rules.Requirements.NewRequirementsRow();
+			requirement.ProfileID = _profile.ID;
+			requirement.ShiftID = shiftID;
+			requirement["ShiftRoleID"] = roleID;
+			requirement.Requirement = required;
+			_rules.Requirements.AddRequirementsRow(requirement);
+			return requirement;
+		}
+
+		private static int CountOnShift(RotaEngine2 re, DateTime date, int shiftID, int roleID)
+		{
+			int count = 0;
+			foreach (dsRota2.RotaStaffRow day in re.RotaData.Days.FindBydDate(date).GetRotaStaffRows())
+				if (!day.IsShiftIDNull() && day.ShiftID == shiftID && day.GetRotaStaffHoursRows()[0].RoleID == roleID)
+					count++;
+			return count;
+		}
+
+		[Fact]
+		public void ARunFillsEachDayWithTheStaffTheRequirementsAskFor()
+		{
+			int nurse = NewRole("Nurse");
+			int porter = NewRole("Porter");
+			int early = NewShift("Early", 7, 8F);
+			for (int i = 0; i < 5; i++)
+				NewStaff("Staff " + i, i < 3 ? nurse : porter);
+			NewRequirement(early, nurse, 1);
+			NewRequirement(early, porter, 1);
+			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);
+
+			RuleProcessor processor = new RuleProcessor(re, new TemplateEngine(re), _profile, Monday, Monday.AddDays(6), false);
+			bool completed = false;
+			processor.UpdateComplete += delegate { completed = true; };
+			processor.CheckRequirements();
+
+			Assert.True(completed);
+			for (DateTime date = Monday; date <= Monday.AddDays(6); date = date.AddDays(1))
+			{
+				Assert.Equal(1, CountOnShift(re, date, early, nurse));
+				Assert.Equal(1, CountOnShift(re, date, early, porter));
+			}
+		}
+	
+		private RuleProcessor Run(RotaEngine2 re)
+		{
+			RuleProcessor processor = new RuleProcessor(re, new TemplateEngine(re), _profile, Monday, Monday.AddDays(6), false);
+			processor.CheckRequirements();
+			return processor;
+		}
+
+		[Fact]
+		public void AShiftWithoutARoleIsAskedForOnTheDaysOfTheWeekItNames()
+		{
+			int nurse = NewRole("Nurse");
+			int early = NewShift("Early", 7, 8F);
+			for (int i = 0; i < 4; i++)
+				NewStaff("Staff " + i, nurse);
+			dsRules.RequirementsRow requirement = NewRequirement(early, DBNull.Value, 0);
+			requirement.SetRequirementNull();
+			requirement.Monday = 2;
+			requirement.Wednesday = 1;
+			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);
+
+			Run(re);
+
+			Assert.Equal(2, CountOnShift(re, Monday, early, nurse));
+			Assert.Equal(0, CountOnShift(re, Monday.AddDays(1), early, nurse));
+			Assert.Equal(1, CountOnShift(re, Monday.AddDays(2), early, nurse));
+		}
+
+		[Fact]
+		public void StaffRulesKeepEachStaffMemberToTheirHoursAndDaysOff()
+		{
+			int nurse = NewRole("Nurse");
+			int early = NewShift("Early", 7, 8F);
+			dsStaff.StaffRow[] staff = { NewStaff("Monday off", nurse), NewStaff("B", nurse), NewStaff("C", nurse) };
+			NewRequirement(early, DBNull.Value, 2);
+			dsRules.StaffRulesRow everyone = _rules.StaffRules.NewStaffRulesRow();
+			everyone.ProfileID = _profile.ID;
+			everyone.MaxHours = 24F;
+			_rules.StaffRules.AddStaffRulesRow(everyone);
+			dsRules.StaffRulesRow mondayOff = _rules.StaffRules.NewStaffRulesRow();
+			mondayOff.ProfileID = _profile.ID;
+			mondayOff.StaffID = staff[0].ID;
+			mondayOff.CanWorkMonday = 3;
+			_rules.StaffRules.AddStaffRulesRow(mondayOff);
+			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);
+
+			Run(re);
+
+			// 14 shifts are asked for, and three staff of 24 hours a week can work nine.
+			foreach (dsStaff.StaffRow member in staff)
+				Assert.Equal(3, re.RotaData.RotaStaff.Select("StaffID = " + member.ID + " AND ShiftID = " + early).Length);
+			Assert.True(re.RotaData.RotaStaff.FindByStaffIDDayID(staff[0].ID, re.RotaData.Days.FindBydDate(Monday).ID).IsShiftIDNull());
+		}
+
+		[Fact]
+		public void ACancelledRunStopsBeforeItAllocates()
+		{
+			int nurse = NewRole("Nurse");
+			int early = NewShift("Early", 7, 8F);
+			NewStaff("Staff", nurse);
+			NewRequirement(early, DBNull.Value, 1);
+			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);
+			RuleProcessor processor = new RuleProcessor(re, new TemplateEngine(re), _profile, Monday, Monday.AddDays(6), false);
+			bool cancelled = false;
+			processor.UpdateCancelled += delegate { cancelled = true; };
+
+			processor.UserCancel = true;
+			processor.CheckRequirements();
+
+			Assert.True(cancelled);
+			Assert.False(processor.InProgress);
+			Assert.Equal(0, re.RotaData.RotaStaff.Select("ShiftID = " + early).Length);
+		}
+	}
+}
