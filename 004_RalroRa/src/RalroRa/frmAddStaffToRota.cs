@@ -11,7 +11,6 @@ namespace RalroRa
     using ZalveRen;
 
     using XPTable.Models;
-	using XPTable.Editors;
 
     /// <summary>
 	/// Summary description for frmAddStaffToRota.
