@@ -121,10 +121,10 @@ namespace RotaData
 			{
                 dsStaff.StaffRolesRow mNewRow = _staffData.StaffRoles.NewStaffRolesRow();
 				mNewRow.StaffID = mClonedRow.ID;
-				// Copied through the indexer so that a null RoleID passes over as null.
+				// Copied through the indexer so that a null RoleID or SubGroup passes over as null.
 				mNewRow["RoleID"] = mRow["RoleID"];
 				mNewRow.Primary = mRow.Primary;
-				mNewRow.SubGroup = mRow.SubGroup;
+				mNewRow["SubGroup"] = mRow["SubGroup"];
 				_staffData.StaffRoles.AddStaffRolesRow(mNewRow);
 			}
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using RotaData;
-using RotaConfirm;
 using System.Xml.Xsl;
 
 namespace ZalveRen

@@ -1,0 +1,269 @@
+namespace ZalveRen
+{
+	using System;
+	using System.Data;
+	using System.Drawing;
+	using System.Windows.Forms;
+	using RotaData;
+
+	/// <summary>
+	/// The system details window: the lookup lists of the static data (roles, statuses, absence
+	/// reasons, employment categories, day and week templates, pay scales, staff groups and the
+	/// users with their levels). Pay scales and staff groups are added and edited in their own
+	/// dialogs, the other lists in place. Changes are accepted on closing; Lock shows the lists
+	/// without changing them.
+	/// </summary>
+	public class frmMiscMaintenanceForm : System.Windows.Forms.Form
+	{
+		private static readonly string[][] Lists = new string[][] {
+			new string[] { "Roles", "Roles" },
+			new string[] { "Status", "Statuses" },
+			new string[] { "AbsenceReasons", "Absence reasons" },
+			new string[] { "EmploymentCategories", "Employment categories" },
+			new string[] { "DayTemplates", "Day templates" },
+			new string[] { "WorkingWeekTemplates", "Week templates" },
+			new string[] { "PayScales", "Pay scales" },
+			new string[] { "StaffGroups", "Staff groups" },
+			new string[] { "Users", "Users" } };
+
+		private ListBox lstLists;
+		private DataGridView grid;
+		private Button cmdAdd, cmdEdit, cmdDelete, cmdClose;
+		private StaffEngine _se;
+		private DataTable _table;
+		private bool _locked;
+
+		public frmMiscMaintenanceForm()
+		{
+			_se = Session.GetInstance().StaffEngine;
+			InitializeComponent();
+			if (_se.StaffData.HasChanges())
+				_se.AcceptStaffChanges();
+			foreach (string[] list in Lists)
+				lstLists.Items.Add(list[1]);
+			lstLists.SelectedIndex = 0;
+		}
+
+		/// <summary>
+		/// Shows the list held in the dsStaff table of that name, such as "StaffGroups".
+		/// </summary>
+		public void SelectList(string name)
+		{
+			for (int i = 0; i < Lists.Length; i++)
+				if (string.Compare(Lists[i][0], name, true) == 0)
+					lstLists.SelectedIndex = i;
+		}
+
+		/// <summary>
+		/// Lists can be looked at but not changed; the dialogs open read-only.
+		/// </summary>
+		public void Lock()
+		{
+			_locked = true;
+			cmdAdd.Visible = false;
+			cmdDelete.Visible = false;
+			cmdEdit.Text = "&View";
+			Text += " (read only)";
+			ShowList();
+		}
+
+		private bool OwnDialog
+		{
+			get { return _table is dsStaff.PayScalesDataTable || _table is dsStaff.StaffGroupsDataTable; }
+		}
+
+		private void ShowList()
+		{
+			_table = _se.StaffData.Tables[Lists[lstLists.SelectedIndex][0]];
+			DataView view = new DataView(_table, "", "", DataViewRowState.CurrentRows);
+			view.AllowNew = false;
+			view.AllowDelete = false;
+			grid.Columns.Clear();
+			grid.DataSource = view;
+			grid.ReadOnly = _locked || OwnDialog;
+			foreach (DataGridViewColumn c in grid.Columns)
+				c.ReadOnly = c.DataPropertyName == "ID" || (_table.PrimaryKey.Length > 0 && _table.PrimaryKey[0].ColumnName == c.DataPropertyName && !(_table is dsStaff.UsersDataTable));
+			if (_table is dsStaff.UsersDataTable)
+			{
+				int at = grid.Columns["UserLevel"].Index;
+				grid.Columns.Remove("UserLevel");
+				DataGridViewComboBoxColumn level = new DataGridViewComboBoxColumn();
+				level.DataPropertyName = "UserLevel";
+				level.HeaderText = "UserLevel";
+				level.DataSource = Levels();
+				level.DisplayMember = "Text";
+				level.ValueMember = "Level";
+				grid.Columns.Insert(at, level);
+			}
+			cmdEdit.Visible = OwnDialog;
+			Text = Lists[lstLists.SelectedIndex][1] + (_locked ? " (read only)" : "");
+		}
+
+		private static DataTable Levels()
+		{
+			DataTable levels = new DataTable();
+			levels.Columns.Add("Level", typeof(int));
+			levels.Columns.Add("Text");
+			levels.Rows.Add(new object[] { 0, "Read only" });
+			levels.Rows.Add(new object[] { (int)AccessRoles.UpdateStaff, "Regular" });
+			levels.Rows.Add(new object[] { (int)AccessRoles.BulkDataFunctions, "Administrator" });
+			return levels;
+		}
+
+		private DataRow Selected
+		{
+			get { return grid.CurrentRow == null ? null : ((DataRowView)grid.CurrentRow.DataBoundItem).Row; }
+		}
+
+		/// <summary>
+		/// A new row: through the pay scale or group dialog, else with a free key and a name to
+		/// type over.
+		/// </summary>
+		private void cmdAdd_Click(object sender, EventArgs e)
+		{
+			DataRow row = _table.NewRow();
+			if (_table.Columns.Contains("Description"))
+				row["Description"] = "New";
+			if (_table is dsStaff.StatusDataTable)
+				row["Status"] = NextKey("Status");
+			else if (_table is dsStaff.UsersDataTable)
+			{
+				int n = 1;
+				while (_table.Rows.Find("User" + n) != null) n++;
+				row["Username"] = "User" + n;
+				row["Password"] = "";
+				row["UserLevel"] = 0;
+			}
+			_table.Rows.Add(row);
+			if (OwnDialog && !Edit(row))
+				row.Delete();
+		}
+
+		private int NextKey(string column)
+		{
+			object max = _table.Compute("MAX(" + column + ")", "");
+			return max == DBNull.Value ? 1 : Math.Max(1, (int)max + 1);
+		}
+
+		private bool Edit(DataRow row)
+		{
+			Form dlg;
+			if (row is dsStaff.PayScalesRow)
+			{
+				frmPayScale frm = new frmPayScale((dsStaff.PayScalesRow)row);
+				frm.ReadOnly = _locked;
+				dlg = frm;
+			}
+			else
+			{
+				frmStaffGroup frm = new frmStaffGroup((dsStaff.StaffGroupsRow)row);
+				frm.ReadOnly = _locked;
+				dlg = frm;
+			}
+			bool ok = dlg.ShowDialog(this) == DialogResult.OK;
+			dlg.Dispose();
+			grid.Refresh();
+			return ok;
+		}
+
+		private void cmdEdit_Click(object sender, EventArgs e)
+		{
+			if (Selected != null && OwnDialog)
+				Edit(Selected);
+		}
+
+		/// <summary>
+		/// A role in use by staff stays; another row in use elsewhere is refused by the data.
+		/// </summary>
+		private void cmdDelete_Click(object sender, EventArgs e)
+		{
+			DataRow row = Selected;
+			if (row == null)
+				return;
+			if (row is dsStaff.RolesRow && !_se.CanDeleteStaffRole(((dsStaff.RolesRow)row).ID))
+			{
+				MessageBox.Show(this, "This role is in use by staff and cannot be deleted.", Text);
+				return;
+			}
+			if (MessageBox.Show(this, "Delete the selected item?", Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
+				return;
+			try
+			{
+				row.Delete();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(this, ex.Message, Text);
+			}
+		}
+
+		protected override void OnClosed(EventArgs e)
+		{
+			grid.EndEdit();
+			if (_locked)
+				_se.RejectStaffChanges();
+			else if (_se.StaffData.HasChanges())
+				_se.AcceptStaffChanges();
+			base.OnClosed(e);
+		}
+
+		private void grid_DataError(object sender, DataGridViewDataErrorEventArgs e)
+		{
+			MessageBox.Show(this, e.Exception.Message, Text);
+			e.Cancel = true;
+		}
+
+		private void grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+		{
+			if (_table is dsStaff.UsersDataTable && grid.Columns[e.ColumnIndex].DataPropertyName == "Password" && e.Value != null)
+			{
+				e.Value = new string('*', e.Value.ToString().Length);
+				e.FormattingApplied = true;
+			}
+		}
+
+		private void InitializeComponent()
+		{
+			lstLists = new ListBox();
+			lstLists.SetBounds(6, 6, 150, 330);
+			lstLists.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
+			lstLists.SelectedIndexChanged += delegate { grid.EndEdit(); ShowList(); };
+			grid = new DataGridView();
+			grid.SetBounds(162, 6, 470, 330);
+			grid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			grid.AllowUserToAddRows = false;
+			grid.AllowUserToDeleteRows = false;
+			grid.RowHeadersVisible = false;
+			grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			grid.MultiSelect = false;
+			grid.DataError += new DataGridViewDataErrorEventHandler(grid_DataError);
+			grid.CellFormatting += new DataGridViewCellFormattingEventHandler(grid_CellFormatting);
+			grid.CellDoubleClick += delegate(object s, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) cmdEdit_Click(s, e); };
+			cmdAdd = Button("&Add", 162, new EventHandler(cmdAdd_Click));
+			cmdEdit = Button("&Edit", 240, new EventHandler(cmdEdit_Click));
+			cmdDelete = Button("&Delete", 318, new EventHandler(cmdDelete_Click));
+			cmdClose = Button("&Close", 560, null);
+			cmdClose.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			cmdClose.DialogResult = DialogResult.Cancel;
+			ClientSize = new Size(638, 372);
+			Controls.AddRange(new Control[] { lstLists, grid, cmdAdd, cmdEdit, cmdDelete, cmdClose });
+			CancelButton = cmdClose;
+			MinimizeBox = false;
+			ShowInTaskbar = false;
+			StartPosition = FormStartPosition.CenterParent;
+			Text = "System Details";
+		}
+
+		private Button Button(string text, int x, EventHandler click)
+		{
+			Button b = new Button();
+			b.Name = "cmd" + text.Replace("&", "");
+			b.Text = text;
+			b.SetBounds(x, 342, 72, 23);
+			b.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			if (click != null)
+				b.Click += click;
+			return b;
+		}
+	}
+}

@@ -1,0 +1,131 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using RalroRa.Tests.Rota;
+using RotaData;
+using Xunit;
+using ZalveRen;
+
+namespace RalroRa.Tests.Staff
+{
+	public class StaffTests : SessionTest
+	{
+		private readonly Session _session;
+
+		public StaffTests(SessionFixture fixture) : base(fixture)
+		{
+			_session = SessionFixture.Restart();
+		}
+
+		private dsStaff Data
+		{
+			get { return _session.StaffEngine.StaffData; }
+		}
+
+		private dsStaff.RolesRow Role(string name)
+		{
+			dsStaff.RolesRow role = Data.Roles.NewRolesRow();
+			role.Description = name;
+			Data.Roles.AddRolesRow(role);
+			return role;
+		}
+
+		/// <summary>
+		/// Acts on the first open form of type T, once it shows.
+		/// </summary>
+		internal static void Answer<T>(Action<T> act) where T : Form
+		{
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				T form = Application.OpenForms.OfType<T>().FirstOrDefault();
+				if (form == null || !form.Visible) return;
+				timer.Stop();
+				act(form);
+			};
+			timer.Start();
+		}
+
+		internal static void Click(Form form, string button)
+		{
+			((Button)form.Controls.Find(button, true)[0]).PerformClick();
+		}
+
+		[Fact]
+		public void DuplicatingStaffCopiesTheRecordRolesAndPattern()
+		{
+			dsStaff.RolesRow role = Role("Nurse");
+			dsStaff.StaffRow staff = _session.StaffEngine.GetNewStaff();
+			staff.CommonName = "Ann";
+			Data.StaffRoles.AddStaffRolesRow(staff, role.ID, DateTime.Today, 1);
+			_session.TemplateEngine.AddTimeLineItem(Data.StaffDays.FindByStaffIDDay(staff.ID, 2), 9, 0, 8F, 7.5F, 1, DBNull.Value);
+
+			dsStaff.StaffRow copy = _session.StaffEngine.DuplicateStaff(staff.ID);
+
+			Assert.NotEqual(staff.ID, copy.ID);
+			Assert.Equal("Ann_copy", copy.CommonName);
+			Assert.NotNull(Data.StaffRoles.FindByStaffIDRoleID(copy.ID, role.ID));
+			Assert.Single(Data.StaffDays.FindByStaffIDDay(copy.ID, 2).GetStaffDayHoursRows());
+		}
+
+		[Fact]
+		public void ARoleThatStaffWorkCannotBeDeleted()
+		{
+			dsStaff.RolesRow used = Role("Nurse");
+			dsStaff.RolesRow free = Role("Porter");
+			dsStaff.StaffRow staff = _session.StaffEngine.GetNewStaff();
+			staff.RoleID = used.ID;
+
+			Assert.False(_session.StaffEngine.CanDeleteStaffRole(used.ID));
+			Assert.True(_session.StaffEngine.CanDeleteStaffRole(free.ID));
+		}
+
+		[Fact]
+		public void SystemDetailsAddsAStaffGroupThroughItsDialog()
+		{
+			frmMiscMaintenanceForm form = new frmMiscMaintenanceForm();
+			form.SelectList("StaffGroups");
+			form.Show();
+			Answer<frmStaffGroup>(dlg =>
+			{
+				dlg.Controls.Find("txtGroup", true)[0].Text = "Nights";
+				Click(dlg, "cmdOK");
+			});
+			Click(form, "cmdAdd");
+			form.Close();
+
+			Assert.Contains(Data.StaffGroups, g => g.Description == "Nights");
+			Assert.False(Data.HasChanges());
+		}
+
+		[Fact]
+		public void APayScaleDialogWritesItsRatesBackOnOK()
+		{
+			dsStaff.PayScalesRow scale = Data.PayScales.NewPayScalesRow();
+			Data.PayScales.AddPayScalesRow(scale);
+			frmPayScale dlg = new frmPayScale(scale);
+			dlg.Show();
+			dlg.Controls.Find("txtPayScale", true)[0].Text = "Weekend";
+			dlg.Controls.Find("txtPaidRate", true)[0].Text = "12.5";
+			Click(dlg, "cmdOK");
+
+			Assert.Equal("Weekend", scale.Description);
+			Assert.Equal(12.5m, scale.PaidRate);
+		}
+
+		[Fact]
+		public void ALockedSystemDetailsWindowKeepsNoChange()
+		{
+			frmMiscMaintenanceForm form = new frmMiscMaintenanceForm();
+			form.Lock();
+			form.SelectList("Roles");
+			form.Show();
+			int roles = Data.Roles.Count;
+			Role("Nurse");
+			form.Close();
+
+			Assert.Equal(roles, Data.Roles.Count);
+		}
+	}
+}
