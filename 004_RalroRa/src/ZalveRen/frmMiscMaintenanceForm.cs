@@ -32,6 +32,7 @@ namespace ZalveRen
 		private StaffEngine _se;
 		private DataTable _table;
 		private bool _locked;
+		private TemplateUpdateEngine _updates = new TemplateUpdateEngine();
 
 		public frmMiscMaintenanceForm()
 		{
@@ -42,6 +43,25 @@ namespace ZalveRen
 			foreach (string[] list in Lists)
 				lstLists.Items.Add(list[1]);
 			lstLists.SelectedIndex = 0;
+			_se.StaffData.DayTemplates.RowChanged += new DataRowChangeEventHandler(List_RowChanged);
+			_se.StaffData.Status.RowChanged += new DataRowChangeEventHandler(List_RowChanged);
+			_se.StaffData.EmploymentCategories.RowChanged += new DataRowChangeEventHandler(List_RowChanged);
+		}
+
+		/// <summary>
+		/// Notes a changed day template, status or employment category, for the staff update
+		/// that follows on closing.
+		/// </summary>
+		private void List_RowChanged(object sender, DataRowChangeEventArgs e)
+		{
+			if (e.Action != DataRowAction.Add && e.Action != DataRowAction.Change)
+				return;
+			if (e.Row is dsStaff.DayTemplatesRow)
+				_updates.AddChangedTemplate(((dsStaff.DayTemplatesRow)e.Row).ID);
+			else if (e.Row is dsStaff.StatusRow)
+				_updates.AddChangedStatus(((dsStaff.StatusRow)e.Row).Status);
+			else
+				_updates.AddChangedEmploymentCategory(((dsStaff.EmploymentCategoriesRow)e.Row).ID);
 		}
 
 		/// <summary>
@@ -197,13 +217,26 @@ namespace ZalveRen
 			}
 		}
 
+		/// <summary>
+		/// Keeps the changes, and brings the staff up to date with changed statuses, categories
+		/// and, when the user asks, day templates.
+		/// </summary>
 		protected override void OnClosed(EventArgs e)
 		{
 			grid.EndEdit();
+			_se.StaffData.DayTemplates.RowChanged -= new DataRowChangeEventHandler(List_RowChanged);
+			_se.StaffData.Status.RowChanged -= new DataRowChangeEventHandler(List_RowChanged);
+			_se.StaffData.EmploymentCategories.RowChanged -= new DataRowChangeEventHandler(List_RowChanged);
 			if (_locked)
 				_se.RejectStaffChanges();
-			else if (_se.StaffData.HasChanges())
-				_se.AcceptStaffChanges();
+			else
+			{
+				bool updateStaff = _updates.HasChangedTemplates && MessageBox.Show(this,
+					"Day templates have changed. Update the staff working days that use them?", Text, MessageBoxButtons.YesNo) == DialogResult.Yes;
+				_updates.Process(updateStaff);
+				if (_se.StaffData.HasChanges())
+					_se.AcceptStaffChanges();
+			}
 			base.OnClosed(e);
 		}
 

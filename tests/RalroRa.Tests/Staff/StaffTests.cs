@@ -127,5 +127,51 @@ namespace RalroRa.Tests.Staff
 
 			Assert.Equal(roles, Data.Roles.Count);
 		}
+	
+		[Fact]
+		public void CopyingDaysFromARotaRewritesThePattern()
+		{
+			DateTime monday = new DateTime(2024, 3, 4);
+			_session.FirstDayOfWeek = 1;
+			dsStaff.StaffRow staff = _session.StaffEngine.GetNewStaff();
+			staff.CommonName = "Bea";
+			staff.StartDate = monday.AddYears(-1);
+			staff.PatternStartDate = monday.AddDays(-7);
+			_session.TemplateEngine.AddTimeLineItem(Data.StaffDays.FindByStaffIDDay(staff.ID, 1), 9, 0, 8F, 8F, 1, DBNull.Value);
+			RotaEngine2 re = new RotaEngine2(monday, monday.AddDays(6), false, true, false, false);
+			dsRota2.RotaStaffRow tuesday = re.RotaData.RotaStaff.FindByStaffIDDayID(staff.ID, re.RotaData.Days.FindBydDate(monday.AddDays(1)).ID);
+			new TemplateEngine(re).AddTimeLineItem(tuesday, 7, 0, 6F, 6F, 1, DBNull.Value);
+
+			frmCopyDaysFromRota form = new frmCopyDaysFromRota(re);
+			form.Show();
+			((DateTimePicker)form.Controls["dtpFrom"]).Value = monday.AddDays(1);
+			Click(form, "cmdOK");
+
+			Assert.Equal(monday.AddDays(1), staff.PatternStartDate);
+			Assert.Equal(7, Data.StaffDays.FindByStaffIDDay(staff.ID, 1).GetStaffDayHoursRows().Single().StartHour);
+			Assert.Empty(Data.StaffDays.FindByStaffIDDay(staff.ID, 7).GetStaffDayHoursRows());
+			Assert.False(Data.HasChanges());
+		}
+
+		/// <summary>
+		/// OleDb has no provider under Mono, so the import stops at opening the workbook.
+		/// </summary>
+		[Fact]
+		public void AnImportStopsAtTheWorkbookWithNoChange()
+		{
+			int staff = Data.Staff.Count;
+			string file = System.IO.Path.Combine(Fixture.Folder, "staff.xls");
+			System.IO.File.WriteAllText(file, "");
+			frmExcelImport form = new frmExcelImport();
+			form.Show();
+			form.Controls["txtFile"].Text = file;
+			Click(form, "cmdImport");
+			for (DateTime until = DateTime.Now.AddSeconds(10); !form.Controls["cmdImport"].Enabled && DateTime.Now < until; )
+				Application.DoEvents();
+
+			Assert.StartsWith(Strings.CaptionSourceOpenError, form.Controls["lblStatus"].Text);
+			Assert.Equal(staff, Data.Staff.Count);
+			form.Close();
+		}
 	}
 }
