@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 using System.Windows.Forms;
 using RotaData;
-using _IXTARIX;
 namespace RalroRa
 {
     public enum ExcelFont { Default, Arial }

@@ -51,17 +51,17 @@ namespace RotaText
         private string _saveConflict;
         private string _index = "Index";
         private string _anErrorOccurred;
-        private string _includeRotaByRole;
+        private string _includeRotaByRole = "Include rota by role";
         private string _systemID = "System ID :";
         private string _selectExportLocation = "Select Export Location";
         private string _cancel_text = "Cancel";
-        private string _export;
-        private string _showAbsences;
-        private string _export_DirDoesNotExist;
-        private string _includeTimesheet;
+        private string _export = "Export";
+        private string _showAbsences = "Show absences";
+        private string _export_DirDoesNotExist = "does not exist.";
+        private string _includeTimesheet = "Include timesheet";
         private string _browse = "Change.";
-        private string _exportLocation;
-        private string _exportType;
+        private string _exportLocation = "Export location";
+        private string _exportType = "Export type";
         private string _commonName;
         private string _firstName;
         private string _add;
@@ -72,7 +72,7 @@ namespace RotaText
         private string _totalWork = "Work";
         private string _totalOther = "Other";
         private string _total = "Total";
-        private string _export_TheDirectory;
+        private string _export_TheDirectory = "The folder";
         private string _homePhone;
         private string _surname;
         private string _workPhone;
@@ -1174,6 +1174,54 @@ namespace RotaText
         {
             get {
                 return _selectExportLocation;
+            }
+        }
+        public string Export
+        {
+            get {
+                return _export;
+            }
+        }
+        public string ShowAbsences
+        {
+            get {
+                return _showAbsences;
+            }
+        }
+        public string Export_DirDoesNotExist
+        {
+            get {
+                return _export_DirDoesNotExist;
+            }
+        }
+        public string IncludeTimesheet
+        {
+            get {
+                return _includeTimesheet;
+            }
+        }
+        public string ExportLocation
+        {
+            get {
+                return _exportLocation;
+            }
+        }
+        public string ExportType
+        {
+            get {
+                return _exportType;
+            }
+        }
+        public string Export_TheDirectory
+        {
+            get {
+                return _export_TheDirectory;
+            }
+        }
+        public string IncludeRotaByRole
+        {
+            get {
+                return _includeRotaByRole;
             }
         }
         public string Cancel_Text

@@ -4,8 +4,6 @@ using System.Data;
 using RalroRa;
 using RotaData;
 using VM.xPort;
-using _ixtarix_comfunc;
-using Debug = _ixtarix_comfunc.Debug;
 
 namespace RalroRa.Export
 {
