@@ -308,13 +308,13 @@ namespace RalroRa
 				csv_data.Append("<div id=\"rota-body-staff-record\"><span id=\"rota-body-staff-record-first\">"+name+"</span>");
 				// Day cells are inserted unencoded, so markup prepared in the dataset passes
 				// through. Names are encoded above.
-				csv_data.Append("<span>"+staffWeek["Day1"]+"</span>");
-				csv_data.Append("<span>"+staffWeek["Day2"]+"</span>");
-				csv_data.Append("<span>"+staffWeek["Day3"]+"</span>");
-				csv_data.Append("<span>"+staffWeek["Day4"]+"</span>");
-				csv_data.Append("<span>"+staffWeek["Day5"]+"</span>");
-				csv_data.Append("<span>"+staffWeek["Day6"]+"</span>");
-				csv_data.Append("<span>"+staffWeek["Day7"]+"</span></div>");
+				csv_data.Append("<span>"+staffWeek["WeekDay1"]+"</span>");
+				csv_data.Append("<span>"+staffWeek["WeekDay2"]+"</span>");
+				csv_data.Append("<span>"+staffWeek["WeekDay3"]+"</span>");
+				csv_data.Append("<span>"+staffWeek["WeekDay4"]+"</span>");
+				csv_data.Append("<span>"+staffWeek["WeekDay5"]+"</span>");
+				csv_data.Append("<span>"+staffWeek["WeekDay6"]+"</span>");
+				csv_data.Append("<span>"+staffWeek["WeekDay7"]+"</span></div>");
 				
 			}
 
@@ -461,13 +461,13 @@ namespace RalroRa
 					// encoded.
 					csv_data.Append("<div><span class=\""+roleweek.Style+"\">"+
 						HttpUtility.HtmlEncode(roleweek.Name)+"</span>");
-					csv_data.Append("<span>"+roleweek["Day1"]+"</span>");
-					csv_data.Append("<span>"+roleweek["Day2"]+"</span>");
-					csv_data.Append("<span>"+roleweek["Day3"]+"</span>");
-					csv_data.Append("<span>"+roleweek["Day4"]+"</span>");
-					csv_data.Append("<span>"+roleweek["Day5"]+"</span>");
-					csv_data.Append("<span>"+roleweek["Day6"]+"</span>");
-					csv_data.Append("<span>"+roleweek["Day7"]+"</span>");
+					csv_data.Append("<span>"+roleweek["WeekDay1"]+"</span>");
+					csv_data.Append("<span>"+roleweek["WeekDay2"]+"</span>");
+					csv_data.Append("<span>"+roleweek["WeekDay3"]+"</span>");
+					csv_data.Append("<span>"+roleweek["WeekDay4"]+"</span>");
+					csv_data.Append("<span>"+roleweek["WeekDay5"]+"</span>");
+					csv_data.Append("<span>"+roleweek["WeekDay6"]+"</span>");
+					csv_data.Append("<span>"+roleweek["WeekDay7"]+"</span>");
 					csv_data.Append("</div>");
 				}					
 
@@ -573,7 +573,7 @@ namespace RalroRa
 
 					csv_data.Append("<li id=\"rota-body-staff-record-start\"></li>");
 					csv_data.Append("<div id=\"rota-body-staff-record\"><span id=\"rota-body-staff-record-first\">"+name+"</span>");
-					csv_data.Append("<span>"+staffWeek["Day" + d.ToString()]+"</span></div>");
+					csv_data.Append("<span>"+staffWeek["WeekDay" + d.ToString()]+"</span></div>");
 				
 				}
 
@@ -683,7 +683,7 @@ namespace RalroRa
 					{
 						csv_data.Append("<div><span class=\""+roleweek.Style+"\">"+
 							HttpUtility.HtmlEncode(roleweek.Name)+"</span>");
-						csv_data.Append("<span>"+roleweek["Day" + d.ToString()]+"</span>");
+						csv_data.Append("<span>"+roleweek["WeekDay" + d.ToString()]+"</span>");
 						csv_data.Append("</div>");
 					
 					}					
@@ -1009,7 +1009,7 @@ namespace RalroRa
 				data.Append(@"<a class=""navd"" href=""" + 
 					HttpUtility.UrlPathEncode(fin) + 
 					@""">" +
-					StripDate(fin).ToString("G" + DateAndTimeFormats.LongDate) + 
+					StripDate(fin).ToString(DateAndTimeFormats.LongDate) + 
 					@"</a></div>");
 			}
 

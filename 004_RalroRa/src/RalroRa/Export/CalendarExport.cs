@@ -101,14 +101,15 @@ namespace RalroRa.Export
 			}
 
 			HTMLExportWriter.CheckRequisites(folder);
-			DataRow[] drs = dt.Select(string.Empty,"StaffID ASC, CalendarDate ASC");
+			folder.CreateSubdirectory(re.SystemID);
+			DataRow[] drs = dt.Select(string.Empty,"iD ASC, date ASC");
 
 			for ( int i = 0; i < drs.Length; i ++)
 			{
 				DataRow dr = drs[i];
 				// Rows are sorted by staff, then date. A change of staff or month therefore closes
 				// the current calendar and writes its page before the next one starts.
-				if (dr["StaffID"].ToString() != lastStaffID || (currentMonth != ((DateTime)dr["CalendarDate"]).ToString("yyyyMM")))
+				if (dr["iD"].ToString() != lastStaffID || (currentMonth != ((DateTime)dr["date"]).ToString("yyyyMM")))
 				{
 					if (cal != null)
 					{
@@ -132,10 +133,10 @@ namespace RalroRa.Export
 
 				if (lastStaffID == null)
 				{
-					lastStaffID = dr["StaffID"].ToString();
-					currentMonth = ((DateTime)dr["CalendarDate"]).ToString("yyyyMM");
-					staffName = dr["StaffName"].ToString();
-					staffGroup = dr["StaffGroupID"];
+					lastStaffID = dr["iD"].ToString();
+					currentMonth = ((DateTime)dr["date"]).ToString("yyyyMM");
+					staffName = dr["name"].ToString();
+					staffGroup = dr["group"];
 					cal = new WebCalendar();
 					// The cached XML from an earlier run is loaded first, so days outside this
 					// run's date range keep their shifts. A read failure is published and the
@@ -153,17 +154,17 @@ namespace RalroRa.Export
 					}
 				}
 
-				WebCalendar.CalendarRowsRow row =  cal.CalendarRows.FindByCalendarDate((DateTime)dr["CalendarDate"]);
+				WebCalendar.CalendarRowsRow row =  cal.CalendarRows.FindByCalendarDate((DateTime)dr["date"]);
 				if ( row == null)
 				{
 					row = cal.CalendarRows.NewCalendarRowsRow();
-					row.CalendarDate = (DateTime)dr["CalendarDate"];
+					row.CalendarDate = (DateTime)dr["date"];
 					cal.CalendarRows.AddCalendarRowsRow(row);
 				}
 
 				// Each date holds one text. A later row for the same staff and date overwrites the
 				// earlier one.
-				row["HTML"] = dr["starttime"].ToString() + " to " + dr["endtime"].ToString();
+				row["HTML"] = dr["rota"];
 
 			}	
 			
@@ -291,12 +292,12 @@ namespace RalroRa.Export
 
 			ArrayList filenameList = new ArrayList();
 
-			FileInfo[] months = di.GetFiles( "Index " + system + ".htm");
+			FileInfo[] months = di.GetFiles( "Index ?????? " + system + ".htm");
 			for ( int j = 0; j < months.Length; j ++)
 			{
 				FileInfo fi = months[j];
-				int datePos = fi.Name.IndexOf(" ", 22);
-				string sMonth = fi.Name.Substring(22, datePos-22);
+				int datePos = fi.Name.IndexOf(" ", 6);
+				string sMonth = fi.Name.Substring(6, datePos-6);
 				DateTime month = new DateTime(Convert.ToInt32(sMonth.Substring(0,4)), Convert.ToInt32(sMonth.Substring(4,2)), 1);
 				filenameList.Add (new CalendarFileInfo(sMonth, month.ToString("yyyy-MMMM"), fi.Name));
 			}
