@@ -1106,9 +1106,11 @@ namespace v4HelperControls
 								// Print the group header
 								if(Group == true)
 								{
-									Size = MeasureGroupHeader( pm, GetGroupValue( StartRow ));
+									// Under subgrouping the group header is that of the main group.
+									string HeaderValue = SubGroup ? GetMainGroupValue( StartRow ) : GetGroupValue( StartRow );
+									Size = MeasureGroupHeader( pm, HeaderValue);
 
-									ColumnRow = new ReportRow(GetGroupValue( StartRow ), (int)Size.Height+1, false, false);
+									ColumnRow = new ReportRow(HeaderValue, (int)Size.Height+1, false, false);
 
 									// A group header whose value matches the previous row is a
 									// continuation from an earlier page, and is printed with the
