@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using VM.xPort.Ds2xl;
 using System.Xml.XPath;
 
 namespace RotaData {
@@ -17,7 +16,11 @@ namespace RotaData {
 			PeriodicRota,
 			PeriodicRotaHalfHourly,
 			LevelsByDate,
-			LevelsByDateHalfHourly
+			LevelsByDateHalfHourly,
+			/// <summary>The hourly rota's name for PeriodicRota.</summary>
+			DetailedByDay = PeriodicRota,
+			/// <summary>The half-hourly rota's name for PeriodicRotaHalfHourly.</summary>
+			DetailedByTime = PeriodicRotaHalfHourly
 		}
 
 		/// <summary>

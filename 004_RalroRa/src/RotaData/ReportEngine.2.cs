@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections;
 
-using _ZALVITEC.PCLibrary;
 using RotaData;
 using RalroRa;
 using RalroRa.Reports;
@@ -435,6 +434,7 @@ namespace RotaData
                 dtOut.Columns.Remove("GroupInfo");
             }
 
+            dtOut.TableName = STAFF_LEVEL_DATA;
             dsOut.Tables.Add(dtOut);
 
             return dsOut;

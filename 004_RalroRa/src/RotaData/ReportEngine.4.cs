@@ -54,51 +54,19 @@ namespace RotaData
 				}
 				return dt;
 			}
-			if (type == StaffLevelReportType.PeriodicRota)
+			if (type == StaffLevelReportType.PeriodicRota || type == StaffLevelReportType.PeriodicRotaHalfHourly)
 			{
+				// A row a week and hour (or half hour), keyed on the week reference and the period
+				// number, with the period's times and the staff in it on each day of the week (A1
+				// to A7). The period number orders the rows and is not printed.
 				dt = new DataTable("Section");
-				dt.Columns.Add("Title");
-				dt.Columns.Add("Sort", typeof(int));
-				// Title and Sort together form the key, so each pair can appear only once.
-				dt.PrimaryKey = new DataColumn[] { dt.Columns["Title"], dt.Columns["Sort"] };
-				
+				dt.Columns.Add("PeriodRef");
+				dt.Columns.Add("PeriodDesc");
+				for (int day = 1; day <= 7; day++)
+					dt.Columns.Add("A" + day);
+				dt.Columns.Add("Period", type == StaffLevelReportType.PeriodicRota ? typeof(int) : typeof(float)).ColumnMapping = MappingType.Hidden;
 				dt.Columns.Add("GroupInfo");
-
-				DataColumn dc_Name = dt.Columns.Add("Name");	
-				DataColumn dc_StatusCode = dt.Columns.Add("StatusCode");
-
-				DataColumn dc_StatusDescription = dt.Columns.Add("StatusDescription");
-
-				DataColumn dc_StatusColor = dt.Columns.Add("StatusColor");
-
-				dt.Columns.Add("StatusForeColor");
-				
-				DataColumn dc_PayID = dt.Columns.Add("PayID");
-				DataColumn dc_PayDescription = dt.Columns.Add("PayDescription");
-			
-				return dt;
-			}
-			if (type == StaffLevelReportType.PeriodicRotaHalfHourly)
-			{
-				dt = new DataTable("Section");
-				DataColumn dc_Title = dt.Columns.Add("Title");
-				dt.Columns.Add("Sort", typeof(float));
-				dt.PrimaryKey = new DataColumn[] { dt.Columns["Title"], dt.Columns["Sort"] };
-				
-				dt.Columns.Add("GroupInfo");
-
-				DataColumn dc_Name = dt.Columns.Add("Name");	
-				DataColumn dc_StatusCode = dt.Columns.Add("StatusCode");
-
-				DataColumn dc_StatusDescription = dt.Columns.Add("StatusDescription");
-
-				DataColumn dc_StatusColor = dt.Columns.Add("StatusColor");
-
-				dt.Columns.Add("StatusForeColor");
-				
-				DataColumn dc_PayID = dt.Columns.Add("PayID");
-				DataColumn dc_PayDescription = dt.Columns.Add("PayDescription");
-			
+				dt.PrimaryKey = new DataColumn[] { dt.Columns["PeriodRef"], dt.Columns["Period"] };
 				return dt;
 			}
 			// Other report types return null.

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using RalroRa.Reports;
-using XPTable.Models;
 
 #endregion
 

@@ -704,7 +704,7 @@ namespace RotaData
 						// Rows are matched on WeekCount and on the column's date, formatted with
 						// DB_DATE_FORMAT for the filter expression.
 						DataRow[] days = timeTable.Select("WeekCount = "+weekRow["WeekCount"].ToString()+" AND dDate = '"+
-							((DateTime) weekRow[col+4]).ToString(RotaEngine.DB_DATE_FORMAT)+"'");
+							((DateTime) weekRow[col+4]).ToString(ReportEngine.DB_DATE_FORMAT)+"'");
 
 						foreach(DataRow day in days)
 						{

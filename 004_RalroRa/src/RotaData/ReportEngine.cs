@@ -6,21 +6,12 @@ using System.Xml.Serialization;
 using System.Data;
 using System.Web;
 using System.ComponentModel;
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.Editors;
 using RotaReports;
-using ModulusFE;
-using ModulusFE.SmartValidation;
-using common.sqlserver;
-using ReportLibrary;
 using RalroRa;
 using RalroRa.Export;
 using RalroRa.Reports;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using _ixtarix.wmError;
-using VM.xPort.Serialization.Ms.Excel;
 using RotaData;
 namespace RotaData {
 	public partial class ReportEngine : System.ComponentModel.Component {

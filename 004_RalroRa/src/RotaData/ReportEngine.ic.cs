@@ -3,9 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
-using _ixtarix;
 using RalroRa.Reports;
-using XPTable.Models;
 
 namespace RotaData
 {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using v4HelperControls;
-using _3SComObj;
-using _ixtarix;
 using RotaData;
 using RotaControls;
 using RotaErrors;

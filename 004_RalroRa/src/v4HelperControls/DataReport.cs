@@ -7,7 +7,8 @@ namespace v4HelperControls
 {
 	/// <summary>
 	/// A report that prints the rows of a DataTable: one printed column for each data column from
-	/// HiddenColumnCount on (the GroupByColumn left out unless ShowGroupByColumn), grouped on the
+	/// HiddenColumnCount on (the GroupByColumn left out unless ShowGroupByColumn, and the columns
+	/// mapped as hidden), grouped on the
 	/// value of GroupByColumn, with totals summed over the rows of each group.
 	/// </summary>
 	public class DataReport : ReportBase
@@ -80,7 +81,7 @@ namespace v4HelperControls
 				return;
 			for(int i = HiddenColumnCount; i < _dataSource.Columns.Count; i++)
 			{
-				if(i == GroupByColumn && !ShowGroupByColumn)
+				if((i == GroupByColumn && !ShowGroupByColumn) || _dataSource.Columns[i].ColumnMapping == MappingType.Hidden)
 					continue;
 				_dataColumns.Add(i);
 				Columns.Add(new ReportColumn(_dataSource.Columns[i].Caption));
@@ -185,6 +186,11 @@ namespace v4HelperControls
 			public int Add(ReportColumn column)
 			{
 				return _list.Add(column);
+			}
+
+			public void Remove(ReportColumn column)
+			{
+				_list.Remove(column);
 			}
 		}
 	}

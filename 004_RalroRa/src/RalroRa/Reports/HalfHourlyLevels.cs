@@ -161,7 +161,7 @@ namespace RalroRa.Reports {
 		}
 	}
 
-	public class HalfHourlyLevelsFiltered: HalfHourlyLevels, RalroRa.Reports.IReportWithDates {
+	public class HalfHourlyLevelsFiltered: HalfHourlyLevels, RalroRa.IReportWithDates {
 		/// <summary>
 		/// Covers the engine's whole date range with no role filter, windowed by the site start and
 		/// end.

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
-using RotaReports;
 using v4HelperControls;
 using RotaText;
 using RotaData;
@@ -63,7 +62,7 @@ namespace RalroRa.Reports
 			// Half-hourly runs ask for the by-time breakdown and hourly runs for the by-day one.
 			// _data is kept after this because the weekly footers read its Comments table.
 			_data   = enginer.GetStaffLevelInfo( _re, _startDate, _endDate, (_halfHourly ? RotaData.ReportEngine.StaffLevelReportType.DetailedByTime : RotaData.ReportEngine.StaffLevelReportType.DetailedByDay), _roleFilter, _startWindow, _endWindow );
-			DataSource      = _data.Tables["StaffLevels"];
+			DataSource      = _data.Tables[RotaData.ReportEngine.STAFF_LEVEL_DATA];
 			// Only the engine is disposed here. The returned data set stays in use for the whole
 			// print run.
 			enginer.Dispose();

@@ -7,7 +7,7 @@ namespace RalroRa.Reports
 	/// <summary>
 	/// Overtime report, one page per group. Column 0 holds the group value and is never printed.
 	/// </summary>
-	public class OvertimeReport:v4HelperControls.DataReport,v4HelperControls.IReportWithDates
+	public class OvertimeReport:v4HelperControls.DataReport,RalroRa.IReportWithDates
 	{
 
 		protected override void OnBeginPrint(System.Drawing.Printing.PrintEventArgs e)

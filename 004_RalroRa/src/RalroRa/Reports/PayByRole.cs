@@ -13,7 +13,7 @@ namespace RalroRa.Reports
 	/// Scheduled pay grouped by role, one page per role. Column 0 is the group value and is not
 	/// shown.
 	/// </summary>
-	public class PayByRole :v4HelperControls.DataViewReport,v4HelperControls.IReportWithDates
+	public class PayByRole :v4HelperControls.DataViewReport,RalroRa.IReportWithDates
 	{
 		public PayByRole(RotaData.RotaEngine2 re, int rate):base()
 		{

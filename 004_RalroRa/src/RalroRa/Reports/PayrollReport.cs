@@ -12,7 +12,7 @@ namespace RalroRa.Reports
 	/// Payroll report grouped by column 1. Hidden columns and subgrouping depend on the by-staff,
 	/// by-week and by-day flags.
 	/// </summary>
-	public class PayrollReport:v4HelperControls.DataReport,v4HelperControls.IReportWithDates
+	public class PayrollReport:v4HelperControls.DataReport,RalroRa.IReportWithDates
 	{
 
 		protected override void OnBeginPrint(System.Drawing.Printing.PrintEventArgs e)
@@ -147,7 +147,7 @@ namespace RalroRa.Reports
 			// Reprint is set when a header repeats on a later page, so a "continued" marker is
 			// added.
 			if(Reprint)
-				s = s + "\t "+RotaText.Local.Get().Continued+" "+RotaReports.RightArrow;
+				s = s + "\t "+RotaText.Local.Get().Continued+" "+RotaReports.GenericDefines.RightArrow;
 			StringFormat fmt = new StringFormat();
 			fmt.LineAlignment = StringAlignment.Far;
 			e.Graphics.DrawString(s,new Font(HeaderFont.FontFamily,HeaderFont.Size+2,FontStyle.Bold),Brushes.Black,rect,fmt);
@@ -166,7 +166,7 @@ namespace RalroRa.Reports
 					if(_payrollIncluded)
 						str+=" - "+staffRow[0]["Staff ID"]+"  ";
 					if(Reprint)
-						str+= "\t "+RotaText.Local.Get().Continued+" "+RotaReports.RightArrow;
+						str+= "\t "+RotaText.Local.Get().Continued+" "+RotaReports.GenericDefines.RightArrow;
 					StringFormat fmt = new StringFormat();
 					fmt.LineAlignment=StringAlignment.Center;
 					e.Graphics.DrawString(str,new Font(HeaderFont.FontFamily,HeaderFont.Size+3,FontStyle.Bold),Brushes.Black,rect,fmt);
@@ -194,7 +194,7 @@ namespace RalroRa.Reports
 				s = RotaReports.WeekRefDecoder.GetDescription(GroupValue,_re.FirstDayOfWeek);
 				}
 			if(Reprint)
-				s = s + "\t "+RotaText.Local.Get().Continued+" "+RotaReports.RightArrow;
+				s = s + "\t "+RotaText.Local.Get().Continued+" "+RotaReports.GenericDefines.RightArrow;
 			e.Graphics.DrawString(s,new Font(HeaderFont.FontFamily,HeaderFont.Size+3,FontStyle.Bold),Brushes.Black,rect);
 
 			return;	

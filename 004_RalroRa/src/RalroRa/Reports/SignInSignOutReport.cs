@@ -9,7 +9,7 @@ namespace RalroRa.Reports
 	/// <summary>
 	/// Daily sign-in sheet, one page per day.
 	/// </summary>
-	public class SignInSignOutReport:v4HelperControls.DataViewReport, v4HelperControls.IReportWithDates
+	public class SignInSignOutReport:v4HelperControls.DataViewReport, RalroRa.IReportWithDates
 	{
 
 		protected override void OnBeginPrint(System.Drawing.Printing.PrintEventArgs e)
