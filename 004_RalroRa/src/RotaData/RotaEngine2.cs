@@ -491,7 +491,8 @@ namespace RotaData
 
 		/// <summary>
 		/// Copies a row of the static data over the rota's row with the same key, column by
-		/// column where the names agree; a value is set only when it differs.
+		/// column where the names agree; a value is set only when it differs. The other names
+		/// that a column is read by are computed from it and are not set.
 		/// </summary>
 		private static DataRow CopyRow(DataRow from, DataTable to)
 		{
@@ -501,7 +502,7 @@ namespace RotaData
 			bool added = row == null;
 			if (added) row = to.NewRow();
 			foreach (DataColumn column in to.Columns)
-				if (from.Table.Columns.Contains(column.ColumnName) && !column.AutoIncrement
+				if (from.Table.Columns.Contains(column.ColumnName) && !column.AutoIncrement && column.Expression.Length == 0
 					&& Convert.ToString(row[column], CultureInfo.InvariantCulture) != Convert.ToString(from[column.ColumnName], CultureInfo.InvariantCulture))
 					row[column] = from[column.ColumnName];
 			if (added) to.Rows.Add(row);

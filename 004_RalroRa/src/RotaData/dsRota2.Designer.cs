@@ -406,13 +406,9 @@ namespace RotaData {
             
             private global::System.Data.DataColumn columnstaffpayroll;
             
-            private global::System.Data.DataColumn columnSection;
-            
             private global::System.Data.DataColumn columnActive;
             
             private global::System.Data.DataColumn columnStaffGroup;
-            
-            private global::System.Data.DataColumn columngroupid_fk;
             
             public StaffDataTable() {
                 this.TableName = "Staff";
@@ -595,12 +591,6 @@ namespace RotaData {
                 }
             }
             
-            public global::System.Data.DataColumn SectionColumn {
-                get {
-                    return this.columnSection;
-                }
-            }
-            
             public global::System.Data.DataColumn ActiveColumn {
                 get {
                     return this.columnActive;
@@ -610,12 +600,6 @@ namespace RotaData {
             public global::System.Data.DataColumn StaffGroupColumn {
                 get {
                     return this.columnStaffGroup;
-                }
-            }
-            
-            public global::System.Data.DataColumn groupid_fkColumn {
-                get {
-                    return this.columngroupid_fk;
                 }
             }
             
@@ -681,10 +665,8 @@ namespace RotaData {
                 this.columnworkcode = base.Columns["workcode"];
                 this.columndescription = base.Columns["description"];
                 this.columnstaffpayroll = base.Columns["staffpayroll"];
-                this.columnSection = base.Columns["Section"];
                 this.columnActive = base.Columns["Active"];
                 this.columnStaffGroup = base.Columns["StaffGroup"];
-                this.columngroupid_fk = base.Columns["groupid_fk"];
             }
             
             private void InitClass() {
@@ -746,14 +728,14 @@ namespace RotaData {
                 base.Columns.Add(this.columndescription);
                 this.columnstaffpayroll = new global::System.Data.DataColumn("staffpayroll", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnstaffpayroll);
-                this.columnSection = new global::System.Data.DataColumn("Section", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSection);
+                // The role menus read the default role as "Section": another name for RoleID.
+                base.Columns.Add(new global::System.Data.DataColumn("Section", typeof(int), "RoleID", global::System.Data.MappingType.Element));
                 this.columnActive = new global::System.Data.DataColumn("Active", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnActive);
                 this.columnStaffGroup = new global::System.Data.DataColumn("StaffGroup", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStaffGroup);
-                this.columngroupid_fk = new global::System.Data.DataColumn("groupid_fk", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngroupid_fk);
+                // The HTML exports filter the staff on "groupid_fk": another name for GroupID.
+                base.Columns.Add(new global::System.Data.DataColumn("groupid_fk", typeof(int), "GroupID", global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnID}, true));
                 this.columnID.AllowDBNull = false;
@@ -1266,15 +1248,9 @@ namespace RotaData {
             
             private global::System.Data.DataColumn columnDayTemplateID;
             
-            private global::System.Data.DataColumn columnSection;
-            
             private global::System.Data.DataColumn columnDay;
             
-            private global::System.Data.DataColumn columnrotastaffid_fk;
-            
             private global::System.Data.DataColumn columnhour;
-            
-            private global::System.Data.DataColumn columnRotaStaff;
             
             private global::System.Data.DataColumn columnEntryOrder;
             
@@ -1357,33 +1333,15 @@ namespace RotaData {
                 }
             }
             
-            public global::System.Data.DataColumn SectionColumn {
-                get {
-                    return this.columnSection;
-                }
-            }
-            
             public global::System.Data.DataColumn DayColumn {
                 get {
                     return this.columnDay;
                 }
             }
             
-            public global::System.Data.DataColumn rotastaffid_fkColumn {
-                get {
-                    return this.columnrotastaffid_fk;
-                }
-            }
-            
             public global::System.Data.DataColumn hourColumn {
                 get {
                     return this.columnhour;
-                }
-            }
-            
-            public global::System.Data.DataColumn RotaStaffColumn {
-                get {
-                    return this.columnRotaStaff;
                 }
             }
             
@@ -1438,11 +1396,8 @@ namespace RotaData {
                 this.columnIsDefault = base.Columns["IsDefault"];
                 this.columnTemplateID = base.Columns["TemplateID"];
                 this.columnDayTemplateID = base.Columns["DayTemplateID"];
-                this.columnSection = base.Columns["Section"];
                 this.columnDay = base.Columns["Day"];
-                this.columnrotastaffid_fk = base.Columns["rotastaffid_fk"];
                 this.columnhour = base.Columns["hour"];
-                this.columnRotaStaff = base.Columns["RotaStaff"];
                 this.columnEntryOrder = base.Columns["EntryOrder"];
             }
             
@@ -1471,16 +1426,16 @@ namespace RotaData {
                 base.Columns.Add(this.columnTemplateID);
                 this.columnDayTemplateID = new global::System.Data.DataColumn("DayTemplateID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDayTemplateID);
-                this.columnSection = new global::System.Data.DataColumn("Section", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSection);
+                // The day menu reads an item's role as "Section": another name for RoleID.
+                base.Columns.Add(new global::System.Data.DataColumn("Section", typeof(int), "RoleID", global::System.Data.MappingType.Element));
                 this.columnDay = new global::System.Data.DataColumn("Day", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDay);
-                this.columnrotastaffid_fk = new global::System.Data.DataColumn("rotastaffid_fk", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnrotastaffid_fk);
+                // The HTML exports select a day's items on "rotastaffid_fk": another name for RotaStaffID.
+                base.Columns.Add(new global::System.Data.DataColumn("rotastaffid_fk", typeof(int), "RotaStaffID", global::System.Data.MappingType.Element));
                 this.columnhour = new global::System.Data.DataColumn("hour", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnhour);
-                this.columnRotaStaff = new global::System.Data.DataColumn("RotaStaff", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRotaStaff);
+                // The rota export selects a day's items on "RotaStaff": another name for RotaStaffID.
+                base.Columns.Add(new global::System.Data.DataColumn("RotaStaff", typeof(int), "RotaStaffID", global::System.Data.MappingType.Element));
                 this.columnEntryOrder = new global::System.Data.DataColumn("EntryOrder", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEntryOrder);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
@@ -3575,20 +3530,6 @@ namespace RotaData {
                 }
             }
             
-            public int Section {
-                get {
-                    try {
-                        return ((int)(this[this.tableStaff.SectionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Section\' in table \'Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStaff.SectionColumn] = value;
-                }
-            }
-            
             public bool Active {
                 get {
                     try {
@@ -3614,20 +3555,6 @@ namespace RotaData {
                 }
                 set {
                     this[this.tableStaff.StaffGroupColumn] = value;
-                }
-            }
-            
-            public int groupid_fk {
-                get {
-                    try {
-                        return ((int)(this[this.tableStaff.groupid_fkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'groupid_fk\' in table \'Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStaff.groupid_fkColumn] = value;
                 }
             }
             
@@ -3855,14 +3782,6 @@ namespace RotaData {
                 this[this.tableStaff.staffpayrollColumn] = global::System.Convert.DBNull;
             }
             
-            public bool IsSectionNull() {
-                return this.IsNull(this.tableStaff.SectionColumn);
-            }
-            
-            public void SetSectionNull() {
-                this[this.tableStaff.SectionColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsActiveNull() {
                 return this.IsNull(this.tableStaff.ActiveColumn);
             }
@@ -3877,14 +3796,6 @@ namespace RotaData {
             
             public void SetStaffGroupNull() {
                 this[this.tableStaff.StaffGroupColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool Isgroupid_fkNull() {
-                return this.IsNull(this.tableStaff.groupid_fkColumn);
-            }
-            
-            public void Setgroupid_fkNull() {
-                this[this.tableStaff.groupid_fkColumn] = global::System.Convert.DBNull;
             }
             
             public RotaStaffRow[] GetRotaStaffRows() {
@@ -4697,20 +4608,6 @@ namespace RotaData {
                 }
             }
             
-            public int Section {
-                get {
-                    try {
-                        return ((int)(this[this.tableRotaStaffHours.SectionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Section\' in table \'RotaStaffHours\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRotaStaffHours.SectionColumn] = value;
-                }
-            }
-            
             public int Day {
                 get {
                     try {
@@ -4725,20 +4622,6 @@ namespace RotaData {
                 }
             }
             
-            public int rotastaffid_fk {
-                get {
-                    try {
-                        return ((int)(this[this.tableRotaStaffHours.rotastaffid_fkColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'rotastaffid_fk\' in table \'RotaStaffHours\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRotaStaffHours.rotastaffid_fkColumn] = value;
-                }
-            }
-            
             public int hour {
                 get {
                     try {
@@ -4750,20 +4633,6 @@ namespace RotaData {
                 }
                 set {
                     this[this.tableRotaStaffHours.hourColumn] = value;
-                }
-            }
-            
-            public int RotaStaff {
-                get {
-                    try {
-                        return ((int)(this[this.tableRotaStaffHours.RotaStaffColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'RotaStaff\' in table \'RotaStaffHours\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableRotaStaffHours.RotaStaffColumn] = value;
                 }
             }
             
@@ -4887,14 +4756,6 @@ namespace RotaData {
                 this[this.tableRotaStaffHours.DayTemplateIDColumn] = global::System.Convert.DBNull;
             }
             
-            public bool IsSectionNull() {
-                return this.IsNull(this.tableRotaStaffHours.SectionColumn);
-            }
-            
-            public void SetSectionNull() {
-                this[this.tableRotaStaffHours.SectionColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsDayNull() {
                 return this.IsNull(this.tableRotaStaffHours.DayColumn);
             }
@@ -4903,28 +4764,12 @@ namespace RotaData {
                 this[this.tableRotaStaffHours.DayColumn] = global::System.Convert.DBNull;
             }
             
-            public bool Isrotastaffid_fkNull() {
-                return this.IsNull(this.tableRotaStaffHours.rotastaffid_fkColumn);
-            }
-            
-            public void Setrotastaffid_fkNull() {
-                this[this.tableRotaStaffHours.rotastaffid_fkColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IshourNull() {
                 return this.IsNull(this.tableRotaStaffHours.hourColumn);
             }
             
             public void SethourNull() {
                 this[this.tableRotaStaffHours.hourColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsRotaStaffNull() {
-                return this.IsNull(this.tableRotaStaffHours.RotaStaffColumn);
-            }
-            
-            public void SetRotaStaffNull() {
-                this[this.tableRotaStaffHours.RotaStaffColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsEntryOrderNull() {

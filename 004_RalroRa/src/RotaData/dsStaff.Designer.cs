@@ -447,11 +447,7 @@ namespace RotaData {
             
             private global::System.Data.DataColumn columnSleeping;
             
-            private global::System.Data.DataColumn columnSection;
-            
             private global::System.Data.DataColumn columnSectionID;
-            
-            private global::System.Data.DataColumn columnStaffGroupID;
             
             private global::System.Data.DataColumn columnstaffname;
             
@@ -650,21 +646,9 @@ namespace RotaData {
                 }
             }
             
-            public global::System.Data.DataColumn SectionColumn {
-                get {
-                    return this.columnSection;
-                }
-            }
-            
             public global::System.Data.DataColumn SectionIDColumn {
                 get {
                     return this.columnSectionID;
-                }
-            }
-            
-            public global::System.Data.DataColumn StaffGroupIDColumn {
-                get {
-                    return this.columnStaffGroupID;
                 }
             }
             
@@ -753,7 +737,7 @@ namespace RotaData {
                 this.columnCommonName = base.Columns["CommonName"];
                 this.columnFirstname = base.Columns["Firstname"];
                 this.columnSurname = base.Columns["Surname"];
-                this.columnGroupID = base.Columns["GroupID"];
+                this.columnGroupID = base.Columns["StaffGroupID"];
                 this.columnRoleID = base.Columns["RoleID"];
                 this.columnEmploymentCategoryID = base.Columns["EmploymentCategoryID"];
                 this.columnPayScaleID = base.Columns["PayScaleID"];
@@ -778,9 +762,7 @@ namespace RotaData {
                 this.columnSocialClubSalaryDay = base.Columns["SocialClubSalaryDay"];
                 this.columnSupervisor = base.Columns["Supervisor"];
                 this.columnSleeping = base.Columns["Sleeping"];
-                this.columnSection = base.Columns["Section"];
                 this.columnSectionID = base.Columns["SectionID"];
-                this.columnStaffGroupID = base.Columns["StaffGroupID"];
                 this.columnstaffname = base.Columns["staffname"];
                 this.columnworkcode = base.Columns["workcode"];
                 this.columnaddress2 = base.Columns["address2"];
@@ -800,8 +782,10 @@ namespace RotaData {
                 base.Columns.Add(this.columnFirstname);
                 this.columnSurname = new global::System.Data.DataColumn("Surname", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSurname);
-                this.columnGroupID = new global::System.Data.DataColumn("GroupID", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnGroupID = new global::System.Data.DataColumn("StaffGroupID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGroupID);
+                // The bulk update sets the group as "StaffGroupID", the staff lists filter on "GroupID".
+                base.Columns.Add(new global::System.Data.DataColumn("GroupID", typeof(int), "StaffGroupID", global::System.Data.MappingType.Element));
                 this.columnRoleID = new global::System.Data.DataColumn("RoleID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoleID);
                 this.columnEmploymentCategoryID = new global::System.Data.DataColumn("EmploymentCategoryID", typeof(int), null, global::System.Data.MappingType.Element);
@@ -850,12 +834,10 @@ namespace RotaData {
                 base.Columns.Add(this.columnSupervisor);
                 this.columnSleeping = new global::System.Data.DataColumn("Sleeping", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSleeping);
-                this.columnSection = new global::System.Data.DataColumn("Section", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSection);
+                // The role menus read the default role as "Section": another name for RoleID.
+                base.Columns.Add(new global::System.Data.DataColumn("Section", typeof(int), "RoleID", global::System.Data.MappingType.Element));
                 this.columnSectionID = new global::System.Data.DataColumn("SectionID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSectionID);
-                this.columnStaffGroupID = new global::System.Data.DataColumn("StaffGroupID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnStaffGroupID);
                 this.columnstaffname = new global::System.Data.DataColumn("staffname", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnstaffname);
                 this.columnworkcode = new global::System.Data.DataColumn("workcode", typeof(string), null, global::System.Data.MappingType.Element);
@@ -1109,8 +1091,6 @@ namespace RotaData {
             
             private global::System.Data.DataColumn columnRoleID;
             
-            private global::System.Data.DataColumn columnSection;
-            
             private global::System.Data.DataColumn columnStartTime;
             
             private global::System.Data.DataColumn columnEndTime;
@@ -1185,12 +1165,6 @@ namespace RotaData {
             public global::System.Data.DataColumn RoleIDColumn {
                 get {
                     return this.columnRoleID;
-                }
-            }
-            
-            public global::System.Data.DataColumn SectionColumn {
-                get {
-                    return this.columnSection;
                 }
             }
             
@@ -1284,7 +1258,6 @@ namespace RotaData {
                 this.columnPaidHours = base.Columns["PaidHours"];
                 this.columnStatus = base.Columns["Status"];
                 this.columnRoleID = base.Columns["RoleID"];
-                this.columnSection = base.Columns["Section"];
                 this.columnStartTime = base.Columns["StartTime"];
                 this.columnEndTime = base.Columns["EndTime"];
                 this.columnLocation = base.Columns["Location"];
@@ -1314,8 +1287,8 @@ namespace RotaData {
                 base.Columns.Add(this.columnStatus);
                 this.columnRoleID = new global::System.Data.DataColumn("RoleID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRoleID);
-                this.columnSection = new global::System.Data.DataColumn("Section", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSection);
+                // The day menu reads an item's role as "Section": another name for RoleID.
+                base.Columns.Add(new global::System.Data.DataColumn("Section", typeof(int), "RoleID", global::System.Data.MappingType.Element));
                 this.columnStartTime = new global::System.Data.DataColumn("StartTime", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStartTime);
                 this.columnEndTime = new global::System.Data.DataColumn("EndTime", typeof(string), null, global::System.Data.MappingType.Element);
@@ -3853,20 +3826,6 @@ namespace RotaData {
                 }
             }
             
-            public int Section {
-                get {
-                    try {
-                        return ((int)(this[this.tableStaff.SectionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Section\' in table \'Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStaff.SectionColumn] = value;
-                }
-            }
-            
             public int SectionID {
                 get {
                     try {
@@ -3878,20 +3837,6 @@ namespace RotaData {
                 }
                 set {
                     this[this.tableStaff.SectionIDColumn] = value;
-                }
-            }
-            
-            public int StaffGroupID {
-                get {
-                    try {
-                        return ((int)(this[this.tableStaff.StaffGroupIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'StaffGroupID\' in table \'Staff\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStaff.StaffGroupIDColumn] = value;
                 }
             }
             
@@ -4231,28 +4176,12 @@ namespace RotaData {
                 this[this.tableStaff.SleepingColumn] = global::System.Convert.DBNull;
             }
             
-            public bool IsSectionNull() {
-                return this.IsNull(this.tableStaff.SectionColumn);
-            }
-            
-            public void SetSectionNull() {
-                this[this.tableStaff.SectionColumn] = global::System.Convert.DBNull;
-            }
-            
             public bool IsSectionIDNull() {
                 return this.IsNull(this.tableStaff.SectionIDColumn);
             }
             
             public void SetSectionIDNull() {
                 this[this.tableStaff.SectionIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsStaffGroupIDNull() {
-                return this.IsNull(this.tableStaff.StaffGroupIDColumn);
-            }
-            
-            public void SetStaffGroupIDNull() {
-                this[this.tableStaff.StaffGroupIDColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsstaffnameNull() {
@@ -4685,20 +4614,6 @@ namespace RotaData {
                 }
             }
             
-            public int Section {
-                get {
-                    try {
-                        return ((int)(this[this.tableStaffDayHours.SectionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Section\' in table \'StaffDayHours\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStaffDayHours.SectionColumn] = value;
-                }
-            }
-            
             public string StartTime {
                 get {
                     try {
@@ -4891,14 +4806,6 @@ namespace RotaData {
             
             public void SetRoleIDNull() {
                 this[this.tableStaffDayHours.RoleIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsSectionNull() {
-                return this.IsNull(this.tableStaffDayHours.SectionColumn);
-            }
-            
-            public void SetSectionNull() {
-                this[this.tableStaffDayHours.SectionColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsStartTimeNull() {

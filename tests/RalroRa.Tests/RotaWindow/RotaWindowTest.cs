@@ -1,0 +1,65 @@
+using System;
+using RalroRa.Tests.Rota;
+using RotaData;
+
+namespace RalroRa.Tests.RotaWindow
+{
+	/// <summary>
+	/// A rota of its own for the window's tests: three staff on two patterns (Ann and Bob work
+	/// weekdays, Cat a fortnight), Ann with a role and a group.
+	/// </summary>
+	public abstract class RotaWindowTest : SessionTest
+	{
+		protected static readonly DateTime Monday = new DateTime(2024, 3, 4);
+		protected readonly Session Session;
+		protected readonly int RoleID, GroupID;
+		protected readonly dsStaff.StaffRow Ann, Bob, Cat;
+
+		protected RotaWindowTest(SessionFixture fixture) : base(fixture)
+		{
+			Session = SessionFixture.Restart();
+			Session.FirstDayOfWeek = 1;
+			dsStaff data = Session.StaffEngine.StaffData;
+			dsStaff.RolesRow role = data.Roles.NewRolesRow();
+			role.Description = "Nurse";
+			data.Roles.AddRolesRow(role);
+			RoleID = role.ID;
+			dsStaff.StaffGroupsRow group = data.StaffGroups.NewStaffGroupsRow();
+			group.Description = "Ward";
+			data.StaffGroups.AddStaffGroupsRow(group);
+			GroupID = group.ID;
+			Ann = NewStaff("Ann", 7, RoleID, 1, 2, 3, 4, 5);
+			Ann.GroupID = GroupID;
+			Bob = NewStaff("Bob", 7, DBNull.Value, 1, 2, 3, 4, 5);
+			Cat = NewStaff("Cat", 14, DBNull.Value, 2, 9, 10);
+		}
+
+		/// <summary>
+		/// A new staff member, as the staff list makes one, working 09:00 for 8 hours in the
+		/// given role on the given days of a pattern that starts on a Monday.
+		/// </summary>
+		private dsStaff.StaffRow NewStaff(string name, int patternLength, object role, params int[] workingDays)
+		{
+			dsStaff.StaffRow staff = Session.StaffEngine.GetNewStaff();
+			staff.CommonName = name;
+			staff["RoleID"] = role;
+			staff.StartDate = Monday.AddYears(-1);
+			staff.PatternStartDate = Monday.AddDays(-7);
+			Session.TemplateEngine.SetupStaffDays(Session.StaffEngine.StaffData, staff, patternLength);
+			staff.PatternLength = patternLength;
+			foreach (int day in workingDays)
+				Session.TemplateEngine.AddTimeLineItem(Session.StaffEngine.StaffData.StaffDays.FindByStaffIDDay(staff.ID, day), 9, 0, 8F, 7.5F, 1, role);
+			return staff;
+		}
+
+		protected static RotaEngine2 NewRota()
+		{
+			return new RotaEngine2(Monday, Monday.AddDays(13), true, true, false, false);
+		}
+
+		protected static dsRota2.RotaStaffRow Day(RotaEngine2 re, dsStaff.StaffRow staff, DateTime date)
+		{
+			return re.RotaData.RotaStaff.FindByStaffIDDayID(staff.ID, re.RotaData.Days.FindBydDate(date).ID);
+		}
+	}
+}
