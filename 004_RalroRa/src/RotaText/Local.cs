@@ -710,7 +710,7 @@ namespace RotaText
         private string _gen_Overflow = "(+1)";
         private string _issAllAccAllHomeAll = "Home for the Whole Day";
         private string _l_Average = "Average";
-        private string _l_Free2 = "Free";
+        private string _l_Free2 = "30000000000000.00";
         private string _l_Hours = "Hours";
         private string _l_None = "None";
         private string _l_Over = "Over/Under";

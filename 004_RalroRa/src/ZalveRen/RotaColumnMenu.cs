@@ -1,11 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using vmLibNet;
 using RotaData;
 using RotaControls;
 using RotaText;
-using _3SLibrary.Geekware.Controls;
 
 namespace ZalveRen
 {

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using ZalveRen;
 using RalroRa;
 using RotaData;
-using XPTable.Renderers;
 
 namespace ZalveRen
 {
