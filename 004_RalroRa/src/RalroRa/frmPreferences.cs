@@ -232,8 +232,8 @@ namespace RalroRa
             int idx = cboOpenRota.Items.Add(RotaText.Local.Get().GotoFirstWeek);
             idx = cboOpenRota.Items.Add(RotaText.Local.Get().GotoCurrentWeek);
             idx = cboOpenRota.Items.Add(RotaText.Local.Get().GotoFollowingWeek);
-            // Index 0 Small, 1 Medium, 2 Large. Load maps 8PT to 1 and 10PT to 2, and
-            // LargerFontSize and MaxFontSize map them back.
+            // Index 0 Small, 1 Medium, 2 Large. Load maps OPT_LARGERFONTSIZE to 1 and
+            // OPT_MAXFONTSIZE to 2, and LargerFontSize and MaxFontSize map them back.
             idx = cboReportFontSize.Items.Add(@"Small");
             idx = cboReportFontSize.Items.Add(@"Medium");
             idx = cboReportFontSize.Items.Add(@"Large");
@@ -2163,8 +2163,8 @@ namespace RalroRa
 		}
 
 		/// <summary>
-		/// Options stored under NO-/NOT- keys are loaded negated, so a ticked box means the stored
-		/// flag is unset.
+		/// Each option is read under the key that MainMenuManager.preferences saves it with. The
+		/// ones saved negated are loaded negated, so a ticked box means the stored flag is unset.
 		/// </summary>
 		private void frmPreferences_Load(object sender, System.EventArgs e)
 		{
@@ -2175,143 +2175,143 @@ namespace RalroRa
 			// The box shows the hour after the last visible one: stored 17 shows 18. EndWindow
 			// subtracts the 1 again.
 			EndHour.Value = RotaData.Session.GetInstance().EndHour+1;
-			// The option object must be a boxed int in 1 to 416, or the cast or the Value setter
-			// throws.
-			txtRotaLength.Value = (int)RotaData.Session.GetInstance().GetOptionValueObject("AvailableTableLength");
+			// A stored length must be a boxed int in 1 to 416, or the cast or the Value setter
+			// throws; before the first save the length is 1.
+			txtRotaLength.Value = (int)(RotaData.Session.GetInstance().GetOptionValueObject("OPTION_ROTALENGTH") ?? 1);
 			cboFirstDay.SelectedValue = RotaData.Session.GetInstance().FirstDayOfWeek;
-			chkUpdate.Checked = RotaData.Session.GetInstance().GetOptionState("UPDATE-STAFF");
-			chkSynchronise.Checked = RotaData.Session.GetInstance().GetOptionState("SYNC-ROTA");
+			chkUpdate.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_UPDATEFROMROTA");
+			chkSynchronise.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_AUTOUPDATEROTA");
 			
-			chkPromptOnOld.Checked = !RotaData.Session.GetInstance().GetOptionState("NOPROMPT-OLD");
-			chkNeverSyncOld.Checked = RotaData.Session.GetInstance().GetOptionState("NOSYNC-OLD");
+			chkPromptOnOld.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_PROMPTONOLD");
+			chkNeverSyncOld.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_NEVERSYNCONOLD");
 			
-			// OPEN-CURRENT-WEEK is tested first, so if both flags are set, current week wins.
-			if(RotaData.Session.GetInstance().GetOptionState("OPEN-CURRENT-WEEK"))
+			// OPT_OPENCURRENTWEEK is tested first, so if both flags are set, current week wins.
+			if(RotaData.Session.GetInstance().GetOptionState("OPT_OPENCURRENTWEEK"))
 				cboOpenRota.SelectedIndex=1;
-			else if(RotaData.Session.GetInstance().GetOptionState("OPEN-NEXT"))
+			else if(RotaData.Session.GetInstance().GetOptionState("OPT_OPENNEXTWEEK"))
 				cboOpenRota.SelectedIndex=2;
 			else
 				cboOpenRota.SelectedIndex=0;
 
-			// 10PT is tested before 8PT, so Large wins if both are set.
-			if(RotaData.Session.GetInstance().GetOptionState("10PT"))
+			// OPT_MAXFONTSIZE is tested before OPT_LARGERFONTSIZE, so Large wins if both are set.
+			if(RotaData.Session.GetInstance().GetOptionState("OPT_MAXFONTSIZE"))
 				cboReportFontSize.SelectedIndex=2;
-			else if(RotaData.Session.GetInstance().GetOptionState("8PT"))
+			else if(RotaData.Session.GetInstance().GetOptionState("OPT_LARGERFONTSIZE"))
 				cboReportFontSize.SelectedIndex=1;
 			else
 				cboReportFontSize.SelectedIndex=0;
 
 			// Stored values outside 0 to 12 are ignored, and the combo keeps the row the binding
 			// already selected.
-			int defSort = RotaData.Session.GetInstance().GetOptionValueInt("DEFAULT-SORT",0);
+			int defSort = RotaData.Session.GetInstance().GetOptionValueInt("OPT_ROTASORTORDER",0);
 			if(defSort>=0 && defSort<=12)
 				cboDefaultSort.SelectedValue = defSort;
 
 			// Falls back to 5 when no value is stored.
-			int defPattern = RotaData.Session.GetInstance().GetOptionValueInt("DEFAULT-PATTERN",5);
+			int defPattern = RotaData.Session.GetInstance().GetOptionValueInt("OPT_ROTASPLITBY",5);
 			if(defPattern>=0 &&defPattern<=9)
 				cboDefaultSplit.SelectedValue = defPattern;
 
 			lblData.Text = RotaData.Session.GetInstance().DataLocationEx;
 			txtRefresh.Text = RotaData.Session.GetInstance().RefreshInterval.ToString();
 
-			chkWelcome.Checked = !RotaData.Session.GetInstance().GetOptionState("NOSPLASH");
-			chkMaximise.Checked = RotaData.Session.GetInstance().GetOptionState("MAXIMIZE");
-			chkMaximiseRota.Checked = RotaData.Session.GetInstance().GetOptionState("MAXIMIZE-ROTA");
-			chkStatusToolbar.Checked = RotaData.Session.GetInstance().GetOptionState("STATUS-TOOLBAR");
-			chkRolesToolbar.Checked = RotaData.Session.GetInstance().GetOptionState("ROLES-TOOLBAR");
-			chkTemplateToolbar.Checked = RotaData.Session.GetInstance().GetOptionState("TEMPLATES-TOOLBAR");
-			chkEnableTimeline.Checked = RotaData.Session.GetInstance().GetOptionState("ENABLE-TIMELINE");
-			chkRuler.Checked = !RotaData.Session.GetInstance().GetOptionState("NO-RULER");
-			chkGraphs.Checked = !RotaData.Session.GetInstance().GetOptionState("NOGRAPHS");
-			chkCaptions.Checked = RotaData.Session.GetInstance().GetOptionState("SHOW-CAPTIONS");
-			chkRolesViewCaption.Checked = RotaData.Session.GetInstance().GetOptionState("ROLES-SHOW-CAPTION");
-			chkRoleCaption.Checked = !RotaData.Session.GetInstance().GetOptionState("NO-ROLEUSAGE-CAPTION");
-			chkStatusCaption.Checked = !RotaData.Session.GetInstance().GetOptionState("NO-STATUSUSAGE-CAPTION");
-			chkRolesViewStatusCaption.Checked = !RotaData.Session.GetInstance().GetOptionState("ROLES-NO-STATUSUSAGE-CAPTION");
-			chkShiftCaption.Checked = RotaData.Session.GetInstance().GetOptionState("SHOW-STATUSUSAGE-CAPTION");
-			chkAdvancedCaption.Checked = RotaData.Session.GetInstance().GetOptionState("ADVANCED-CAPTIONS");
-			chkRolesViewName.Checked = !RotaData.Session.GetInstance().GetOptionState("ROLES-NO-NAME");
-			chkRoleColor.Checked = RotaData.Session.GetInstance().GetOptionState("ROLE-COLORS-CONTENT");
-			chkRoleRoleColors.Checked = RotaData.Session.GetInstance().GetOptionState("ROLE-COLORS-USAGE");
-			chkIndicateRoles.Checked = RotaData.Session.GetInstance().GetOptionState("INDICATE-DUPLICATION");
-			chkAllowedRoles.Checked = RotaData.Session.GetInstance().GetOptionState("ONLY-DEFINED-ROLES");
-			chkAllRoleColors.Checked = RotaData.Session.GetInstance().GetOptionState("INDICATE-INVALID-ROLES");
+			chkWelcome.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_NOWELCOME");
+			chkMaximise.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_MAXIMISE");
+			chkMaximiseRota.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_MAXIMISEROTA");
+			chkStatusToolbar.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_STATUSTOOLBAR");
+			chkRolesToolbar.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ROLESTOOLBAR");
+			chkTemplateToolbar.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_TEMPLATESTOOLBAR");
+			chkEnableTimeline.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_USETIMELINE");
+			chkRuler.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_NOTIMELINERULER");
+			chkGraphs.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_NOTIMELINEGRAPHS");
+			chkCaptions.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_CAPTIONS");
+			chkRolesViewCaption.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ROLESHOWCAPTIONS");
+			chkRoleCaption.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_NOROLECAPTION");
+			chkStatusCaption.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_NOSTATUSCAPTION");
+			chkRolesViewStatusCaption.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_ROLESHOWSTATUS");
+			chkShiftCaption.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ROLEREPINDICATE");
+			chkAdvancedCaption.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_SHOWADVANCEDCAPTION");
+			chkRolesViewName.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_DONTSHOWROLENAME");
+			chkRoleColor.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ROLEREPFULLCOLOR");
+			chkRoleRoleColors.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ROLEROLECOLORS");
+			chkIndicateRoles.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_INDICATEROLES");
+			chkAllowedRoles.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ALLOWEDROLES");
+			chkAllRoleColors.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ALLROLECOLORS");
 
-			chkReportLogo.Checked = !RotaData.Session.GetInstance().GetOptionState("NO-REPORT-LOGO");
-			chkReportReprint.Checked = RotaData.Session.GetInstance().GetOptionState("REPEAT-REPORT-TITLES");
-			chkAddDateToReport.Checked = RotaData.Session.GetInstance().GetOptionState("REPORT-GENERATION-DATE");
-			chkAddPayrollID.Checked = RotaData.Session.GetInstance().GetOptionState("INCLUDE-STAFF-PAYROLLIDS");
-			chkExcludePercentages.Checked = RotaData.Session.GetInstance().GetOptionState("NOSHOW-PERCENTAGE");
+			chkReportLogo.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_ADDLOGOTOREP");
+			chkReportReprint.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_PRINTFIRST");
+			chkAddDateToReport.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ADDDATETOREP");
+			chkAddPayrollID.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ADDPAYROLLID");
+			chkExcludePercentages.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_EXCLUDERATEPERC");
 
-			chkRolesViewSubMenus.Checked = RotaData.Session.GetInstance().GetOptionState("ALWAYS-SUBMENUS");
-			chkAlwaysShowAllowedRoles.Checked = RotaData.Session.GetInstance().GetOptionState("ALWAYS-SHOW-ROLES");
-			chkFixedPatterns.Checked = !RotaData.Session.GetInstance().GetOptionState("NOFIXED-PATTERN");
-			chkAlwaysAllStaff.Checked = !RotaData.Session.GetInstance().GetOptionState("NO-ALWAYS-LOAD-ALL");
-			chkUSDates.Checked = RotaData.Session.GetInstance().GetOptionState("USDATES");
-			chk12HourClock.Checked = RotaData.Session.GetInstance().GetOptionState("12HOURCLOCK");
-			chkReportComments.Checked = RotaData.Session.GetInstance().GetOptionState("REPORT-NOCOMMENTS");
-			chkUpdateHoursOnAbsence.Checked = RotaData.Session.GetInstance().GetOptionState("USE-DETAIL-FOR-ABSENCE");
-			chkAdvancedTimeStamp.Checked = RotaData.Session.GetInstance().GetOptionState("ADVANCED-TIMESTAMP");
+			chkRolesViewSubMenus.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ROLESHOWSUBMENUS");
+			chkAlwaysShowAllowedRoles.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ALWAYSSHOWALLOWEDROLES");
+			chkFixedPatterns.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_FIXEDPATTERNS");
+			chkAlwaysAllStaff.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_ALWAYSALLSTAFF");
+			chkUSDates.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_USDATES");
+			chk12HourClock.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_DISABLE12HOUR");
+			chkReportComments.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ADDCOMMENTSTOREP");
+			chkUpdateHoursOnAbsence.Checked = RotaData.Session.GetInstance().GetOptionState("OPTION_UPDATEHOURSONABSENCE");
+			chkAdvancedTimeStamp.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ADVANCEDTIMESTAMP");
 
-			chkSkipWorking.Checked = !RotaData.Session.GetInstance().GetOptionState("NOT-IF-NOT-WORKING");
+			chkSkipWorking.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_SKIPWORKING");
 
-			chkGlobalRead.Checked = !RotaData.Session.GetInstance().GetOptionState("NO-GLOBAL-READ");
-			chkGlobalRoles.Checked = RotaData.Session.GetInstance().GetOptionState("GLOBAL-ROLES");
-			chkGlobalStatus.Checked = RotaData.Session.GetInstance().GetOptionState("GLOBAL-STATUSES");
-			chkGlobalHours.Checked = RotaData.Session.GetInstance().GetOptionState("GLOBAL-HOURS");
-			chkGlobalComments.Checked = RotaData.Session.GetInstance().GetOptionState("GLOBAL-COMMENTS");
-			chkGlobalAttendance.Checked = RotaData.Session.GetInstance().GetOptionState("GLOBAL-ATTENDANCE");
-			chkGlobalTimelines.Checked = RotaData.Session.GetInstance().GetOptionState("GLOBAL-TIMELINES");
-			chkAdvancedBeta.Checked = RotaData.Session.GetInstance().GetOptionState("ADVANCED-BETA");
-			chkResetDefaultOnly.Checked = RotaData.Session.GetInstance().GetOptionState("LIMIT-CLEAR-TO-DEFAULT");
-			chkReportPreview.Checked = !RotaData.Session.GetInstance().GetOptionState("NOPROMPT-REPORT-PREVIEW");
-			chkReportDateRange.Checked = RotaData.Session.GetInstance().GetOptionState("PROMPT-REPORT-ANALYSIS");
+			chkGlobalRead.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_GLOBALREADONLY");
+			chkGlobalRoles.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_GLOBALROLES");
+			chkGlobalStatus.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_GLOBALSTATUS");
+			chkGlobalHours.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_GLOBALHOURS");
+			chkGlobalComments.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_GLOBALCOMMENTS");
+			chkGlobalAttendance.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_GLOBALATTENDANCE");
+			chkGlobalTimelines.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_GLOBALTIMELINES");
+			chkAdvancedBeta.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_Advanced-Beta");
+			chkResetDefaultOnly.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_RESETUSEPOP");
+			chkReportPreview.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_REPORT_AUTOPREVIEW");
+			chkReportDateRange.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_REPORT_RANGEDATES");
 
-			// A ticked day box corresponds to its EXCLUDE-<day> key being unset.
-			chkRotaReportMon.Checked = !RotaData.Session.GetInstance().GetOptionState("EXCLUDE-MONDAY");
-			chkRotaReportTue.Checked = !RotaData.Session.GetInstance().GetOptionState("EXCLUDE-TUESDAY");
-			chkRotaReportWed.Checked = !RotaData.Session.GetInstance().GetOptionState("EXCLUDE-WEDNESDAY");
-			chkRotaReportThu.Checked = !RotaData.Session.GetInstance().GetOptionState("EXCLUDE-THURSDAY");
-			chkRotaReportFri.Checked = !RotaData.Session.GetInstance().GetOptionState("EXCLUDE-FRIDAY");
-			chkRotaReportSat.Checked = !RotaData.Session.GetInstance().GetOptionState("EXCLUDE-SATURDAY");
-			chkRotaReportSun.Checked = !RotaData.Session.GetInstance().GetOptionState("EXCLUDE-SUNDAY");
+			// A ticked day box corresponds to its OPT_ROTAREPORT_<day> key being unset.
+			chkRotaReportMon.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_ROTAREPORT_MON");
+			chkRotaReportTue.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_ROTAREPORT_TUE");
+			chkRotaReportWed.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_ROTAREPORT_WED");
+			chkRotaReportThu.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_ROTAREPORT_THU");
+			chkRotaReportFri.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_ROTAREPORT_FRI");
+			chkRotaReportSat.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_ROTAREPORT_SAT");
+			chkRotaReportSun.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_ROTAREPORT_SUN");
 
-			chkLockRotaFiles.Checked = RotaData.Session.GetInstance().GetOptionState("LOCK-ROTA-FILES");
-			chkStaffPerHour.Checked = RotaData.Session.GetInstance().GetOptionState("HIGHLIGHT-STAFFING-STATE");
-			chkHideUnusedRoles.Checked = RotaData.Session.GetInstance().GetOptionState("HIDE-UNUSED-ROLES");
-			chkHighlightChangedShifts.Checked = RotaData.Session.GetInstance().GetOptionState("EMPHASISE-CHANGED-SHIFTS");
-			chkHideRoleLevelGraphs.Checked = !RotaData.Session.GetInstance().GetOptionState("SHOW-STAFF-COUNT-GRAPHS");
-			chkLogWindow.Checked = RotaData.Session.GetInstance().GetOptionState("LOG-WINDOW");
-			chkBHWhenAbsent.Checked = RotaData.Session.GetInstance().GetOptionState("BH-WHEN-ABSENT");
-			chkBHIncludeAllHours.Checked = RotaData.Session.GetInstance().GetOptionState("BH-INCLUDE-ALL-HOURS");
-			chkOTIncludeAllHours.Checked = RotaData.Session.GetInstance().GetOptionState("OT-INCLUDE-ALL-HOURS");
-			chkAddShiftMenu.Checked = RotaData.Session.GetInstance().GetOptionState("ADD-SHIFT-MENU");
-			chkShowWeekEnding.Checked = RotaData.Session.GetInstance().GetOptionState("SHOW-WEEK-ENDING");
-			chkNewPageBetweenGroupWeeks.Checked = RotaData.Session.GetInstance().GetOptionState("NEWPAGE-GROUP-WEEKS");
-			chkAddModeShiftToolbar.Checked = RotaData.Session.GetInstance().GetOptionState("ADDMODE-SHIFT-TOOLBAR");
-			chkShiftRoleAutoScheduler.Checked = RotaData.Session.GetInstance().GetOptionState("SHIFTROLE-AUTOSCHEDULER");
-			chkRotaByRoleAlphaSorting.Checked = RotaData.Session.GetInstance().GetOptionState("ROTABYROLE-ALPHA-SORT");
-			chkUseShortNamesOnReports.Checked = RotaData.Session.GetInstance().GetOptionState("SHORTNAMES-ON-REPORTS");
-			chkRotaByRoleExcludeStatuses.Checked = RotaData.Session.GetInstance().GetOptionState("ROTABYROLE-EXCLUDE-STATUSES");
-			chkRefreshReadOnlyRota.Checked = RotaData.Session.GetInstance().GetOptionState("REFRESH-READONLY-ROTA");
-			chkMixedColorMode.Checked = !RotaData.Session.GetInstance().GetOptionState("NO-MIXED-COLOR-MODE");
-			chkIndicateAttendance.Checked = !RotaData.Session.GetInstance().GetOptionState("NO-INDICATE-ATTENDANCE");
-			chkStatusViewAllDay.Checked = RotaData.Session.GetInstance().GetOptionState("STATUSVIEW-ALLDAY");
-			chkStatusViewNotWorking.Checked = RotaData.Session.GetInstance().GetOptionState("STATUSVIEW-NOTWORKING");
+			chkLockRotaFiles.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ROTAFILELOCK");
+			chkStaffPerHour.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_STAFFPERHOUR");
+			chkHideUnusedRoles.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_HIDEUNUSEDROLES");
+			chkHighlightChangedShifts.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_HIGHLIGHTMODIFIED");
+			chkHideRoleLevelGraphs.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_HIDEZEROROLEGRAPHS");
+			chkLogWindow.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ADVANCEDLOGS");
+			chkBHWhenAbsent.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_BHWHENABSENT");
+			chkBHIncludeAllHours.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_BHINCLUDEALLHOURS");
+			chkOTIncludeAllHours.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_OTINCLUDEALLHOURS");
+			chkAddShiftMenu.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ADDSHIFTMENU");
+			chkShowWeekEnding.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_SHOWWEEKENDING");
+			chkNewPageBetweenGroupWeeks.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_REPORT_NEWPAGEFORENDGROUP");
+			chkAddModeShiftToolbar.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ADDMODESHIFTTOOLBAR");
+			chkShiftRoleAutoScheduler.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_SHIFTROLEAUTOSCHEDULER");
+			chkRotaByRoleAlphaSorting.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ROTABYROLEALPHASORTING");
+			chkUseShortNamesOnReports.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_SHORTSTAFFNAMES");
+			chkRotaByRoleExcludeStatuses.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_ROTABYROLENOSTATUS");
+			chkRefreshReadOnlyRota.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_REFRESHROTAREADONLY");
+			chkMixedColorMode.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_NOMIXEDCOLORMODE");
+			chkIndicateAttendance.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_NOATTENDANCEINDICATION");
+			chkStatusViewAllDay.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_STATUSVIEW_ALLDAY");
+			chkStatusViewNotWorking.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_STATUSVIEW_NOTWORKING");
 
-			chkAutoBackupDatFile.Checked = !RotaData.Session.GetInstance().GetOptionState("NO-AUTO-BAK-DAT");
-			chkDatFileRedundantCopy.Checked = RotaData.Session.GetInstance().GetOptionState("REDUNDANT-DATE-FILE");
+			chkAutoBackupDatFile.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_MISDATAUPDATER_AUTOBACKUPFLG");
+			chkDatFileRedundantCopy.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_MISDATAUPDATER_REDUNDANTDATCOPYFLG");
 			// The folder label is filled only when the option is on; otherwise it stays empty
 			// until a folder is picked.
 			if(chkDatFileRedundantCopy.Checked)
-				lblDataBackup.Text = RotaData.Session.GetInstance().GetOptionValue("REDUNDANT-DATE-FILE-LOC","");
+				lblDataBackup.Text = RotaData.Session.GetInstance().GetOptionValue("OPT_MISDATAUPDATER_BACKUPDIRPATH","");
 
-			chkAutoBackupRota.Checked = !RotaData.Session.GetInstance().GetOptionState("NO-AUTO-BAK");
-			chkRedundantRota.Checked = RotaData.Session.GetInstance().GetOptionState("REDUNDANT-READ-ONLY");
+			chkAutoBackupRota.Checked = !RotaData.Session.GetInstance().GetOptionState("OPT_MISDATAUPDATER_AUTOBACKUPROTAFLG");
+			chkRedundantRota.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_MISDATAUPDATER_REDUNDANTROTACOPYFLG");
 			if(chkRedundantRota.Checked)
 			{
-				lblRotaBackupDir.Text = RotaData.Session.GetInstance().GetOptionValue("REDUNDANT-READ-ONLY-LOC","");
+				lblRotaBackupDir.Text = RotaData.Session.GetInstance().GetOptionValue("OPT_MISDATAUPDATER_ROTABACKUPDIRPATH","");
 			}
 			if(RotaData.Session.GetInstance().StaffNameFormat!=null)
 				SetCheckBoxes();
@@ -2322,20 +2322,20 @@ namespace RalroRa
 			else
 				cboNameFormat.SelectedIndex = -1;
 			// The "50" fallback matches txtTopMargin_Leave and the margin properties.
-			txtTopMargin.Text = RotaData.Session.GetInstance().GetOptionValue("REPORT-MARGIN-TOP","50");
-			txtLeftMargin.Text = RotaData.Session.GetInstance().GetOptionValue("RPT-Left-Margin","50");
-			txtBottomMargin.Text = RotaData.Session.GetInstance().GetOptionValue("REPORT-MARGIN-BOTTOM","50");
-			txtRightMargin.Text = RotaData.Session.GetInstance().GetOptionValue("RPT-Right-Margin","50");
+			txtTopMargin.Text = RotaData.Session.GetInstance().GetOptionValue("OPT_MARGINTOP","50");
+			txtLeftMargin.Text = RotaData.Session.GetInstance().GetOptionValue("OPT_MARGINLEFT","50");
+			txtBottomMargin.Text = RotaData.Session.GetInstance().GetOptionValue("OPT_MARGINBOTTOM","50");
+			txtRightMargin.Text = RotaData.Session.GetInstance().GetOptionValue("OPT_MARGINRIGHT","50");
 
 			// The month must be set before the day. Setting nudMnth fires nudMnth_ValueChanged,
 			// which resets nudday to 1 and lowers its Maximum. With a stored month of 4, nudday's
 			// maximum becomes 30, so a stored day of 31 would throw. The ranges are hours 0 to 24,
 			// day 1 to 31 and months 1 to 12.
-			chkDataAnlyFlg.Checked = RotaData.Session.GetInstance().GetOptionValue_ct("DATA_ANALYSIS_FLG",false);
-			this.nudHours.Value    = RotaData.Session.GetInstance().GetOptionValue_ct("DATA_ANALYSIS_HOUR",8);
-			this.nudMnth.Value     = RotaData.Session.GetInstance().GetOptionValue_ct("DATA_ANALYSIS_MNTH",1);
-			this.nudday.Value      = RotaData.Session.GetInstance().GetOptionValue_ct("DATA_ANALYSIS_DAY",1);
-			this.nudNoMnths.Value  = RotaData.Session.GetInstance().GetOptionValue_ct("DATA_ANALYSIS_NO_MNTHS",12);
+			chkDataAnlyFlg.Checked = RotaData.Session.GetInstance().GetOptionValue_ct("OPT_MISDATAUPDATER_DataAnlyFlg",false);
+			this.nudHours.Value    = RotaData.Session.GetInstance().GetOptionValue_ct("OPT_MISDATAUPDATER_DataAnlyStampHours",8);
+			this.nudMnth.Value     = RotaData.Session.GetInstance().GetOptionValue_ct("OPT_MISDATAUPDATER_DataAnlyStampMnth",1);
+			this.nudday.Value      = RotaData.Session.GetInstance().GetOptionValue_ct("OPT_MISDATAUPDATER_DataAnlyStampday",1);
+			this.nudNoMnths.Value  = RotaData.Session.GetInstance().GetOptionValue_ct("OPT_MISDATAUPDATER_DataKeepAnlyMnths",12);
 		}
 
 		private void cmdHelp_Click(object sender, System.EventArgs e)
