@@ -13,6 +13,20 @@ namespace ZalveRen
 	public class MenuBuilder
 	{
 		/// <summary>
+		/// A colour is kept by name, or by its number in the session's list of colour names.
+		/// </summary>
+		private static Color ColorOf(string text)
+		{
+			int id;
+			if (int.TryParse(text, out id))
+			{
+				RotaData.dsColors.ColorsRow row = RotaData.Session.GetInstance().ColorNames.Colors.FindByID(id);
+				text = row == null ? "White" : row.Data;
+			}
+			return Color.FromName(text);
+		}
+
+		/// <summary>
 		/// The number is the ID column, or Status for the statuses; the colour is the Color
 		/// column, or BGColor for the statuses; a list without one gets a white square.
 		/// </summary>
@@ -27,7 +41,7 @@ namespace ZalveRen
 
 				Color color = Color.White;
 				if (colorColumn != null && row[colorColumn] != DBNull.Value)
-					color = Color.FromName(row[colorColumn].ToString());
+					color = ColorOf(row[colorColumn].ToString());
 
 				Bitmap image = new Bitmap(images.ImageSize.Width, images.ImageSize.Height);
 				using (Graphics g = Graphics.FromImage(image))
