@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 
 using Microsoft.Win32;
 
-using HermesIO;
 
 namespace ZalveRen
 {
@@ -267,11 +266,11 @@ namespace ZalveRen
 			mnuPreview = AddMenu(mnuReports, RotaText.Local.Get().MainMenuManager_AMIT0976, new EventHandler(preview));
 			// Inverted: the stored option disables preview, so a true option leaves this item
 			// unchecked.
-			mnuPreview.Checked = ! RotaData.Session.GetInstance().GetOptionState("DisableReportPreview");
+			mnuPreview.Checked = ! RotaData.Session.GetInstance().GetOptionState("OPT_REPORT_AUTOPREVIEW");
 			mnuFilterDates = AddMenu(mnuReports, RotaText.Local.Get().SelectDateRange, new EventHandler(filterdates));
 			// Not inverted, unlike the preview item above: the checkmark mirrors the stored option
 			// directly.
-			mnuFilterDates.Checked = RotaData.Session.GetInstance().GetOptionState("FilterReportDates");
+			mnuFilterDates.Checked = RotaData.Session.GetInstance().GetOptionState("OPT_REPORT_RANGEDATES");
 		
 			mnuStaffGroups = AddMenu("S&taff Groups");
 				mnuEntireStaffPool = AddMenu(mnuStaffGroups, "Complete Staff &Pool", new EventHandler(select_group));

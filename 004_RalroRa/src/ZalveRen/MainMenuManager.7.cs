@@ -5,8 +5,6 @@ using RotaData;
 using RalroRa;
 using DateAndTimeFormats = RalroRa.DateAndTimeFormats;
 using RotaReports;
-using _ixtarix;
-using VM.xPort.Ds2xl;
 
 namespace ZalveRen
 {

@@ -2,12 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using _ixtarix;
-using _ixtarix.comfunc;
-using VM.xPort;
-
-using ZalveRen.Reporting;
-
 namespace ZalveRen {
 	/// <summary>
 	/// Summary description for MainMenuManager.

@@ -7,12 +7,10 @@ using WinMenu = System.Windows.Forms.MenuItem;
 using WinBar = System.Windows.Forms.MainMenu;
 
 using v4HelperControls;
-using Persil;
 
 using RalroRa;
 using RotaControls;
 using RotaData;
-using RotaHelp;
 using RotaText;
 
 namespace ZalveRen
