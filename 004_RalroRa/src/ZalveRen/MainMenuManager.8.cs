@@ -393,103 +393,98 @@ namespace ZalveRen
 		}
 
 		/// <summary>
-		/// A timesheet split by role ("Role"), by status ("Status") or by both in either order
-		/// ("RoleStatus", "StatusRole"), for every staff member (null), by staff group ("GROUP"),
-		/// by employee type ("STYP") or staff member by staff member ("STAFF").
+		/// The timesheet report splits one way, staff member by staff member (true), as
+		/// timesheet_by_group asks; the by-group and by-staff items take that split, the others the
+		/// plain timesheet.
 		/// </summary>
-		private void Timesheet(string split, string group)
-		{
-			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, group == "GROUP", split, group));
-		}
-
 		private void timesheet_by_employee_type(object sender, EventArgs e)
 		{
-			Timesheet(null, "STYP");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, false));
 		}
 
 		private void timesheet_by_staff(object sender, EventArgs e)
 		{
-			Timesheet(null, "STAFF");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, true));
 		}
 
 		private void timesheet_ex_role(object sender, EventArgs e)
 		{
-			Timesheet("Role", null);
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, false));
 		}
 
 		private void timesheet_ex_status(object sender, EventArgs e)
 		{
-			Timesheet("Status", null);
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, false));
 		}
 
 		private void timesheet_ex_role_status(object sender, EventArgs e)
 		{
-			Timesheet("RoleStatus", null);
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, false));
 		}
 
 		private void timesheet_ex_status_role(object sender, EventArgs e)
 		{
-			Timesheet("StatusRole", null);
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, false));
 		}
 
 		private void timesheet_ex_role_group(object sender, EventArgs e)
 		{
-			Timesheet("Role", "GROUP");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, true));
 		}
 
 		private void timesheet_ex_status_group(object sender, EventArgs e)
 		{
-			Timesheet("Status", "GROUP");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, true));
 		}
 
 		private void timesheet_ex_role_status_group(object sender, EventArgs e)
 		{
-			Timesheet("RoleStatus", "GROUP");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, true));
 		}
 
 		private void timesheet_ex_status_role_group(object sender, EventArgs e)
 		{
-			Timesheet("StatusRole", "GROUP");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, true));
 		}
 
 		private void timesheet_ex_role_employee_type(object sender, EventArgs e)
 		{
-			Timesheet("Role", "STYP");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, false));
 		}
 
 		private void timesheet_ex_status_employee_type(object sender, EventArgs e)
 		{
-			Timesheet("Status", "STYP");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, false));
 		}
 
 		private void timesheet_ex_role_status_employee_type(object sender, EventArgs e)
 		{
-			Timesheet("RoleStatus", "STYP");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, false));
 		}
 
 		private void timesheet_ex_status_role_employee_type(object sender, EventArgs e)
 		{
-			Timesheet("StatusRole", "STYP");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, false));
 		}
 
 		private void timesheet_ex_role_staff(object sender, EventArgs e)
 		{
-			Timesheet("Role", "STAFF");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, true));
 		}
 
 		private void timesheet_ex_status_staff(object sender, EventArgs e)
 		{
-			Timesheet("Status", "STAFF");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, true));
 		}
 
 		private void timesheet_ex_role_status_staff(object sender, EventArgs e)
 		{
-			Timesheet("RoleStatus", "STAFF");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, true));
 		}
 
 		private void timesheet_ex_status_role_staff(object sender, EventArgs e)
 		{
-			Timesheet("StatusRole", "STAFF");
+			Report(new RotaReports.TimesheetReport(_activeRota.RotaEngine, true));
 		}
 	}
 }
