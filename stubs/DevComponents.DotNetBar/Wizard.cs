@@ -115,6 +115,7 @@ namespace DevComponents.DotNetBar
 				InnerList.Add(p);
 				_owner.AddPage(p);
 			}
+			_owner.RefreshButtons();
 		}
 	}
 
@@ -180,6 +181,7 @@ namespace DevComponents.DotNetBar
 
 		private void SetButton(Button b, string text, int fromRight)
 		{
+			b.Name = "button" + text.Trim('<', '>', ' ');
 			b.Text = text;
 			b.Size = new Size(75, 23);
 			b.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -254,6 +256,11 @@ namespace DevComponents.DotNetBar
 		{
 			if (_selected == null)
 				return;
+			if (IsHandleCreated && InvokeRequired)
+			{
+				BeginInvoke(new MethodInvoker(RefreshButtons));
+				return;
+			}
 			int i = _pages.IndexOf(_selected);
 			bool last = i == _pages.Count - 1;
 			_back.Enabled = State(_selected.BackButtonEnabled, i > 0);

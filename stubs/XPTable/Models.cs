@@ -216,6 +216,7 @@ namespace XPTable.Models
 	/// <summary>
 	/// The table control. It shows its TableModel's rows under its ColumnModel's columns in a
 	/// read-only DataGridView; a click on a check box cell of an editable column toggles it.
+	/// Rows added from another thread are shown on the control's own thread.
 	/// </summary>
 	public class Table : Control, ISupportInitialize
 	{
@@ -318,6 +319,11 @@ namespace XPTable.Models
 		{
 			if (_updating > 0)
 				return;
+			if (IsHandleCreated && InvokeRequired)
+			{
+				BeginInvoke(new MethodInvoker(Rebuild));
+				return;
+			}
 			_rebuilding = true;
 			Grid.Rows.Clear();
 			Grid.Columns.Clear();
@@ -378,6 +384,11 @@ namespace XPTable.Models
 		{
 			if (_updating > 0 || _rebuilding)
 				return;
+			if (IsHandleCreated && InvokeRequired)
+			{
+				BeginInvoke(new MethodInvoker(delegate { ShowCell(cell); }));
+				return;
+			}
 			int r = cell.Row.Index;
 			int c = cell.Row.Cells.IndexOf(cell);
 			if (r >= 0 && r < Grid.Rows.Count && c >= 0 && c < Grid.Columns.Count)

@@ -47,9 +47,20 @@ namespace RalroRa.Tests.Staff
 			timer.Start();
 		}
 
+		internal static Control Find(Form form, string name)
+		{
+			return form.Controls.Find(name, true)[0];
+		}
+
 		internal static void Click(Form form, string button)
 		{
-			((Button)form.Controls.Find(button, true)[0]).PerformClick();
+			((Button)Find(form, button)).PerformClick();
+		}
+
+		internal static void WaitFor(Func<bool> done)
+		{
+			for (DateTime until = DateTime.Now.AddSeconds(10); !done() && DateTime.Now < until; )
+				Application.DoEvents();
 		}
 
 		[Fact]
@@ -153,6 +164,31 @@ namespace RalroRa.Tests.Staff
 			Assert.False(Data.HasChanges());
 		}
 
+		[Fact]
+		public void ABulkUpdateGivesEveryoneTheNewPayScale()
+		{
+			dsStaff.PayScalesRow scale = Data.PayScales.NewPayScalesRow();
+			scale.Description = "Nights";
+			Data.PayScales.AddPayScalesRow(scale);
+			dsStaff.StaffRow staff = _session.StaffEngine.GetNewStaff();
+			staff.CommonName = "Cy";
+			_session.StaffEngine.AcceptStaffChanges();
+
+			frmBulkUpdate form = new frmBulkUpdate();
+			form.Show();
+			Click(form, "buttonNext");
+			((RadioButton)Find(form, "optAllStaff")).Checked = true;
+			Click(form, "buttonNext");
+			((CheckBox)Find(form, "chkSupplyPayScale")).Checked = true;
+			((ComboBox)Find(form, "cboNewPayScale")).SelectedValue = scale.ID;
+			Click(form, "buttonNext");
+			Click(form, "cmdStart");
+			WaitFor(() => Find(form, "buttonFinish").Enabled);
+			form.Close();
+
+			Assert.Equal(scale.ID, staff.PayScaleID);
+		}
+
 		/// <summary>
 		/// OleDb has no provider under Mono, so the import stops at opening the workbook.
 		/// </summary>
@@ -166,8 +202,7 @@ namespace RalroRa.Tests.Staff
 			form.Show();
 			form.Controls["txtFile"].Text = file;
 			Click(form, "cmdImport");
-			for (DateTime until = DateTime.Now.AddSeconds(10); !form.Controls["cmdImport"].Enabled && DateTime.Now < until; )
-				Application.DoEvents();
+			WaitFor(() => form.Controls["cmdImport"].Enabled);
 
 			Assert.StartsWith(Strings.CaptionSourceOpenError, form.Controls["lblStatus"].Text);
 			Assert.Equal(staff, Data.Staff.Count);
