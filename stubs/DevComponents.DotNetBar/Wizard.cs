@@ -50,7 +50,8 @@ namespace DevComponents.DotNetBar
 
 		public string PageTitle = string.Empty;
 		public string PageDescription = string.Empty;
-		public bool InteriorPage = true;
+		private bool _interiorPage = true;
+		public bool InteriorPage { get { return _interiorPage; } set { _interiorPage = value; Changed(); } }
 		public bool AntiAlias;
 		private eWizardButtonState _backButtonEnabled;
 		public eWizardButtonState BackButtonEnabled { get { return _backButtonEnabled; } set { _backButtonEnabled = value; Changed(); } }
@@ -231,27 +232,22 @@ namespace DevComponents.DotNetBar
 			if (old != null)
 				old.Visible = false;
 			_selected = page;
-			_title.Text = page.PageTitle;
-			_description.Text = page.PageDescription;
-			_header.Visible = page.InteriorPage;
-			if (_headerStyle.BackColor != Color.Empty)
-				_header.BackColor = _headerStyle.BackColor;
-			if (_footerStyle.BackColor != Color.Empty)
-				_footer.BackColor = _footerStyle.BackColor;
-			if (page.Style.BackColor != Color.Empty)
-				page.BackColor = page.Style.BackColor;
-			if (page.Style.BackgroundImage != null)
-			{
-				page.BackgroundImage = page.Style.BackgroundImage;
-				page.BackgroundImageLayout = ImageLayout.None;
-			}
 			page.Visible = true;
 			page.BringToFront();
 			RefreshButtons();
 			page.OnAfterPageDisplayed(new WizardPageChangeEventArgs(page, old));
 		}
 
-		/// <summary>Sets the buttons from the page's states; Auto follows the page's place.</summary>
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			RefreshButtons();
+		}
+
+		/// <summary>
+		/// Shows the page's title, description and look, and sets the buttons from its states;
+		/// Auto follows the page's place.
+		/// </summary>
 		public void RefreshButtons()
 		{
 			if (_selected == null)
@@ -260,6 +256,20 @@ namespace DevComponents.DotNetBar
 			{
 				BeginInvoke(new MethodInvoker(RefreshButtons));
 				return;
+			}
+			_title.Text = _selected.PageTitle;
+			_description.Text = _selected.PageDescription;
+			_header.Visible = _selected.InteriorPage;
+			if (_headerStyle.BackColor != Color.Empty)
+				_header.BackColor = _headerStyle.BackColor;
+			if (_footerStyle.BackColor != Color.Empty)
+				_footer.BackColor = _footerStyle.BackColor;
+			if (_selected.Style.BackColor != Color.Empty)
+				_selected.BackColor = _selected.Style.BackColor;
+			if (_selected.Style.BackgroundImage != null)
+			{
+				_selected.BackgroundImage = _selected.Style.BackgroundImage;
+				_selected.BackgroundImageLayout = ImageLayout.None;
 			}
 			int i = _pages.IndexOf(_selected);
 			bool last = i == _pages.Count - 1;

@@ -180,20 +180,20 @@ namespace XPTable.Models
 
 			internal Selection(TableModel model) { _model = model; }
 
+			internal ArrayList Cells = new ArrayList();
+
 			public void Clear()
 			{
+				Cells.Clear();
 				if (_model.Table != null)
-					_model.Table.Grid.ClearSelection();
+					_model.Table.ShowSelection();
 			}
 
 			public void AddCell(int row, int column)
 			{
-				if (_model.Table == null || row < 0 || row >= _model.Table.Grid.Rows.Count)
-					return;
-				if (_model.Table.FullRowSelect)
-					_model.Table.Grid.Rows[row].Selected = true;
-				else
-					_model.Table.Grid.Rows[row].Cells[column].Selected = true;
+				Cells.Add(new int[] { row, column });
+				if (_model.Table != null)
+					_model.Table.ShowSelection();
 			}
 		}
 
@@ -246,6 +246,7 @@ namespace XPTable.Models
 			Grid.CellDoubleClick += new DataGridViewCellEventHandler(Grid_CellDoubleClick);
 			Grid.CellContentClick += new DataGridViewCellEventHandler(Grid_CellContentClick);
 			Grid.Paint += new PaintEventHandler(Grid_Paint);
+			Grid.VisibleChanged += delegate { if (Grid.Visible && Grid.IsHandleCreated) Grid.BeginInvoke(new MethodInvoker(ShowSelection)); };
 			Controls.Add(Grid);
 		}
 
@@ -365,9 +366,31 @@ namespace XPTable.Models
 						Grid.Rows[i].Cells[c].Value = CellValue(r.Cells[c], c);
 				}
 			}
-			Grid.ClearSelection();
 			_rebuilding = false;
+			ShowSelection();
 			Grid.Invalidate();
+		}
+
+		/// <summary>
+		/// Selects the cells the model names, and no other: the grid selects its first cell of
+		/// its own when it shows.
+		/// </summary>
+		internal void ShowSelection()
+		{
+			bool rebuilding = _rebuilding;
+			_rebuilding = true;
+			Grid.CurrentCell = null;
+			Grid.ClearSelection();
+			if (_tableModel != null)
+				foreach (int[] cell in _tableModel.Selections.Cells)
+					if (cell[0] >= 0 && cell[0] < Grid.Rows.Count && cell[1] >= 0 && cell[1] < Grid.Columns.Count)
+					{
+						if (_fullRowSelect)
+							Grid.Rows[cell[0]].Selected = true;
+						else
+							Grid.Rows[cell[0]].Cells[cell[1]].Selected = true;
+					}
+			_rebuilding = rebuilding;
 		}
 
 		private object CellValue(Cell cell, int column)

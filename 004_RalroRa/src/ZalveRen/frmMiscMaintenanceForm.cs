@@ -104,30 +104,9 @@ namespace ZalveRen
 			foreach (DataGridViewColumn c in grid.Columns)
 				c.ReadOnly = c.DataPropertyName == "ID" || (_table.PrimaryKey.Length > 0 && _table.PrimaryKey[0].ColumnName == c.DataPropertyName && !(_table is dsStaff.UsersDataTable));
 			if (_table is dsStaff.UsersDataTable)
-			{
-				int at = grid.Columns["UserLevel"].Index;
-				grid.Columns.Remove("UserLevel");
-				DataGridViewComboBoxColumn level = new DataGridViewComboBoxColumn();
-				level.DataPropertyName = "UserLevel";
-				level.HeaderText = "UserLevel";
-				level.DataSource = Levels();
-				level.DisplayMember = "Text";
-				level.ValueMember = "Level";
-				grid.Columns.Insert(at, level);
-			}
+				grid.Columns["UserLevel"].HeaderText = "Level (0 read only, " + (int)AccessRoles.UpdateStaff + " staff, " + (int)AccessRoles.BulkDataFunctions + " all)";
 			cmdEdit.Visible = OwnDialog;
 			Text = Lists[lstLists.SelectedIndex][1] + (_locked ? " (read only)" : "");
-		}
-
-		private static DataTable Levels()
-		{
-			DataTable levels = new DataTable();
-			levels.Columns.Add("Level", typeof(int));
-			levels.Columns.Add("Text");
-			levels.Rows.Add(new object[] { 0, "Read only" });
-			levels.Rows.Add(new object[] { (int)AccessRoles.UpdateStaff, "Regular" });
-			levels.Rows.Add(new object[] { (int)AccessRoles.BulkDataFunctions, "Administrator" });
-			return levels;
 		}
 
 		private DataRow Selected
