@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using RotaContainer;
-using Rota.Domain;
 using b;
 
 namespace RotaControls {

@@ -4,7 +4,6 @@ namespace RotaControls
 	using System.Drawing;
 	using System.Windows.Forms;
 	using System.Drawing.Drawing2D;
-	using Zoning;
 
 	/// <summary>
 	/// Paints rota rows top to bottom, advancing RunningHeight by each row's height and adding a

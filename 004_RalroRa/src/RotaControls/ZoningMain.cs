@@ -10,7 +10,7 @@ namespace RotaControls {
 	/// column setting shows in all three strips. Implements IRotaEvents5 so the three children
 	/// report clicks and menus back through this control.
 	/// </summary>
-	public class ZoningMain : System.Windows.Forms.UserControl, IRotaEvents5 {
+	public class ZoningMain : System.Windows.Forms.UserControl, IRotaEvents5, IRotaEvents, IRotaEvents4 {
 
 		private System.Windows.Forms.VScrollBar vsb;
 		private RotaControls.ZoningHeaderControl zoning_header;
@@ -75,7 +75,7 @@ namespace RotaControls {
 			vsb.ValueChanged += new System.EventHandler(this.scroll);
 			vsb.VisibleChanged += new EventHandler(vsb_VisibleChanged);
 
-			zoning.Scroll += new RalroRa.ScrollEventHandler(zoneScroll);
+			zoning.Scroll += new ScrollEventHandler(zoneScroll);
 			zoning_footer.Click += new EventHandler(FocusCorrection);
 			zoning_header.Click += new EventHandler(FocusCorrection);
 			zoning.Click += new EventHandler(FocusCorrection);
@@ -312,7 +312,7 @@ namespace RotaControls {
 		/// offset is a size report, so Maximum and LargeChange take the content and visible
 		/// heights. A smaller offset moves the bar back, clamped at 0.
 		/// </summary>
-		private void zoneScroll(object sender, RalroRa.ScrollEventArgs e) {
+		private void zoneScroll(object sender, ScrollEventArgs e) {
 			
 			if (e.Offset > vOffset) {
 			
