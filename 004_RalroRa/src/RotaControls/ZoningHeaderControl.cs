@@ -765,8 +765,11 @@ namespace RotaControls
 			}
 			else
 			{
-				if ((!_drawGraphs) && (mFooter))
+				if ((!_drawGraphs) && (mFooter) && (_toolTip != null))
 				{
+					// The dropped tooltip still watches the mouse, so its handlers are taken off.
+					_toolTip.ShowToolTip -= new EventHandler(_toolTip_ShowToolTip);
+					_toolTip.HideToolTip -= new EventHandler(_toolTip_HideToolTip);
 					_toolTip = null;
 				}
 			}
