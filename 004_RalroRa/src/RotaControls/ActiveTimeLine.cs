@@ -238,9 +238,9 @@ namespace RotaControls {
 		}
 
 		/// <summary>
-		/// Reports nothing if the cursor ended where it started. Otherwise it raises UpdateItem
-		/// when AutoUpdate is set, or writes the times directly. Either way, state and the cursor
-		/// clip are always cleared.
+		/// Reports nothing if the cursor ended where it started. Otherwise it writes the times
+		/// directly when AutoUpdate is set, or raises UpdateItem for the owner to write them.
+		/// Either way, state and the cursor clip are always cleared.
 		/// </summary>
 		public void End() {
 			if (!_unchanged) {
@@ -283,7 +283,7 @@ namespace RotaControls {
 					usePeriod = true;
 				}
 
-				if (_autoUpdate) {
+				if (!_autoUpdate) {
 					if (UpdateItem != null) {
 						int hour;
 						// Hours are counted from midnight of _start's day, or from _start when it

@@ -9,8 +9,9 @@ namespace RalroRa.Tests.Controls
 	public class PainterTests
 	{
 		/// <summary>
-		/// Timeline editing: a drag along an empty day from 09:00 to 15:00 reports a new period
-		/// (ID 0) of six hours on that day's time line.
+		/// Timeline editing, as the rota pages set it up (AutoUpdate off): a drag along an empty
+		/// day from 09:00 to 15:00 reports a new period (ID 0) of six hours on that day's time
+		/// line to the owner.
 		/// </summary>
 		[Fact]
 		public void DraggingAlongATimeLineReportsANewPeriod()
@@ -22,6 +23,7 @@ namespace RalroRa.Tests.Controls
 				day.ScreenPosition = new Rectangle(0, 0, 240, 20);
 				ActiveTimeLineEventArgs got = null;
 				ActiveTimeLine editor = new ActiveTimeLine();
+				editor.AutoUpdate = false;
 				editor.UpdateItem += delegate(object sender, ActiveTimeLineEventArgs e) { got = e; };
 
 				editor.Start(form, day, 90, 10, new DateTime(1, 1, 1, 0, 0, 0), new DateTime(1, 1, 2, 0, 0, 0), 15);
