@@ -108,7 +108,7 @@ namespace RotaData
 			foreach(Timesheet sheet in sheets)
 			{
 				dsReporting.TimesheetRow row = data.Timesheet.NewTimesheetRow();
-				row.GroupInfo = splitByGroup ? sheet.StaffName + " / " + sheet.Week : sheet.Week;
+				row.GroupInfo = splitByGroup ? sheet.StaffName + Session.SPLITSTRING + sheet.Week : sheet.Week;
 				row.Week = splitByGroup ? sheet.StaffName : sheet.Week;
 				row.Name = sheet.Name;
 				if(sheet.PayrollID != null)
@@ -294,14 +294,14 @@ namespace RotaData
 		/// with includePay their pay at the rate given. The groups are those of groupField
 		/// (GroupID, CalculationGroupId for each staff member, RoleID, StatusKey, ReasonID). The
 		/// value lists (null for all; DBNull for blank) keep only the items and groups named.
-		/// Columns 0 to 8 carry the grouping: GroupName "group~key,item" and Parent "group~", the
+		/// Columns 0 to 8 carry the grouping: GroupName "group~key,item" and MainGroup "group~", the
 		/// group's average, variance and total of shifts, its overtime and its absences.
 		/// </summary>
 		public DataTable CustomAnalysisReport(RotaEngine2 re, DateTime start, DateTime end, string countField, ArrayList possibleValues, string groupField, ArrayList possibleGroupValues, bool includePay, int payRate)
 		{
 			DataTable t = new DataTable("CustomAnalysis");
 			t.Columns.Add(RalroRa.Reports.Fields.GroupName);
-			t.Columns.Add("Parent");
+			t.Columns.Add("MainGroup");
 			t.Columns.Add("GroupAverage", typeof(double));
 			t.Columns.Add("GroupVariance", typeof(double));
 			t.Columns.Add("GroupTotalShifts", typeof(double));
@@ -426,7 +426,7 @@ namespace RotaData
 			// the group figures
 			foreach(DataRow row in t.Rows)
 			{
-				DataRow[] group = t.Select("Parent = '" + row[1].ToString().Replace("'", "''") + "'");
+				DataRow[] group = t.Select("MainGroup = '" + row[1].ToString().Replace("'", "''") + "'");
 				double total = 0, squares = 0, normal = 0, variable = 0, absence = 0;
 				foreach(DataRow member in group)
 				{
@@ -499,6 +499,20 @@ namespace RotaData
 					return staffRow == null ? id.ToString() : names.GetStaffName(staffRow);
 			}
 			return row == null ? id.ToString() : row["Description"].ToString();
+		}
+
+		/// <summary>
+		/// The start time of a rota day's first shift, or DBNull.
+		/// </summary>
+		private object FirstStart(dsRota2.RotaStaffRow rsr)
+		{
+			dsRota2.RotaStaffHoursRow first = null;
+			foreach(dsRota2.RotaStaffHoursRow hours in rsr.GetRotaStaffHoursRows())
+				if(first == null || hours.StartHour * 60 + hours.StartMinute < first.StartHour * 60 + first.StartMinute)
+					first = hours;
+			if(first == null)
+				return DBNull.Value;
+			return RalroRa.DateAndTimeFormats.GetShortTime(first.StartHour, first.StartMinute);
 		}
 
 		private static double ToDouble(object value)

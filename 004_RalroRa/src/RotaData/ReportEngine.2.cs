@@ -328,9 +328,13 @@ namespace RotaData
 
             while (currDate <= end) 
             {
-                // There is no null check here, so the Days table must hold a row for every date
-                // from the day before start through end.
                 dsRota2.DaysRow dr = re.RotaData.Days.FindBydDate(currDate);
+                // The day before the rota's first day is not in it.
+                if (dr == null)
+                {
+                    currDate = currDate.AddDays(1);
+                    continue;
+                }
 
                 // Day comments are collected even for non-working days and for the extra leading
                 // day.

@@ -58,12 +58,13 @@ namespace RotaData
 			{
 				// A row a week and hour (or half hour), keyed on the week reference and the period
 				// number, with the period's times and the staff in it on each day of the week (A1
-				// to A7). The period number orders the rows and is not printed.
+				// to A7, or H1 to H7 by the half hour). The period number orders the rows and is
+				// not printed.
 				dt = new DataTable("Section");
 				dt.Columns.Add("PeriodRef");
 				dt.Columns.Add("PeriodDesc");
 				for (int day = 1; day <= 7; day++)
-					dt.Columns.Add("A" + day);
+					dt.Columns.Add((type == StaffLevelReportType.PeriodicRota ? "A" : "H") + day);
 				dt.Columns.Add("Period", type == StaffLevelReportType.PeriodicRota ? typeof(int) : typeof(float)).ColumnMapping = MappingType.Hidden;
 				dt.Columns.Add("GroupInfo");
 				dt.PrimaryKey = new DataColumn[] { dt.Columns["PeriodRef"], dt.Columns["Period"] };
@@ -84,6 +85,9 @@ namespace RotaData
                 ArrayList staffSelectedLookup = new ArrayList();
                 foreach (dsRota2.StaffRow sr in re.SelectedStaff)
                     staffSelectedLookup.Add(sr.ID);
+                // The menus name the splits by staff group and by employment category "GROUP" and
+                // "STYP"; the staff columns are GroupID and EmploymentCategoryID.
+                splitType = splitType == "GROUP" ? "GroupID" : (splitType == "STYP" ? "EmploymentCategoryID" : splitType);
                 return GetSectionRotaReport(re, start, end, allowedRoles, staffSelectedLookup, byStatus, splitType);
             }
 
@@ -562,9 +566,9 @@ namespace RotaData
 				current = current.AddDays(1);
 			}
 
-			// The default view sorts by week, date and role name, and the table's rows stay in
-			// insertion order.
-			dt.DefaultView.Sort = "WeekRef, Date, RoleDescription";
+			// The default view sorts by role, week and date, so each role's rows are together,
+			// and the table's rows stay in insertion order.
+			dt.DefaultView.Sort = "RoleDescription, RoleID, WeekRef, Date";
 			dt.DefaultView.ApplyDefaultSort = true; 
 
 			return dt;

@@ -582,24 +582,25 @@ namespace RotaData
 			DataTable weekTable = new DataTable("WeekTable");
 			DataColumn dcStaffID = weekTable.Columns.Add("StaffID");
 			DataColumn dcStaffName = weekTable.Columns.Add("StaffName");
-			DataColumn dcJobTitle = weekTable.Columns.Add("JobTitle");
-			DataColumn dcWeekCount = weekTable.Columns.Add("WeekCount", typeof(int));
-			DataColumn dcHours = weekTable.Columns.Add("Hours");
-			DataColumn dcMon = weekTable.Columns.Add("Mon", typeof(DateTime));
-			DataColumn dcTue = weekTable.Columns.Add("Tue", typeof(DateTime));
-			DataColumn dcWed = weekTable.Columns.Add("Wed", typeof(DateTime));
-			DataColumn dcThur = weekTable.Columns.Add("Thur", typeof(DateTime));
-			DataColumn dcFri = weekTable.Columns.Add("Fri", typeof(DateTime));
-			DataColumn dcSat = weekTable.Columns.Add("Sat", typeof(DateTime));
-			DataColumn dcSun = weekTable.Columns.Add("Sun", typeof(DateTime));
+			DataColumn dcJobTitle = weekTable.Columns.Add("Full_Name");
+			DataColumn dcWeekCount = weekTable.Columns.Add("staff_id", typeof(int));
+			DataColumn dcHours = weekTable.Columns.Add("Payroll_ID");
+			DataColumn dcMon = weekTable.Columns.Add("day1", typeof(DateTime));
+			DataColumn dcTue = weekTable.Columns.Add("day2", typeof(DateTime));
+			DataColumn dcWed = weekTable.Columns.Add("day3", typeof(DateTime));
+			DataColumn dcThur = weekTable.Columns.Add("day4", typeof(DateTime));
+			DataColumn dcFri = weekTable.Columns.Add("day5", typeof(DateTime));
+			DataColumn dcSat = weekTable.Columns.Add("day6", typeof(DateTime));
+			DataColumn dcSun = weekTable.Columns.Add("day7", typeof(DateTime));
 			DataColumn dcTotalWorkHours = weekTable.Columns.Add("TotalWorkHours", typeof(float));
 
 			DataTable timeTable = new DataTable("TimeTable");
-			DataColumn dcDate = timeTable.Columns.Add("dDate", typeof(DateTime));
-			DataColumn dcWeekCountT = timeTable.Columns.Add("WeekCount", typeof(int));
-			DataColumn dcDetails = timeTable.Columns.Add("Detail");
-			DataColumn dcHoursWorked = timeTable.Columns.Add("HoursWorked", typeof(float));
+			DataColumn dcDate = timeTable.Columns.Add("a_date", typeof(DateTime));
+			DataColumn dcWeekCountT = timeTable.Columns.Add("staff_id", typeof(int));
+			DataColumn dcDetails = timeTable.Columns.Add("Activity_Code");
+			DataColumn dcHoursWorked = timeTable.Columns.Add("Hours", typeof(float));
 			DataColumn dcComments = timeTable.Columns.Add("Comments");
+			timeTable.Columns.Add("Start_Time");
 
 			ds.Tables.Add(weekTable);
 			ds.Tables.Add(timeTable);
@@ -680,7 +681,7 @@ namespace RotaData
 						// never reach TotalWorkHours.
 						if(workType.Equals(DBNull.Value) == false || comments.Equals(DBNull.Value) == false)
 						{							
-							timeTable.Rows.Add(new object[]{theDate, staffRow.ID, workType, timeNeeded, comments});
+							timeTable.Rows.Add(new object[]{theDate, staffRow.ID, workType, timeNeeded, comments, FirstStart(rsrRow)});
 						}
 					}
 					
@@ -694,23 +695,23 @@ namespace RotaData
 			{
 				foreach(DataRow weekRow in weekTable.Rows)
 				{
-					// Columns 5 to 11 are Mon to Sun, after StaffID, StaffName, JobTitle,
-					// WeekCount and Hours. Reordering the columns breaks this offset. Empty day
+					// Columns 5 to 11 are day1 to day7, after StaffID, StaffName, Full_Name,
+					// staff_id and Payroll_ID. Reordering the columns breaks this offset. Empty day
 					// cells are skipped.
 					for(int col=1;col<=7;col++)
 					{
 						if(weekRow.IsNull(col+4))
 							continue;
-						// Rows are matched on WeekCount and on the column's date, formatted with
+						// Rows are matched on staff_id and on the column's date, formatted with
 						// DB_DATE_FORMAT for the filter expression.
-						DataRow[] days = timeTable.Select("WeekCount = "+weekRow["WeekCount"].ToString()+" AND dDate = '"+
+						DataRow[] days = timeTable.Select("staff_id = "+weekRow["staff_id"].ToString()+" AND a_date = '"+
 							((DateTime) weekRow[col+4]).ToString(ReportEngine.DB_DATE_FORMAT)+"'");
 
 						foreach(DataRow day in days)
 						{
-							if(day["HoursWorked"].Equals(DBNull.Value))
+							if(day["Hours"].Equals(DBNull.Value))
 								continue;
-							weekRow["TotalWorkHours"]=(float) weekRow["TotalWorkHours"] + (float) day["HoursWorked"];
+							weekRow["TotalWorkHours"]=(float) weekRow["TotalWorkHours"] + (float) day["Hours"];
 						}
 					}
 					// A zero total is shown as blank rather than 0.

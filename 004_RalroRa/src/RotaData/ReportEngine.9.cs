@@ -110,7 +110,7 @@ namespace RotaData
 					if((int)copyStart.DayOfWeek == firstDay || weekNum == 0)
 					{
 						weekNum++;
-						refRow = table.Rows.Add(new object[]{staffID.ToString() + "-" + weekIdfr,
+						refRow = table.Rows.Add(new object[]{staffID.ToString() + "/" + weekIdfr,
 																weekNum,
 																staffName,
 																staffID,
@@ -218,19 +218,19 @@ namespace RotaData
 		{
 			DataTable t = new DataTable("statsummary");
 
-			DataColumn staffID = t.Columns.Add("iD", typeof(int));
-			DataColumn staffwc = t.Columns.Add("work_code");
+			DataColumn staffID = t.Columns.Add("staff_id", typeof(int));
+			DataColumn staffwc = t.Columns.Add("Payroll_ID");
 
 			DataColumn d = t.Columns.Add("date", typeof(System.DateTime));
-			DataColumn name = t.Columns.Add("name");
+			DataColumn name = t.Columns.Add("rota");
 
-			DataColumn actual = t.Columns.Add("actualHours", typeof(double));
-			DataColumn forecast = t.Columns.Add("forecastHours", typeof(double));
+			DataColumn actual = t.Columns.Add("forecastHours", typeof(double));
+			DataColumn forecast = t.Columns.Add("actualHours", typeof(double));
 			DataColumn diff = t.Columns.Add("netHours", typeof(double));
 
-			DataColumn rota = t.Columns.Add("rota");
+			DataColumn rota = t.Columns.Add("absence");
 			DataColumn comments = t.Columns.Add("comments");
-			DataColumn grp = t.Columns.Add("group");
+			DataColumn grp = t.Columns.Add("Full_Name");
 
 			NameFormatter nf = new NameFormatter(Session.GetInstance().StaffNameFormat, re.RotaData);
 

@@ -51,7 +51,7 @@ namespace RotaData
             // Only a null split, GroupID or EmploymentCategory is handled here. Any other value,
             // such as Status or RoleID, goes to the split report, where each status or role gets
             // its own row.
-            if (splitType != null && splitType != "GroupID" && splitType != "EmploymentCategory")
+            if (splitType != null && splitType != "GroupID" && splitType != "EmploymentCategoryID")
             {
                 return GetSplitRotaReport(re, start, end, splitType);
             }
@@ -136,7 +136,7 @@ namespace RotaData
 
                                     break;
 
-                                case "EmploymentCategory":
+                                case "EmploymentCategoryID":
                                     if (r.StaffRow[splitType].Equals(System.DBNull.Value))
                                     {
                                         frr.GroupInfoSort = "0000GROUP-NOT-SET";
@@ -217,7 +217,7 @@ namespace RotaData
                             }
 
                             if (!r.IsDefault)
-                                details = details + ", " + GetRotaDetailsFromRSR(r, re).ToString();
+                                details = details + ", " + GetRotaDetailsFromRSR(r, re);
 
                             // BGColor holds the display text, while BGCol holds the colour as an
                             // "r,g,b" string, with white as the fallback.
@@ -236,7 +236,7 @@ namespace RotaData
                         }
                         else
                         {
-                            frr["BGColor" + num] = "* " + GetRotaDetailsFromRSR(r, re).ToString();
+                            frr["BGColor" + num] = "* " + GetRotaDetailsFromRSR(r, re);
                             frr["BGCol" + num] = "255,255,255";
                         }
                     }

@@ -80,7 +80,7 @@ namespace RotaReports {
             RotaData.ReportEngine re = new RotaData.ReportEngine();
             _data = re.GetSectionRotaReport(_re, StartDate, EndDate, _allowedRoles, _byStatus, _splitType);
 
-            _data.FriendlySectionReport.DefaultView.Sort = "SectionDescription, Position, StaffName";
+            _data.FriendlySectionReport.DefaultView.Sort = _splitType != null ? "SectionDescription, WeekRef" : "WeekRef, Sort, SectionDescription";
             _data.FriendlySectionReport.DefaultView.ApplyDefaultSort = true;
 
             this.PrintReportTotals = false;
@@ -119,7 +119,7 @@ namespace RotaReports {
 
         protected override void PrintColumnHeader(IPrintPageEventArgs e, int Column, RectangleF rect, string GroupValue) {
             if (_includeDates && Column > 0) {
-                // With a split type the group value is "SectionDescription|PosDescription". Only
+                // With a split type the group value is "SectionDescription|WeekRef". Only
                 // the text after the last '|' is passed to the week decoder.
                 int dash = GroupValue.LastIndexOf('|');
                 if (dash > -1) {
@@ -136,9 +136,9 @@ namespace RotaReports {
 
         protected override string GetGroupValue(int RowIndex) {
             if (_splitType != null)
-                return _data.FriendlySectionReport.DefaultView[RowIndex].Row["SectionDescription"].ToString() + "|" + _data.FriendlySectionReport.DefaultView[RowIndex].Row["PosDescription"].ToString();
+                return _data.FriendlySectionReport.DefaultView[RowIndex].Row["SectionDescription"].ToString() + "|" + _data.FriendlySectionReport.DefaultView[RowIndex].Row["WeekRef"].ToString();
             else
-                return _data.FriendlySectionReport.DefaultView[RowIndex].Row["PosDescription"].ToString();
+                return _data.FriendlySectionReport.DefaultView[RowIndex].Row["WeekRef"].ToString();
         }
 
         protected override string GetCellValue(int Column, int row) {
@@ -152,7 +152,7 @@ namespace RotaReports {
             // Day in the sub rows must equal the column index (1 to 7). This is why SetupColumns
             // always adds all eight columns and hides days by zero width instead of removing them.
             // Rows with userid -1 are left out.
-            foreach (dsReporting.SectionReportSubRow srow in _data.SectionReportSub.Select("userid<>-1 and FriendlyRotaSectionReport_Id=" + friendsection.ID + " AND Day=" + Column, _subSortOrder)) {
+            foreach (dsReporting.SectionReportSubRow srow in _data.SectionReportSub.Select("RowID=" + friendsection.ID + " AND Day=" + Column, _subSortOrder)) {
                 if (ret != null)
                     ret += "\r\n";
                 ret += srow.StaffName;
@@ -441,7 +441,7 @@ namespace RotaReports {
             int height = (int)rect.Top;
 
             Color statuscolor = Color.White;
-            foreach (dsReporting.SectionReportSubRow srow in _data.SectionReportSub.Select("userid<>-1 and FriendlyRotaSectionReport_Id=" + friendsection.ID + " AND Day=" + Column, _subSortOrder)) {
+            foreach (dsReporting.SectionReportSubRow srow in _data.SectionReportSub.Select("RowID=" + friendsection.ID + " AND Day=" + Column, _subSortOrder)) {
                 if (ret != null)
                     ret += "\r\n";
                 string display = srow.StaffName;

@@ -16,7 +16,7 @@ namespace v4HelperControls
 		/// <summary>
 		/// Parts of a combined group value, such as a staff name and a week reference.
 		/// </summary>
-		protected const string SEPARATOR = " / ";
+		protected const string SEPARATOR = RotaData.Session.SPLITSTRING;
 
 		private DataTable _dataSource;
 		/// <summary>

@@ -50,12 +50,12 @@ namespace RalroRa.Reports {
 
 		protected override void OnBeginPrint(PrintEventArgs e) {
 			RotaData.ReportEngine re = new RotaData.ReportEngine();
-			// The report type is always LevelsByDateHalfHourly, and only the "Original" table is
+			// The report type is always LevelsByDateHalfHourly, and only the "HalfHourlyStaffLevels" table is
 			// printed.
 			this.DataSource = re.GetPrintableHalfHourlyStaffLevelReport(_re, _startDate, _endDate,
 				RotaData.ReportEngine.StaffLevelReportType.LevelsByDateHalfHourly,
 				_roleFilter,
-				_startWindow, _endWindow).Tables["Original"].DefaultView;
+				_startWindow, _endWindow).Tables["HalfHourlyStaffLevels"].DefaultView;
 			re.Dispose();
 
 			DrawGrid = true;

@@ -44,15 +44,14 @@ namespace RalroRa.Reports
 			if(!_staffID)
 			//by default of the RotaEngine it is being returned so remove it here
 			//cauz for payslips we need it
-				dt.Columns.Remove("Staff ID");
+				dt.Columns.Remove("StaffNumber");
 			
 			if(!_comments)
 			{
-				// Without comments, two columns go and only two are hidden. SetupColumns still
-				// uses the same indices for this case.
-				dt.Columns.Remove("Total Time");
+				// Without comments, the role's description goes and only two columns are hidden.
+				// SetupColumns still uses the same indices for this case.
 				HiddenColumnCount=2;	//role id &comments column
-				dt.Columns.Remove("Role Id");	//remove role_id here
+				dt.Columns.Remove("RoleShortDescription");	//remove role_id here
 			}
 			DataSource =dt.DefaultView;
 			r_e.Dispose();
@@ -94,7 +93,7 @@ namespace RalroRa.Reports
 		{
 			// GroupValue goes into the filter unquoted, so it must parse as a literal, such as a
 			// number.
-			DataRow[] rows = DataSource.Table.Select("Role="+GroupValue);
+			DataRow[] rows = DataSource.Table.Select("RoleID="+GroupValue);
 			if(rows.Length>0)
 			{
 				// The description and role are read by position, columns 2 and 1, so the column
@@ -138,7 +137,7 @@ namespace RalroRa.Reports
 
 		protected override void PrintGroupHeader(v4HelperControls.IPrintPageEventArgs e, string GroupValue, RectangleF rect, bool Reprint)
 		{
-			DataRow[] rows = DataSource.Table.Select("Role="+GroupValue);
+			DataRow[] rows = DataSource.Table.Select("RoleID="+GroupValue);
 			if(rows.Length>0)
 			{
 				string desc = rows[0][2].ToString();

@@ -20,12 +20,12 @@ namespace RalroRa.Reports
 			_staffID = Session.GetInstance().GetOptionState("Report.StaffPayroll.Exclude");
 			// The sort must be set before DataSource is assigned. Groups stay whole only if rows
 			// with the same date are adjacent in this order.
-			dt.DefaultView.Sort= "Created_Date, Work_Area_Name";
+			dt.DefaultView.Sort= "date, name";
 			
 			if(!_staffID)
 				//by default of the RotaEngine it is being returned so remove it here
 				//cauz for payslips we need it
-				dt.Columns.Remove("Staff ID");
+				dt.Columns.Remove("work_code");
 			if(!_comments)
 			{
 				dt.Columns.Remove("Comments");
@@ -72,9 +72,9 @@ namespace RalroRa.Reports
 
 		protected override string GetGroupValue(int RowIndex)
 		{
-			// Shift_Created_Date must hold a DateTime, because a null value fails the cast. The
+			// The date must hold a DateTime, because a null value fails the cast. The
 			// group text follows the current culture's long date format.
-			return ((DateTime)this.DataSource[RowIndex]["Shift_Created_Date"]).ToLongDateString();
+			return ((DateTime)this.DataSource[RowIndex]["date"]).ToLongDateString();
 		}
 
 		public System.DateTime StartDate
