@@ -47,9 +47,20 @@ namespace RalroRa.Tests.Staff
 			timer.Start();
 		}
 
+		internal static Control Find(Form form, string name)
+		{
+			return form.Controls.Find(name, true)[0];
+		}
+
 		internal static void Click(Form form, string button)
 		{
-			((Button)form.Controls.Find(button, true)[0]).PerformClick();
+			((Button)Find(form, button)).PerformClick();
+		}
+
+		internal static void WaitFor(Func<bool> done)
+		{
+			for (DateTime until = DateTime.Now.AddSeconds(10); !done() && DateTime.Now < until; )
+				Application.DoEvents();
 		}
 
 		[Fact]
@@ -126,6 +137,76 @@ namespace RalroRa.Tests.Staff
 			form.Close();
 
 			Assert.Equal(roles, Data.Roles.Count);
+		}
+	
+		[Fact]
+		public void CopyingDaysFromARotaRewritesThePattern()
+		{
+			DateTime monday = new DateTime(2024, 3, 4);
+			_session.FirstDayOfWeek = 1;
+			dsStaff.StaffRow staff = _session.StaffEngine.GetNewStaff();
+			staff.CommonName = "Bea";
+			staff.StartDate = monday.AddYears(-1);
+			staff.PatternStartDate = monday.AddDays(-7);
+			_session.TemplateEngine.AddTimeLineItem(Data.StaffDays.FindByStaffIDDay(staff.ID, 1), 9, 0, 8F, 8F, 1, DBNull.Value);
+			RotaEngine2 re = new RotaEngine2(monday, monday.AddDays(6), false, true, false, false);
+			dsRota2.RotaStaffRow tuesday = re.RotaData.RotaStaff.FindByStaffIDDayID(staff.ID, re.RotaData.Days.FindBydDate(monday.AddDays(1)).ID);
+			new TemplateEngine(re).AddTimeLineItem(tuesday, 7, 0, 6F, 6F, 1, DBNull.Value);
+
+			frmCopyDaysFromRota form = new frmCopyDaysFromRota(re);
+			form.Show();
+			((DateTimePicker)form.Controls["dtpFrom"]).Value = monday.AddDays(1);
+			Click(form, "cmdOK");
+
+			Assert.Equal(monday.AddDays(1), staff.PatternStartDate);
+			Assert.Equal(7, Data.StaffDays.FindByStaffIDDay(staff.ID, 1).GetStaffDayHoursRows().Single().StartHour);
+			Assert.Empty(Data.StaffDays.FindByStaffIDDay(staff.ID, 7).GetStaffDayHoursRows());
+			Assert.False(Data.HasChanges());
+		}
+
+		[Fact]
+		public void ABulkUpdateGivesEveryoneTheNewPayScale()
+		{
+			dsStaff.PayScalesRow scale = Data.PayScales.NewPayScalesRow();
+			scale.Description = "Nights";
+			Data.PayScales.AddPayScalesRow(scale);
+			dsStaff.StaffRow staff = _session.StaffEngine.GetNewStaff();
+			staff.CommonName = "Cy";
+			_session.StaffEngine.AcceptStaffChanges();
+
+			frmBulkUpdate form = new frmBulkUpdate();
+			form.Show();
+			Click(form, "buttonNext");
+			((RadioButton)Find(form, "optAllStaff")).Checked = true;
+			Click(form, "buttonNext");
+			((CheckBox)Find(form, "chkSupplyPayScale")).Checked = true;
+			((ComboBox)Find(form, "cboNewPayScale")).SelectedValue = scale.ID;
+			Click(form, "buttonNext");
+			Click(form, "cmdStart");
+			WaitFor(() => Find(form, "buttonFinish").Enabled);
+			form.Close();
+
+			Assert.Equal(scale.ID, staff.PayScaleID);
+		}
+
+		/// <summary>
+		/// OleDb has no provider under Mono, so the import stops at opening the workbook.
+		/// </summary>
+		[Fact]
+		public void AnImportStopsAtTheWorkbookWithNoChange()
+		{
+			int staff = Data.Staff.Count;
+			string file = System.IO.Path.Combine(Fixture.Folder, "staff.xls");
+			System.IO.File.WriteAllText(file, "");
+			frmExcelImport form = new frmExcelImport();
+			form.Show();
+			form.Controls["txtFile"].Text = file;
+			Click(form, "cmdImport");
+			WaitFor(() => form.Controls["cmdImport"].Enabled);
+
+			Assert.StartsWith(Strings.CaptionSourceOpenError, form.Controls["lblStatus"].Text);
+			Assert.Equal(staff, Data.Staff.Count);
+			form.Close();
 		}
 	}
 }
