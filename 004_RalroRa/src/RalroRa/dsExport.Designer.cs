@@ -1737,12 +1737,11 @@ namespace RalroRa {
             
             public string Style {
                 get {
-                    try {
-                        return ((string)(this[this.tableroleWeek.StyleColumn]));
+                    // A role with nobody on it in the week has no style: empty, as the export reads it.
+                    if (this.IsStyleNull()) {
+                        return string.Empty;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Style\' in table \'roleWeek\' is DBNull.", e);
-                    }
+                    return ((string)(this[this.tableroleWeek.StyleColumn]));
                 }
                 set {
                     this[this.tableroleWeek.StyleColumn] = value;

@@ -10,13 +10,13 @@ namespace RalroRa
 {
 	/// <summary>
 	/// Exports the open rota. Lists every exporter (each class of the program that implements
-	/// IExporter), shows the chosen one's options, asks for the file or, for exporters with fixed
+	/// IExporter) as an option button under its name, shows the chosen one's options, asks for the file or, for exporters with fixed
 	/// file names, the folder, and for the dates, then runs it with its progress shown here.
 	/// </summary>
 	public class frmExportOptions : System.Windows.Forms.Form, IProcessing
 	{
 		private System.Windows.Forms.Label lblType;
-		private System.Windows.Forms.ComboBox cboType;
+		private System.Windows.Forms.Panel pnlTypes;
 		private System.Windows.Forms.Label lblLocation;
 		private System.Windows.Forms.TextBox txtLocation;
 		private System.Windows.Forms.Button cmdBrowse;
@@ -49,17 +49,25 @@ namespace RalroRa
 			foreach (Type type in typeof(IExporter).Assembly.GetTypes())
 			{
 				if (type.IsClass && !type.IsAbstract && typeof(IExporter).IsAssignableFrom(type))
-					cboType.Items.Add(Activator.CreateInstance(type));
+				{
+					IExporter exporter = (IExporter)Activator.CreateInstance(type);
+					RadioButton option = new RadioButton();
+					option.Text = exporter.Name;
+					option.Tag = exporter;
+					option.SetBounds(0, pnlTypes.Controls.Count * 22, 280, 20);
+					option.CheckedChanged += new System.EventHandler(this.optType_CheckedChanged);
+					pnlTypes.Controls.Add(option);
+				}
 			}
-			if (cboType.Items.Count > 0)
-				cboType.SelectedIndex = 0;
+			if (pnlTypes.Controls.Count > 0)
+				((RadioButton)pnlTypes.Controls[0]).Checked = true;
 		}
 
 		#region Windows Form Designer generated code
 		private void InitializeComponent()
 		{
 			this.lblType = new System.Windows.Forms.Label();
-			this.cboType = new System.Windows.Forms.ComboBox();
+			this.pnlTypes = new System.Windows.Forms.Panel();
 			this.lblLocation = new System.Windows.Forms.Label();
 			this.txtLocation = new System.Windows.Forms.TextBox();
 			this.cmdBrowse = new System.Windows.Forms.Button();
@@ -79,32 +87,30 @@ namespace RalroRa
 			this.lblType.Name = "lblType";
 			this.lblType.Size = new System.Drawing.Size(96, 16);
 			// 
-			// cboType
+			// pnlTypes
 			// 
-			this.cboType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cboType.Location = new System.Drawing.Point(112, 12);
-			this.cboType.Name = "cboType";
-			this.cboType.Size = new System.Drawing.Size(280, 21);
-			this.cboType.Sorted = true;
-			this.cboType.TabIndex = 0;
-			this.cboType.SelectedIndexChanged += new System.EventHandler(this.cboType_SelectedIndexChanged);
+			this.pnlTypes.AutoScroll = true;
+			this.pnlTypes.Location = new System.Drawing.Point(112, 14);
+			this.pnlTypes.Name = "pnlTypes";
+			this.pnlTypes.Size = new System.Drawing.Size(280, 66);
+			this.pnlTypes.TabIndex = 0;
 			// 
 			// lblLocation
 			// 
-			this.lblLocation.Location = new System.Drawing.Point(8, 48);
+			this.lblLocation.Location = new System.Drawing.Point(8, 96);
 			this.lblLocation.Name = "lblLocation";
 			this.lblLocation.Size = new System.Drawing.Size(96, 16);
 			// 
 			// txtLocation
 			// 
-			this.txtLocation.Location = new System.Drawing.Point(112, 44);
+			this.txtLocation.Location = new System.Drawing.Point(112, 92);
 			this.txtLocation.Name = "txtLocation";
 			this.txtLocation.Size = new System.Drawing.Size(200, 20);
 			this.txtLocation.TabIndex = 1;
 			// 
 			// cmdBrowse
 			// 
-			this.cmdBrowse.Location = new System.Drawing.Point(320, 42);
+			this.cmdBrowse.Location = new System.Drawing.Point(320, 90);
 			this.cmdBrowse.Name = "cmdBrowse";
 			this.cmdBrowse.Size = new System.Drawing.Size(72, 23);
 			this.cmdBrowse.TabIndex = 2;
@@ -112,7 +118,7 @@ namespace RalroRa
 			// 
 			// chkDateRange
 			// 
-			this.chkDateRange.Location = new System.Drawing.Point(8, 76);
+			this.chkDateRange.Location = new System.Drawing.Point(8, 124);
 			this.chkDateRange.Name = "chkDateRange";
 			this.chkDateRange.Size = new System.Drawing.Size(384, 20);
 			this.chkDateRange.TabIndex = 3;
@@ -120,7 +126,7 @@ namespace RalroRa
 			// dtpStart
 			// 
 			this.dtpStart.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-			this.dtpStart.Location = new System.Drawing.Point(112, 100);
+			this.dtpStart.Location = new System.Drawing.Point(112, 148);
 			this.dtpStart.Name = "dtpStart";
 			this.dtpStart.Size = new System.Drawing.Size(136, 20);
 			this.dtpStart.TabIndex = 4;
@@ -128,32 +134,32 @@ namespace RalroRa
 			// dtpEnd
 			// 
 			this.dtpEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-			this.dtpEnd.Location = new System.Drawing.Point(256, 100);
+			this.dtpEnd.Location = new System.Drawing.Point(256, 148);
 			this.dtpEnd.Name = "dtpEnd";
 			this.dtpEnd.Size = new System.Drawing.Size(136, 20);
 			this.dtpEnd.TabIndex = 5;
 			// 
 			// pnlOptions
 			// 
-			this.pnlOptions.Location = new System.Drawing.Point(8, 132);
+			this.pnlOptions.Location = new System.Drawing.Point(8, 180);
 			this.pnlOptions.Name = "pnlOptions";
 			this.pnlOptions.Size = new System.Drawing.Size(384, 80);
 			// 
 			// lblProgress
 			// 
-			this.lblProgress.Location = new System.Drawing.Point(8, 220);
+			this.lblProgress.Location = new System.Drawing.Point(8, 268);
 			this.lblProgress.Name = "lblProgress";
 			this.lblProgress.Size = new System.Drawing.Size(384, 16);
 			// 
 			// progress
 			// 
-			this.progress.Location = new System.Drawing.Point(8, 240);
+			this.progress.Location = new System.Drawing.Point(8, 288);
 			this.progress.Name = "progress";
 			this.progress.Size = new System.Drawing.Size(384, 16);
 			// 
 			// cmdExport
 			// 
-			this.cmdExport.Location = new System.Drawing.Point(248, 268);
+			this.cmdExport.Location = new System.Drawing.Point(248, 316);
 			this.cmdExport.Name = "cmdExport";
 			this.cmdExport.Size = new System.Drawing.Size(68, 23);
 			this.cmdExport.TabIndex = 6;
@@ -162,7 +168,7 @@ namespace RalroRa
 			// cmdCancel
 			// 
 			this.cmdCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmdCancel.Location = new System.Drawing.Point(324, 268);
+			this.cmdCancel.Location = new System.Drawing.Point(324, 316);
 			this.cmdCancel.Name = "cmdCancel";
 			this.cmdCancel.Size = new System.Drawing.Size(68, 23);
 			this.cmdCancel.TabIndex = 7;
@@ -172,9 +178,9 @@ namespace RalroRa
 			this.AcceptButton = this.cmdExport;
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
 			this.CancelButton = this.cmdCancel;
-			this.ClientSize = new System.Drawing.Size(400, 300);
+			this.ClientSize = new System.Drawing.Size(400, 348);
 			this.Controls.Add(this.lblType);
-			this.Controls.Add(this.cboType);
+			this.Controls.Add(this.pnlTypes);
 			this.Controls.Add(this.lblLocation);
 			this.Controls.Add(this.txtLocation);
 			this.Controls.Add(this.cmdBrowse);
@@ -200,12 +206,17 @@ namespace RalroRa
 		{
 			get
 			{
-				return cboType.SelectedItem as IExporter;
+				foreach (RadioButton option in pnlTypes.Controls)
+					if (option.Checked)
+						return (IExporter)option.Tag;
+				return null;
 			}
 		}
 
-		private void cboType_SelectedIndexChanged(object sender, System.EventArgs e)
+		private void optType_CheckedChanged(object sender, System.EventArgs e)
 		{
+			if (!((RadioButton)sender).Checked)
+				return;
 			// A file chosen for one exporter is no folder for another.
 			txtLocation.Text = string.Empty;
 			pnlOptions.Controls.Clear();

@@ -63,10 +63,8 @@ namespace RalroRa.Tests.Export
 		{
 			frmExportOptions dialog = new frmExportOptions(_re);
 			dialog.Show();
-			ComboBox type = (ComboBox)dialog.Controls["cboType"];
-			foreach (object exporter in type.Items)
-				if (exporter is HTMLExport)
-					type.SelectedItem = exporter;
+			foreach (RadioButton option in dialog.Controls["pnlTypes"].Controls)
+				option.Checked = option.Tag is HTMLExport;
 			dialog.Controls["txtLocation"].Text = _folder;
 			((Button)dialog.Controls["cmdExport"]).PerformClick();
 			dialog.Close();
