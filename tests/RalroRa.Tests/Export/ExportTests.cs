@@ -73,6 +73,7 @@ namespace RalroRa.Tests.Export
 			string week = Read("OA20240311SD" + sys + ".html");
 			Assert.Contains("Ann", week);
 			Assert.Contains("Cat", week);
+			Assert.Contains("09:00 - 17:00", week);
 			string index = Read("OI" + sys + ".html");
 			Assert.Contains("OA20240304SD" + sys + ".html", index);
 			Assert.Contains("OA20240311SD" + sys + ".html", index);
