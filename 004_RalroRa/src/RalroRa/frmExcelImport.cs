@@ -34,7 +34,7 @@ namespace RalroRa
 			new string[] { "Mobile phone", "MobilePhone", "", Strings.Table, "" },
 			new string[] { "Work phone", "WorkPhone", "", Strings.Table, "" },
 			new string[] { "Email", "email", "", Strings.Table, "" },
-			new string[] { "Staff group", "GroupID", "StaffGroups", Strings.Table, "" },
+			new string[] { "Staff group", "StaffGroupID", "StaffGroups", Strings.Table, "" },
 			new string[] { "Default role", "RoleID", "Roles", Strings.Table, "" },
 			new string[] { "Employment type", "EmploymentCategoryID", "EmploymentCategories", Strings.Table, "" },
 			new string[] { "Pay scale", "PayScaleID", "PayScales", Strings.Table, "" },

@@ -90,6 +90,7 @@ namespace ZalveRen
 			this.mnuPopup.MenuItems.AddRange(new MenuItem[] { mnuView, mnuSep, mnuAdd, mnuEdit, mnuDelete });
 			this.mnuPopup.Popup += new EventHandler(mnuPopup_Popup);
 
+			this.lvwItems.Name = "lvwItems";
 			this.lvwItems.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			this.lvwItems.View = View.Details;
 			this.lvwItems.FullRowSelect = true;
@@ -120,6 +121,7 @@ namespace ZalveRen
 
 		private void SetButton(Button button, string text, int x, int y)
 		{
+			button.Name = "cmd" + text.Replace("&", "");
 			button.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
 			button.FlatStyle = FlatStyle.System;
 			button.Location = new Point(x, y);

@@ -138,7 +138,7 @@ namespace ZalveRen
 			_row["WorkPhone"] = txtWorkPhone.Text;
 			_row["email"] = txtEmail.Text;
 			_row["Comments"] = txtComments.Text;
-			_row["GroupID"] = Value(cboGroup);
+			_row[_se.StaffData.Staff.GroupIDColumn] = Value(cboGroup);
 			_row["RoleID"] = Value(cboRole);
 			_row["EmploymentCategoryID"] = Value(cboCategory);
 			_row["PayScaleID"] = Value(cboPayScale);
@@ -184,17 +184,21 @@ namespace ZalveRen
 		}
 
 		/// <summary>
-		/// The working days of this member alone, in the working days dialog; its changes stay
-		/// with this dialog's OK or Cancel.
+		/// The working days of this member alone, in the working days dialog. As from the staff
+		/// list, the record so far is accepted first, so that Cancel there undoes only the days.
 		/// </summary>
 		private void cmdWorkingDays_Click(object sender, EventArgs e)
 		{
 			if (!_readOnly && !SaveRow())
 				return;
+			_se.AcceptStaffChanges();
 			frmDefineWorkingDays frm = new frmDefineWorkingDays(false);
 			if (_readOnly) frm.Lock();
 			frm.StaffSql = "ID = " + _row.ID;
-			frm.ShowDialog(this);
+			if (frm.ShowDialog(this) == DialogResult.OK)
+				_se.AcceptStaffChanges();
+			else
+				_se.RejectStaffChanges();
 			frm.Dispose();
 			nudLength.Value = _row.PatternLength;
 		}
@@ -254,6 +258,7 @@ namespace ZalveRen
 			txtFirstname = Field(general, "First name", new TextBox(), 240);
 			txtSurname = Field(general, "Surname", new TextBox(), 240);
 			txtCommonName = Field(general, "Screen name", new TextBox(), 240);
+			txtCommonName.Name = "txtCommonName";
 			txtPayRollID = Field(general, "Payroll ID", new TextBox(), 120);
 			cboGroup = Field(general, "Group", new ComboBox(), 240);
 			cboRole = Field(general, "Default role", new ComboBox(), 240);
@@ -304,6 +309,7 @@ namespace ZalveRen
 			chkAddAnother.SetBounds(8, 344, 160, 20);
 			chkAddAnother.Visible = false;
 			cmdOK = new Button();
+			cmdOK.Name = "cmdOK";
 			cmdOK.Text = "&OK";
 			cmdOK.SetBounds(248, 342, 70, 23);
 			cmdOK.Click += new EventHandler(cmdOK_Click);
