@@ -96,10 +96,10 @@ namespace ZalveRen
 			txtWorkPhone.Text = _row["WorkPhone"].ToString();
 			txtEmail.Text = _row["email"].ToString();
 			txtComments.Text = _row["Comments"].ToString();
-			cboGroup.SelectedValue = _row["GroupID"];
-			cboRole.SelectedValue = _row["RoleID"];
-			cboCategory.SelectedValue = _row["EmploymentCategoryID"];
-			cboPayScale.SelectedValue = _row["PayScaleID"];
+			Select(cboGroup, _row["GroupID"]);
+			Select(cboRole, _row["RoleID"]);
+			Select(cboCategory, _row["EmploymentCategoryID"]);
+			Select(cboPayScale, _row["PayScaleID"]);
 			if (!_row.IsStartDateNull()) dtpStart.Value = _row.StartDate;
 			dtpEnd.Checked = !_row.IsEndDateNull();
 			if (!_row.IsEndDateNull()) dtpEnd.Value = _row.EndDate;
@@ -161,6 +161,17 @@ namespace ZalveRen
 					role.Delete();
 			}
 			return true;
+		}
+
+		/// <summary>
+		/// Shows a list's value, or its first entry, &lt;None&gt;, for none.
+		/// </summary>
+		private static void Select(ComboBox box, object value)
+		{
+			if (value == DBNull.Value)
+				box.SelectedIndex = 0;
+			else
+				box.SelectedValue = value;
 		}
 
 		private static object Value(ComboBox box)

@@ -571,7 +571,7 @@ namespace ZalveRen
             {
                 // Fields of a deleted row cannot be read.
                 if(drow.RowState == DataRowState.Deleted) continue;
-                dt.Rows.Add(new Object[]{drow["ID"].ToString(), drow["Value"].ToString()});
+                dt.Rows.Add(new Object[]{drow["ID"].ToString(), drow["Description"].ToString()});
                 
                 if(drow["ID"].ToString() == val)
                     reset = true;
