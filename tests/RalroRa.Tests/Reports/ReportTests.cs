@@ -1,0 +1,215 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using RalroRa.Tests.Rota;
+using RotaData;
+using Xunit;
+
+namespace RalroRa.Tests.Reports
+{
+	/// <summary>
+	/// The reports over a two-week rota: Ann works 09:00-17:00 (7.5 paid hours) Monday to Friday,
+	/// as a nurse on Mondays, at pay scale A (10 an hour, overtime times 1.5); Bob works Mondays
+	/// and Wednesdays. Printing needs a printer (CUPS) under Mono.
+	/// </summary>
+	public class ReportTests : SessionTest
+	{
+		private static readonly DateTime Monday = new DateTime(2024, 3, 4);
+		private readonly Session _session;
+		private readonly RotaEngine2 _re;
+		private readonly ReportEngine _engine = new ReportEngine();
+		private int _ann, _bob;
+
+		public ReportTests(SessionFixture fixture) : base(fixture)
+		{
+			_session = SessionFixture.Restart();
+			_session.FirstDayOfWeek = 1;
+			foreach (string day in new[] { "mon", "tue", "wed", "thu", "fri", "sat", "sun" })
+			{
+				_session.SetOptionState("Reports\\Day - " + day, true);
+				_session.SetOptionState("MON_ROTA_INCLUDE_" + day.ToUpper(), true);
+			}
+			dsStaff data = _session.StaffEngine.StaffData;
+			dsStaff.RolesRow role = data.Roles.NewRolesRow();
+			role.ID = 1; role.Description = "Nurse"; role.ShortDescription = "N"; role.Color = 37; role.Priority = 1;
+			data.Roles.AddRolesRow(role);
+			dsStaff.PayScalesRow scale = data.PayScales.NewPayScalesRow();
+			scale.ID = 1; scale.Description = "A"; scale.PaidRate = 10; scale.OvertimeMultiplier = 1.5F;
+			data.PayScales.AddPayScalesRow(scale);
+			dsStaff.StaffRow ann = NewStaff("Ann", 1, 2, 3, 4, 5);
+			ann.PayScaleID = 1;
+			_ann = ann.ID;
+			_bob = NewStaff("Bob", 1, 3).ID;
+			_re = new RotaEngine2(Monday, Monday.AddDays(13), true, true, false, false);
+			foreach (DateTime day in new[] { Monday, Monday.AddDays(7) })
+				Day(_ann, day).GetRotaStaffHoursRows()[0].RoleID = 1;
+		}
+
+		private dsStaff.StaffRow NewStaff(string name, params int[] workingDays)
+		{
+			dsStaff.StaffRow staff = _session.StaffEngine.GetNewStaff();
+			staff.CommonName = staff.Firstname = name;
+			staff.Surname = "Smith";
+			staff.StartDate = Monday.AddYears(-1);
+			staff.PatternStartDate = Monday;
+			_session.TemplateEngine.SetupStaffDays(_session.StaffEngine.StaffData, staff, 7);
+			staff.PatternLength = 7;
+			foreach (int day in workingDays)
+				_session.TemplateEngine.AddTimeLineItem(_session.StaffEngine.StaffData.StaffDays.FindByStaffIDDay(staff.ID, day), 9, 0, 8F, 7.5F, 1, DBNull.Value);
+			return staff;
+		}
+
+		private dsRota2.RotaStaffRow Day(int staffID, DateTime date)
+		{
+			return _re.RotaData.RotaStaff.FindByStaffIDDayID(staffID, _re.RotaData.Days.FindBydDate(date).ID);
+		}
+
+		/// <summary>
+		/// Prints the report to a preview and gives its page count; nothing may go to the error log.
+		/// </summary>
+		private static int Pages(PrintDocument report)
+		{
+			long logged = File.Exists("error.log") ? new FileInfo("error.log").Length : 0;
+			PreviewPrintController preview = new PreviewPrintController();
+			report.PrintController = preview;
+			report.Print();
+			Assert.Equal(logged, File.Exists("error.log") ? new FileInfo("error.log").Length : 0);
+			return preview.GetPreviewPageInfo().Length;
+		}
+
+		[Fact]
+		public void RotaReportsPrintAPageAWeekWithEachDaysShifts()
+		{
+			dsReporting data = _engine.GetRotaReport(_re, _re.Start, _re.End, null, false);
+			Assert.Equal(4, data.FriendlyRotaReport.Count);
+			dsReporting.FriendlyRotaReportRow ann = data.FriendlyRotaReport.FindByWeekRefStaffIDGroupInfo("20240304", _ann, 0);
+			dsReporting.RotaReportSubRow monday = (dsReporting.RotaReportSubRow)data.RotaReportSub.Select("RotaID = " + ann.RotaID1)[0];
+			Assert.Equal("Nurse", monday.Section);
+			Assert.Equal(9, monday.StartHour);
+			Assert.Equal(_re.RotaData.Status.FindByStatus(-1).Description, ann.BGColor6);
+
+			Assert.Equal(2, Pages(new RotaReports.RotaReport(_re, true, false, true, true, false)));
+			Assert.Equal(2, Pages(new RotaReports.RotaReport(_re, true, false, true, false, true)));
+			Assert.Equal(2, Pages(new RotaReports.RotaReportColor(_re, true, false, true, false, false, true, "GROUP")));
+			Assert.Equal(2, Pages(new RotaReports.RotaReport(_re, true, false, true, false, false, "STYP", true)));
+			Assert.Equal(2, Pages(new RotaReports.SectionReport(_re, true, false, false, false, null)));
+			Assert.Equal(1, Pages(new RotaReports.SectionReportAlt(_re, true)));
+			Assert.Equal(1, Pages(new RotaReports.PatternReport(_session.StaffEngine, true, false, true, true, false)));
+			Assert.Equal(4, Pages(new RotaReports.PatternReportPreview(_session.StaffEngine, true, false, true, true, true)));
+		}
+
+		[Fact]
+		public void TimesheetsTotalEachWeeksHoursAndLeaveOutPayrollUnlessShown()
+		{
+			dsReporting.TimesheetDataTable sheets = _engine.GetTimesheets(_re, _re.Start, _re.End, true).Timesheet;
+			Assert.Equal(4, sheets.Count);
+			dsReporting.TimesheetRow ann = sheets[0];
+			Assert.Equal("Ann Smith|20240304", ann.GroupInfo);
+			Assert.Equal(7.5, ann.Mon);
+			Assert.Equal(0, ann.Sat);
+			Assert.Equal(37.5, ann.Total);
+			Assert.Equal(37.5, ann.TotalWork);
+
+			_session.SetOptionState("ShowPayroll", false);
+			RotaReports.TimesheetReport report = new RotaReports.TimesheetReport(_re, true);
+			Assert.Equal(2, Pages(report));
+			Assert.False(report.DataSource.Columns.Contains("Payroll"));
+			Assert.Equal(2, Pages(new RotaReports.TimesheetReport(_re, false)));
+		}
+
+		[Fact]
+		public void AttendanceAndOvertimeAddUpHoursAndPay()
+		{
+			DataTable weeks = _engine.PayrollReport(_re, _re.Start, _re.End, false, true, false, 0, false);
+			DataRow ann = weeks.Select("[Staff Name] = 'Ann Smith' AND Group = '20240304'")[0];
+			Assert.Equal(5.0, ann["Days"]);
+			Assert.Equal(37.5, ann["Total Hrs"]);
+			Assert.Equal(375.0, ann["Total Pay"]);
+			Assert.Equal(2, Pages(new RalroRa.Reports.PayrollReport(_re, true, false, false, 0, false)));
+			Assert.Equal(2, Pages(new RalroRa.Reports.PayrollReport(_re, true, true, false, 1, true)));
+			Assert.Equal(4, Pages(new RalroRa.Reports.PayrollReport(_re, true, false, true, 2, false)));
+			Assert.Equal(1, Pages(new RalroRa.Reports.PayByRole(_re, 0)));
+
+			_re.RotaData.Staff.FindByID(_ann).HrsContract = "30";
+			DataTable overtime = _engine.OvertimeReport(_re, _re.Start, _re.End);
+			DataRow week = overtime.Select("[Staff Name] = 'Ann Smith'")[0];
+			Assert.Equal(7.5, week["Overtime Hours"]);
+			Assert.Equal(112.5, week["Overtime Pay"]);
+			Assert.Equal(2, Pages(new RalroRa.Reports.OvertimeReport(_re)));
+		}
+
+		[Fact]
+		public void CustomAnalysisCountsTheRolesShiftsAndExportsThemToExcel()
+		{
+			DataTable roles = _engine.CustomAnalysisReport(_re, _re.Start, _re.End, "RoleID", null, "GroupID", null, true, 0);
+			DataRow nurse = roles.Select("Item = 'Nurse'")[0];
+			Assert.Equal(_ann, nurse["StaffID"]);
+			Assert.Equal(2.0, nurse["Shifts"]);
+			Assert.Equal(16.0, nurse["Hours"]);
+			Assert.Equal(1, Pages(new RalroRa.Reports.ItemizedAnalysisReport(_re, _re.Start, _re.End, "RoleID", null, "GroupID", null, false, true, true, 0, false)));
+
+			string file = Path.Combine(Fixture.Folder, "analysis.xls");
+			Assert.True(new RalroRa.Export.ItemizedExport().Export(file, roles));
+			using (FileStream stream = File.OpenRead(file))
+			{
+				NPOI.SS.UserModel.ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);
+				Assert.Equal("Item", sheet.GetRow(0).GetCell(roles.Columns.IndexOf("Item")).StringCellValue);
+				Assert.Equal(roles.Rows.Count, sheet.LastRowNum);
+			}
+		}
+
+		[Fact]
+		public void StaffLevelsCountWhoIsAtWorkEachHour()
+		{
+			DataTable levels = _engine.GetStaffLevelInfo(_re, _re.Start, _re.End, ReportEngine.StaffLevelReportType.LevelsByDate, null, 8, 18).Tables[ReportEngine.STAFF_LEVEL_DATA];
+			DataRow monday = levels.Rows.Find(Monday);
+			Assert.Equal(0.0, monday[1]);
+			Assert.Equal(2.0, monday[2]);
+			Assert.Equal(1.0, levels.Rows.Find(Monday.AddDays(1))[2]);
+			Assert.Equal(1, Pages(new RalroRa.Reports.StaffLevelReport(_re, _re.Start, _re.End, null, 8, 18)));
+			Assert.Equal(2, Pages(new RalroRa.Reports.HalfHourlyLevels(_re, _re.Start, _re.End, null, 8, 18)));
+			Assert.Equal(2, Pages(new RalroRa.Reports.HourlyRota(_re, false)));
+			Assert.Equal(2, Pages(new RalroRa.Reports.HourlyRota(_re, true)));
+		}
+
+		[Fact]
+		public void StaffCalendarAndSummaryListEachStaffMembersDays()
+		{
+			System.Collections.ArrayList annOnly = new System.Collections.ArrayList { _ann };
+			DataSet calendar = _engine.StaffCalendar(_re, _re.Start, _re.End, annOnly, false, true);
+			Assert.Equal(10, calendar.Tables[1].Rows.Count);
+			Assert.Equal(_ann + "/202403", calendar.Tables[0].Rows[0][0]);
+			Assert.Equal(37.5F, calendar.Tables[0].Select("day1 = #2024-03-04#")[0]["TotalWorkHours"]);
+			Assert.Equal(1, Pages(new RalroRa.Reports.StaffCalendarReport(_re, _re.Start, _re.End, annOnly, false, true)));
+			Assert.Equal(2, Pages(new RalroRa.Reports.StaffSummaryReport(_re, _re.Start, _re.End, null)));
+		}
+
+		[Fact]
+		public void PayInformationIsOfferedOnlyToPayUsersOfTheRotasOwnStaffData()
+		{
+			dsStaff.UsersDataTable users = _session.StaffEngine.StaffData.Users;
+			dsStaff.UsersRow clerk = users.NewUsersRow();
+			clerk.Username = "Clerk"; clerk.Password = ""; clerk.UserLevel = 24;
+			users.AddUsersRow(clerk);
+			foreach (string user in new[] { "Admin", "Clerk" })
+			{
+				Assert.True(_session.Login(user, ""));
+				RalroRa.frmAnalysisReportOptions options = new RalroRa.frmAnalysisReportOptions(_re);
+				options.Show();
+				Assert.Equal(user == "Admin", options.Controls.Find("chkPayInfo", true)[0].Visible);
+				options.Close();
+			}
+		}
+
+		[Fact]
+		public void ABitmapPrintsOnOnePage()
+		{
+			using (Bitmap grid = new Bitmap(2000, 300))
+				Assert.Equal(1, Pages(new v4HelperControls.BitmapReport(grid)));
+		}
+	}
+}
