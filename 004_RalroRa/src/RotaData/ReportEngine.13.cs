@@ -515,6 +515,35 @@ namespace RotaData
 			return RalroRa.DateAndTimeFormats.GetShortTime(first.StartHour, first.StartMinute);
 		}
 
+		/// <summary>
+		/// An analysis table (status, role, template or absence) under the names the analysis
+		/// report reads. The tables hold, in order, the staff ID (null on the item totals), the
+		/// item's ID (null on the staff totals), the staff name, the item's description, one more
+		/// detail, the times, the hours, the paid hours and the days; the item column given holds
+		/// the description, null where the item's ID is.
+		/// </summary>
+		public DataTable ForAnalysisReport(DataTable data, string itemColumn, RotaEngine2 re)
+		{
+			DataTable t = new DataTable(data.TableName);
+			t.Columns.Add("STAFF_ID", typeof(int));
+			t.Columns.Add(itemColumn);
+			t.Columns.Add("STAFFNAME");
+			t.Columns.Add("PAYROLLID");
+			t.Columns.Add("NO_OF_TIMES", typeof(int));
+			t.Columns.Add("NO_OF_HOURS", typeof(double));
+			t.Columns.Add("PAID_HOURS", typeof(double));
+			t.Columns.Add("NO_OF_DAYS", typeof(int));
+			foreach(DataRow row in data.Rows)
+			{
+				object payroll = DBNull.Value;
+				if(row[0] != DBNull.Value && re.RotaData.Staff.FindByID(Convert.ToInt32(row[0])) != null)
+					payroll = re.RotaData.Staff.FindByID(Convert.ToInt32(row[0]))["PayRollID"];
+				t.Rows.Add(row[0], row[1] == DBNull.Value ? DBNull.Value : row[3], row[2], payroll,
+					Convert.ToInt32(row[5]), Convert.ToDouble(row[6]), Convert.ToDouble(row[7]), Convert.ToInt32(row[8]));
+			}
+			return t;
+		}
+
 		private static double ToDouble(object value)
 		{
 			double d;

@@ -21,8 +21,8 @@ public partial class ReportEngine : System.ComponentModel.Component
     public DataTable TemplateAnalysis(RotaEngine2 re, DateTime start, DateTime end, bool byTemplate)
     {
         var data = new DataTable("Template Analysis");
-        var idCol = data.Columns.Add("Template ID", typeof(int));
-        var staffIdCol = data.Columns.Add("Staff ID", typeof(int));
+        var idCol = data.Columns.Add("StaffID", typeof(int));
+        var staffIdCol = data.Columns.Add("TemplateID", typeof(int));
         var staffNameCol = data.Columns.Add("Staff Name");
         data.Columns.Add("Template Label");
         data.Columns.Add("Staff Grade");

@@ -87,6 +87,7 @@ namespace RotaReports
 				_data = report.AbsenceAnalysis( _re, StartDate, EndDate, _alternate );
 				CentreSubFooter = RotaText.Local.Get().AbsenceAnalysis;
 			}
+			_data = report.ForAnalysisReport( _data, _type == AnalType.Role ? "ROLE_NAME" : ( _type == AnalType.Template ? "TEMPLATE_NAME" : "STATUS" ), _re );
 
 			PrintReportTotals = false;
 			PrintGroupTotals = false;
@@ -358,7 +359,7 @@ namespace RotaReports
 			// rows carry STAFF_ID in the secondary column.
 			if( _alternate )
 			{
-				_group = secCol;
+				_group = primCol;
 				_caption = "STAFFNAME";
 				_primaryColumn = primCol;
 				_secondaryColumn = "STAFF_ID";
@@ -369,7 +370,7 @@ namespace RotaReports
 			}
 			else
 			{
-				_caption = secCol;
+				_caption = primCol;
 				_group = "STAFFNAME";
 				_primaryColumn = "STAFF_ID";
 				_secondaryColumn = primCol;

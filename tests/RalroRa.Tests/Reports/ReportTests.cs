@@ -163,6 +163,18 @@ namespace RalroRa.Tests.Reports
 		}
 
 		[Fact]
+		public void AnalysisReportsListEachStaffMembersRolesAndTemplates()
+		{
+			DataTable roles = _engine.ForAnalysisReport(_engine.RoleAnalysis(_re, _re.Start, _re.End, false), "ROLE_NAME", _re);
+			DataRow nurse = roles.Select("STAFF_ID = " + _ann + " AND ROLE_NAME = 'Nurse'")[0];
+			Assert.Equal(2, nurse["NO_OF_DAYS"]);
+			Assert.Equal(16.0, nurse["NO_OF_HOURS"]);
+			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Role, true)));
+			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Template, false)));
+			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Status, false)));
+		}
+
+		[Fact]
 		public void StaffLevelsCountWhoIsAtWorkEachHour()
 		{
 			DataTable levels = _engine.GetStaffLevelInfo(_re, _re.Start, _re.End, ReportEngine.StaffLevelReportType.LevelsByDate, null, 8, 18).Tables[ReportEngine.STAFF_LEVEL_DATA];
