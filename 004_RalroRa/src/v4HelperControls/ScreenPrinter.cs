@@ -65,6 +65,10 @@ namespace v4HelperControls
 			{
 				//ignore
 			}
+			// Under Mono gdi32 is libgdiplus, whose BitBlt copies nothing: there the form draws
+			// itself.
+			if (cmdScreenBmp != null && Environment.OSVersion.Platform == PlatformID.Unix)
+				form.DrawToBitmap(cmdScreenBmp, new Rectangle(0, 0, form.Width, form.Height));
 			// If the bitmap itself could not be created, this is null.
 			return cmdScreenBmp;
 		}

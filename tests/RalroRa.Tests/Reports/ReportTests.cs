@@ -218,10 +218,17 @@ namespace RalroRa.Tests.Reports
 		}
 
 		[Fact]
-		public void ABitmapPrintsOnOnePage()
+		public void ThePrintedWindowShowsWhatTheWindowShows()
 		{
-			using (Bitmap grid = new Bitmap(2000, 300))
-				Assert.Equal(1, Pages(new v4HelperControls.BitmapReport(grid)));
+			using (Form window = new Form())
+			{
+				window.BackColor = Color.Blue;
+				window.Show();
+				PrintDocument print = new v4HelperControls.ScreenPrint(window);
+				Assert.Equal(1, Pages(print));
+				Bitmap page = (Bitmap)((PreviewPrintController)print.PrintController).GetPreviewPageInfo()[0].Image;
+				Assert.Equal(Color.Blue.ToArgb(), page.GetPixel(print.DefaultPageSettings.Margins.Left + 20, print.DefaultPageSettings.Margins.Top + 20).ToArgb());
+			}
 		}
 	}
 }
