@@ -157,10 +157,13 @@ namespace RotaData
 		}
 
 		/// <summary>
-		/// The pay scale of a staff member in the staff data, or null.
+		/// The pay scale of a staff member in the staff data, or null; null too for a rota made
+		/// from other staff data.
 		/// </summary>
-		private dsStaff.PayScalesRow PayScaleOf(int staffID)
+		private dsStaff.PayScalesRow PayScaleOf(RotaEngine2 re, int staffID)
 		{
+			if(!re.GUIDMatch)
+				return null;
 			dsStaff.StaffRow staffRow = Session.GetInstance().StaffEngine.StaffData.Staff.FindByID(staffID);
 			if(staffRow == null || staffRow.IsPayScaleIDNull())
 				return null;
@@ -197,7 +200,7 @@ namespace RotaData
 					contract = 0;
 				double overtime = contract > 0 && sheet.TotalWork > contract ? sheet.TotalWork - contract : 0;
 				double pay = 0;
-				dsStaff.PayScalesRow scale = PayScaleOf(sheet.staffID);
+				dsStaff.PayScalesRow scale = PayScaleOf(re, sheet.staffID);
 				if(scale != null && !scale.IsPaidRateNull())
 					pay = overtime * (double)scale.PaidRate * (scale.IsOvertimeMultiplierNull() ? 1 : scale.OvertimeMultiplier);
 				t.Rows.Add(WeekRefDecoder.GetDescription(sheet.Week, re.FirstDayOfWeek), sheet.StaffName, sheet.PayrollID,
@@ -209,7 +212,8 @@ namespace RotaData
 		/// <summary>
 		/// Attendance and pay, a row a staff member and period: the days and hours (work, other,
 		/// holiday; as worked and as planned) and the pay of pay rate A, B or by weekday (rate 0, 1,
-		/// 2). The rows go by week (or month), by staff, by staff then week, or by week then day:
+		/// 2), priced from the staff data's pay scales when the rota was made from them. The rows
+		/// go by week (or month), by staff, by staff then week, or by week then day:
 		/// Group holds the group value ("staff|week" or "week|day" under subgroups), WorkArea the
 		/// main group (the staff ID by staff, else the week).
 		/// </summary>
@@ -273,7 +277,8 @@ namespace RotaData
 					IncTotals(rsr, hours, re);
 					price.Clear();
 					DataRow priced = price.Rows.Add();
-					AddFullDayPayInfo(re, priced, rsr, rate);
+					if(re.GUIDMatch)
+						AddFullDayPayInfo(re, priced, rsr, rate);
 					double[] values = { hours.Total > 0 ? 1 : 0, hours.TotalWork, hours.TotalOther, hours.TotalHols, hours.Total,
 						hours.ForecastWork, hours.ForecastOther, hours.ForecastHols, hours.ForecastTotal,
 						ToDouble(priced["forecastPayPaid"]), ToDouble(priced["forecastPayUnpadiWork"]), ToDouble(priced["forecastPayBankHolidays"]), ToDouble(priced["forecastPay"]) };
@@ -376,7 +381,7 @@ namespace RotaData
 
 					price.Clear();
 					DataRow priced = price.Rows.Add();
-					if(includePay)
+					if(includePay && re.GUIDMatch)
 						AddFullDayPayInfo(re, priced, rsr, payRate);
 					bool first = true;
 					foreach(object[] item in items)

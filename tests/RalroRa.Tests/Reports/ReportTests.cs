@@ -140,6 +140,11 @@ namespace RalroRa.Tests.Reports
 			Assert.Equal(7.5, week["Overtime Hours"]);
 			Assert.Equal(112.5, week["Overtime Pay"]);
 			Assert.Equal(2, Pages(new RalroRa.Reports.OvertimeReport(_re)));
+
+			// a rota made from other staff data is not priced from this one's pay scales
+			_re.RotaData.Settings[0].DataGUID = Guid.NewGuid().ToString();
+			Assert.Equal(0.0, _engine.PayrollReport(_re, _re.Start, _re.End, false, true, false, 0, false).Select("[Staff Name] = 'Ann Smith'")[0]["Total Pay"]);
+			Assert.Equal(0.0, _engine.OvertimeReport(_re, _re.Start, _re.End).Select("[Staff Name] = 'Ann Smith'")[0]["Overtime Pay"]);
 		}
 
 		[Fact]
