@@ -65,10 +65,11 @@ namespace v4HelperControls
 			{
 				//ignore
 			}
-			// Under Mono gdi32 is libgdiplus, whose BitBlt copies nothing: there the form draws
-			// itself.
+			// Under Mono gdi32 is libgdiplus, whose BitBlt copies nothing: there the client area
+			// is copied from the screen.
 			if (cmdScreenBmp != null && Environment.OSVersion.Platform == PlatformID.Unix)
-				form.DrawToBitmap(cmdScreenBmp, new Rectangle(0, 0, form.Width, form.Height));
+				using (Graphics copy = Graphics.FromImage(cmdScreenBmp))
+					copy.CopyFromScreen(form.PointToScreen(Point.Empty), Point.Empty, form.ClientSize);
 			// If the bitmap itself could not be created, this is null.
 			return cmdScreenBmp;
 		}

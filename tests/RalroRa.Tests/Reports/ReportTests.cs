@@ -228,11 +228,22 @@ namespace RalroRa.Tests.Reports
 			using (Form window = new Form())
 			{
 				window.BackColor = Color.Blue;
+				Panel grid = new Panel();
+				grid.BackColor = Color.Red;
+				grid.SetBounds(10, 10, 50, 50);
+				window.Controls.Add(grid);
 				window.Show();
+				for (int i = 0; i < 10; i++)
+				{
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(20);
+				}
 				PrintDocument print = new v4HelperControls.ScreenPrint(window);
 				Assert.Equal(1, Pages(print));
 				Bitmap page = (Bitmap)((PreviewPrintController)print.PrintController).GetPreviewPageInfo()[0].Image;
-				Assert.Equal(Color.Blue.ToArgb(), page.GetPixel(print.DefaultPageSettings.Margins.Left + 20, print.DefaultPageSettings.Margins.Top + 20).ToArgb());
+				int left = print.DefaultPageSettings.Margins.Left, top = print.DefaultPageSettings.Margins.Top;
+				Assert.Equal(Color.Red.ToArgb(), page.GetPixel(left + 20, top + 20).ToArgb());
+				Assert.Equal(Color.Blue.ToArgb(), page.GetPixel(left + 100, top + 100).ToArgb());
 			}
 		}
 	}
