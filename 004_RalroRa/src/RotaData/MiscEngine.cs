@@ -25,12 +25,15 @@ namespace RotaData
 
 		public DataTable GetRoles()
 		{
-			return List(StaffData.Roles, "Description", "ID", "Description");
+			return List(StaffData.Roles, "Description", "ID", "Description", "RoleID");
 		}
 
+		/// <summary>
+		/// The timeline dialog reads the at-work and all-day flags as columns 2 and 3.
+		/// </summary>
 		public DataTable GetStatuses()
 		{
-			return List(StaffData.Status, "Description", "Status", "Description");
+			return List(StaffData.Status, "Description", "Status", "Description", "AtWork", "AllDay");
 		}
 
 		/// <summary>

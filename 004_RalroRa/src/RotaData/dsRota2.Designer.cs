@@ -1807,18 +1807,19 @@ namespace RotaData {
                 base.Columns.Add(this.columnStatus);
                 this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDescription);
+                // The timeline dialog reads a status's at-work and all-day flags as its third and fourth columns.
+                this.columnAtWork = new global::System.Data.DataColumn("AtWork", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAtWork);
+                this.columnAllDay = new global::System.Data.DataColumn("AllDay", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAllDay);
                 this.columnLetter = new global::System.Data.DataColumn("Letter", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLetter);
                 this.columnShortcutKey = new global::System.Data.DataColumn("ShortcutKey", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnShortcutKey);
-                this.columnAtWork = new global::System.Data.DataColumn("AtWork", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAtWork);
                 this.columnPaid = new global::System.Data.DataColumn("Paid", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPaid);
                 this.columnHolidayPay = new global::System.Data.DataColumn("HolidayPay", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHolidayPay);
-                this.columnAllDay = new global::System.Data.DataColumn("AllDay", typeof(bool), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnAllDay);
                 this.columnFGColor = new global::System.Data.DataColumn("FGColor", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFGColor);
                 this.columnBGColor = new global::System.Data.DataColumn("BGColor", typeof(string), null, global::System.Data.MappingType.Element);
@@ -2011,6 +2012,8 @@ namespace RotaData {
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
+                // The timeline dialog lists roles by "RoleID": another name for ID.
+                base.Columns.Add(new global::System.Data.DataColumn("RoleID", typeof(int), "ID", global::System.Data.MappingType.Element));
                 this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDescription);
                 this.columnShortDescription = new global::System.Data.DataColumn("ShortDescription", typeof(string), null, global::System.Data.MappingType.Element);

@@ -1820,6 +1820,8 @@ namespace RotaData {
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
+                // The timeline dialog lists roles by "RoleID": another name for ID.
+                base.Columns.Add(new global::System.Data.DataColumn("RoleID", typeof(int), "ID", global::System.Data.MappingType.Element));
                 this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDescription);
                 this.columnShortDescription = new global::System.Data.DataColumn("ShortDescription", typeof(string), null, global::System.Data.MappingType.Element);

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using RalroRa.Tests.Rota;
 using RotaData;
 
@@ -32,6 +33,7 @@ namespace RalroRa.Tests.RotaWindow
 			Ann.GroupID = GroupID;
 			Bob = NewStaff("Bob", 7, DBNull.Value, 1, 2, 3, 4, 5);
 			Cat = NewStaff("Cat", 14, DBNull.Value, 2, 9, 10);
+			data.Status.FindByStatus(-1).IsTimelined = true;
 		}
 
 		/// <summary>
@@ -55,6 +57,49 @@ namespace RalroRa.Tests.RotaWindow
 		protected static RotaEngine2 NewRota()
 		{
 			return new RotaEngine2(Monday, Monday.AddDays(13), true, true, false, false);
+		}
+
+		/// <summary>
+		/// Acts on the next dialog of type T that opens, as a user would.
+		/// </summary>
+		protected static void Answer<T>(Action<T> act) where T : Form
+		{
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			Form seen = null;
+			timer.Tick += delegate
+			{
+				foreach (Form form in Application.OpenForms)
+					if (form is T && form.Visible)
+					{
+						// Acts on the tick after the one that saw it, once its modal loop runs.
+						if (form != seen)
+						{
+							seen = form;
+							return;
+						}
+						timer.Stop();
+						act((T)form);
+						return;
+					}
+			};
+			timer.Start();
+		}
+
+		/// <summary>
+		/// Clicks the item tagged with the given value under the menu item with the given text.
+		/// </summary>
+		protected static void Click(Menu menu, string text, object tag)
+		{
+			foreach (MenuItem item in menu.MenuItems)
+				if (item.Text == text)
+				{
+					foreach (MenuItem sub in item.MenuItems)
+						if (sub is ZalveRen.TaggedMenuItem && tag.Equals(((ZalveRen.TaggedMenuItem)sub).Tag))
+							sub.PerformClick();
+					return;
+				}
+			throw new InvalidOperationException(text + " is not in the menu");
 		}
 
 		protected static dsRota2.RotaStaffRow Day(RotaEngine2 re, dsStaff.StaffRow staff, DateTime date)
