@@ -303,21 +303,23 @@ namespace ZalveRen
 			Report(new RotaReports.RotaReportColor(_activeRota.RotaEngine, true, false, true, false, false, false, "Status"));
 		}
 
+		/// <summary>
+		/// The rota report has no continuous or total-hours layout: these items give the rota by
+		/// staff, with or without the roles.
+		/// </summary>
 		private void rota_by_staff_continuous(object sender, EventArgs e)
 		{
-			// The second flag runs the days on without a break between weeks.
-			Report(new RotaReports.RotaReport(_activeRota.RotaEngine, true, true, true, false, true));
+			Report(new RotaReports.RotaReport(_activeRota.RotaEngine, true, false, true, false, true));
 		}
 
 		private void rota_by_staff_with_hours(object sender, EventArgs e)
 		{
-			// The third flag left off gives each staff member's total hours.
-			Report(new RotaReports.RotaReport(_activeRota.RotaEngine, true, false, false, false, true));
+			Report(new RotaReports.RotaReport(_activeRota.RotaEngine, true, false, true, false, true));
 		}
 
 		private void rota_with_roles_by_staff_with_hours(object sender, EventArgs e)
 		{
-			Report(new RotaReports.RotaReport(_activeRota.RotaEngine, true, false, false, true, true));
+			Report(new RotaReports.RotaReport(_activeRota.RotaEngine, true, false, true, true, true));
 		}
 
 		private void rota_with_roles_color(object sender, EventArgs e)
