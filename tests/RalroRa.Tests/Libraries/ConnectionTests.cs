@@ -13,9 +13,23 @@ namespace RalroRa.Tests.Libraries
         private const string CreateStaff = "CREATE TABLE staff (id INTEGER, name VARCHAR(20))";
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "conn" + Guid.NewGuid().ToString("N"));
 
-        public ConnectionTests() { Directory.CreateDirectory(_folder); }
+        private readonly string _previousFolder = Environment.CurrentDirectory;
 
-        public void Dispose() { Directory.Delete(_folder, true); }
+        /// <summary>
+        /// The native SQLite library is mapped by a path relative to the program's folder, which
+        /// the session's tests leave for working folders of their own.
+        /// </summary>
+        public ConnectionTests()
+        {
+            Directory.CreateDirectory(_folder);
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+        }
+
+        public void Dispose()
+        {
+            Environment.CurrentDirectory = _previousFolder;
+            Directory.Delete(_folder, true);
+        }
 
         private string EmptyFile(string name)
         {
