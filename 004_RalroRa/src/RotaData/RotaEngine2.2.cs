@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Windows.Forms;
 
 namespace RotaData
@@ -15,6 +16,37 @@ namespace RotaData
 				&& host.SynchroniseDialog(closeIfCancelled) != DialogResult.OK)
 				return !closeIfCancelled;
 			return ValidateAndSynchronise();
+		}
+
+		/// <summary>
+		/// What a staff member has on a day that is not work: the day's status, else the
+		/// statuses of its items.
+		/// </summary>
+		public string GetDescription(dsRota2.RotaStaffRow rsr)
+		{
+			if (!rsr.IsStatusNull()) return _data.Status.FindByStatus(rsr.Status).Description;
+			ArrayList statuses = new ArrayList();
+			foreach (dsRota2.RotaStaffHoursRow item in rsr.GetRotaStaffHoursRows())
+				if (!statuses.Contains(item.StatusRow.Description)) statuses.Add(item.StatusRow.Description);
+			return string.Join(", ", (string[])statuses.ToArray(typeof(string)));
+		}
+
+		/// <summary>
+		/// The day is a bank holiday.
+		/// </summary>
+		public bool IsHoliday(dsRota2.RotaStaffRow rsr)
+		{
+			return !rsr.DaysRow.IsPublicHolidayNull() && rsr.DaysRow.PublicHoliday;
+		}
+
+		/// <summary>
+		/// The day has paid hours that are not at work, which the attendance view does not show.
+		/// </summary>
+		public bool HasOtherHours(dsRota2.RotaStaffRow rsr)
+		{
+			foreach (dsRota2.RotaStaffHoursRow item in rsr.GetRotaStaffHoursRows())
+				if (!item.StatusRow.AtWork && item.StatusRow.Paid) return true;
+			return false;
 		}
 	}
 }
