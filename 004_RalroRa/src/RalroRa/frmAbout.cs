@@ -24,7 +24,7 @@ namespace RalroRa
 		{
 			InitializeComponent();
 
-			this.Text = Local.Get().MainMenuManager_AMIT0989.Replace("&", "");
+			this.Text = Local.Get().MainMenuManager_AMIT0989.Replace("&", "").Replace("...", "");
 			lblProduct.Text = Local.ProductNameExternal;
 			lblVersion.Text = "Version " + typeof(frmAbout).Assembly.GetName().Version;
 			lblData.Text = RotaData.Session.GetInstance().DataLocation;
