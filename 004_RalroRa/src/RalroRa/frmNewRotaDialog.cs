@@ -210,8 +210,7 @@ namespace RalroRa
 		{
 			if (EndDate < StartDate)
 			{
-				MessageBox.Show(this, Local.Get().frmNewRotaDialog_Text_label2 + " < " + Local.Get().frmNewRotaDialog_Text_label1,
-					Local.Get().InvalidInput);
+				MessageBox.Show(this, "The end date is before the start date.", Local.Get().InvalidInput);
 				dtpEnd.Focus();
 				return;
 			}
