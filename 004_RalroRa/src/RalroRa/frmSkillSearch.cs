@@ -177,7 +177,7 @@ namespace RalroRa
 		}
 
 		/// <summary>
-		/// Lists the staff of the search, best availability first.
+		/// Lists the staff of the search, best availability first (the order of the data).
 		/// </summary>
 		private void RunSearch()
 		{
@@ -187,7 +187,7 @@ namespace RalroRa
 			ReportEngine engine = new ReportEngine();
 			DataTable table = engine.SkillAvailability(_rota.RotaEngine, dtpDate.Value.Date, dtpDate.Value.Date, (int)((Item)cboRole.SelectedItem).ID, ((Item)cboGroup.SelectedItem).ID, true, true);
 			engine.Dispose();
-			foreach (DataRow row in table.Select("", "OrderBy, Staff"))
+			foreach (DataRow row in table.Rows)
 			{
 				ListViewItem item = lvwResults.Items.Add(row["Staff"].ToString());
 				foreach (string column in new string[] { "NoOrder", "Role", "Link", "LastWork", "NextWork" })

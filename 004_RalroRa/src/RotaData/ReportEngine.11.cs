@@ -464,7 +464,7 @@ namespace RotaData
 				DataColumn masterEmplCat = master.Columns.Add("EmplCat");
 				DataColumn masterGroup = master.Columns.Add("Group");
 				DataColumn masterStaffRole = master.Columns.Add("StaffRole");
-				foreach (DataRow source in table.Select(string.Empty, "OrderBy")) {
+				foreach (DataRow source in table.Select(string.Empty, "Date, OrderBy")) {
 					DataRow r1 = master.NewRow();
 					r1[masterDate] = ((DateTime)source[dateColumn]).ToString(RalroRa.DateAndTimeFormats.LongDate);
 					r1[masterNoOrder] = source[noOrderColumn];

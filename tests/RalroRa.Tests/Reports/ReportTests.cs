@@ -28,6 +28,7 @@ namespace RalroRa.Tests.Reports
 		{
 			_session = SessionFixture.Restart();
 			_session.FirstDayOfWeek = 1;
+			_session.Login("Admin", "");
 			foreach (string day in new[] { "mon", "tue", "wed", "thu", "fri", "sat", "sun" })
 			{
 				_session.SetOptionState("Reports\\Day - " + day, true);
@@ -177,6 +178,18 @@ namespace RalroRa.Tests.Reports
 			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Role, true)));
 			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Template, false)));
 			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Status, false)));
+		}
+
+		[Fact]
+		public void TheSkillSearchFindsWhoIsAllocatedAvailableOrOff()
+		{
+			DataTable found = _engine.SkillAvailability(_re, Monday, Monday.AddDays(1), 1, "-10", false, false);
+			Func<int, DateTime, RalroRa.frmSkillSearch.AvailabilityType> standing = (staff, day) =>
+				(RalroRa.frmSkillSearch.AvailabilityType)found.Select("StaffID = " + staff + " AND Date = #" + day.ToString("MM/dd/yyyy") + "#")[0]["OrderBy"];
+			Assert.Equal(RalroRa.frmSkillSearch.AvailabilityType.Allocated, standing(_ann, Monday));
+			Assert.Equal(RalroRa.frmSkillSearch.AvailabilityType.Available, standing(_bob, Monday));
+			Assert.Equal(RalroRa.frmSkillSearch.AvailabilityType.NotAvailable, standing(_bob, Monday.AddDays(1)));
+			Assert.Equal(2, Pages(new RalroRa.Reports.AvailabilityReport(_re, Monday, Monday.AddDays(1), 1, "-10", true)));
 		}
 
 		[Fact]
