@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using RotaData;
-using RotaConfirm;
 using System.Xml.Xsl;
 
 namespace ZalveRen
@@ -572,7 +571,7 @@ namespace ZalveRen
             {
                 // Fields of a deleted row cannot be read.
                 if(drow.RowState == DataRowState.Deleted) continue;
-                dt.Rows.Add(new Object[]{drow["ID"].ToString(), drow["Value"].ToString()});
+                dt.Rows.Add(new Object[]{drow["ID"].ToString(), drow["Description"].ToString()});
                 
                 if(drow["ID"].ToString() == val)
                     reset = true;
