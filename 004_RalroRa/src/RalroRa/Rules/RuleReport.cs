@@ -72,7 +72,7 @@ namespace RalroRa.Rules
 			return System.Drawing.SizeF.Empty;
 		}
 
-		protected override void PrintGroupHeader(RalroRa.v4HelperControls.IPrintPageEventArgs e, string GroupValue, System.Drawing.RectangleF rect, bool Reprint)
+		protected override void PrintGroupHeader(v4HelperControls.IPrintPageEventArgs e, string GroupValue, System.Drawing.RectangleF rect, bool Reprint)
 		{
 			System.Data.DataRow row = this._data.Tables[0].Rows.Find(int.Parse(GroupValue));
 			string stStaffName;
