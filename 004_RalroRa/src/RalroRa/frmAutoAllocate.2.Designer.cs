@@ -5,14 +5,10 @@ namespace RalroRa
 	using System.Data;
 	using System.Collections;
 	using System.Windows.Forms;
-	using _3Soft.CPS;
 	using DevComponents.DotNetBar;
-	using DevComponents.DotNetBar.Controls;
-	using RalroRa.AutoAllocate;
 	using RalroRa.Rules;
 	using RotaControls;
 	using RotaData;
-	using XPTable.Editors;
 	using XPTable.Events;
 	using XPTable.Models;
 	
@@ -122,7 +118,7 @@ namespace RalroRa
 			_shiftsDirty = false;
 			FillShiftControl();
 		}
-		private void xptStaff_SelectionChanged(object sender, SelectionEventArgs e)
+		private void xptStaff_SelectionChanged(object sender, XPTable.Events.SelectionEventArgs e)
 		{
 			_groupVisible = true;
 			int lastGroupID = -2;

@@ -4,8 +4,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using XPTable.Models;
-using XPTable.Renderers;
-using XPTable.Sorting;
 using XPTable.Events;
 using RotaData;
 using RotaControls;

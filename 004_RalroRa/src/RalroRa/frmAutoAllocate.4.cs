@@ -13,7 +13,6 @@ using ZalveRen;
 using Rulesds = RalroRa.Rules.dsRules;
 using XPTable;
 using XPTable.Models;
-using XPTable.Renderers;
 
 namespace RalroRa
 {

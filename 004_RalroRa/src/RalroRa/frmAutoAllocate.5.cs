@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RalroRa.Rules;
-using RalroRa.Editors;
  
-using RalroRa.Entities;
 
 namespace RalroRa
 {

@@ -12,8 +12,6 @@ using RotaControls;
 using RotaConstants;
 using XPTable;
 using XPTable.Models;
-using XPTable.Editors;
-using RalroRa.Rapporteur;
 using RalroRa.Reports;
 using RalroRa.Images;
 using DevComponents.DotNetBar;
