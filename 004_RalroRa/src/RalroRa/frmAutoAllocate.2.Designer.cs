@@ -77,12 +77,12 @@ namespace RalroRa
 		private void calRoles_CellValueChanged(object sender, CalendarCellEventArgs e)
 		{
 			object originalRoleID = DBNull.Value;
-			if (e.Row.ID.IndexOf("~") > -1)
-				originalRoleID = Convert.ToInt32(e.Row.ID.Substring(e.Row.ID.LastIndexOf("~") + 1));
+			if (e.Row.ID.IndexOf(" ") > -1)
+				originalRoleID = Convert.ToInt32(e.Row.ID.Substring(e.Row.ID.LastIndexOf(" ") + 1));
 			else
 				originalRoleID = Convert.ToInt32(e.Row.ID);
 			
-			string select = "RoleID = " + originalRoleID;
+			string select = " AND RoleID = " + originalRoleID;
 			
 			RequirementUpdate(select, "RoleID", originalRoleID, e, chkRoleSplitDay.Checked);
 			_rolesDirty = true;
@@ -99,12 +99,12 @@ namespace RalroRa
 		private void calShifts_CellValueChanged(object sender, CalendarCellEventArgs e)
 		{
 			object originalShiftID = DBNull.Value;
-			if (e.Row.ID.IndexOf("~") > -1)
-				originalShiftID = Convert.ToInt32(e.Row.ID.Substring(e.Row.ID.LastIndexOf("~") + 1));
+			if (e.Row.ID.IndexOf(" ") > -1)
+				originalShiftID = Convert.ToInt32(e.Row.ID.Substring(e.Row.ID.LastIndexOf(" ") + 1));
 			else
 				originalShiftID = Convert.ToInt32(e.Row.ID);
 			
-			string select = "ShiftID = " + originalShiftID;
+			string select = " AND ShiftID = " + originalShiftID;
 			
 			RequirementUpdate(select, "ShiftID", originalShiftID, e, chkShiftSplitDay.Checked);
 			_shiftsDirty = true;
@@ -278,20 +278,20 @@ namespace RalroRa
 			
 			if (optKeepFixed.Checked || optEvenPrototype.Checked)
 			{
-				DeleteRequirements("(ShiftID is [null] or ShiftID = -2)");
+				DeleteRequirements("(ShiftID is null or ShiftID = -2)");
 				settings1.ClearScheduleBeforeProcessing = chkClearCurrent.Checked && optEvenPrototype.Checked;
 			}
 			else
 			{
 				if (!chkShiftSplitRole.Checked)
 				{
-					DeleteRequirements("(ShiftID is [null] or ShiftID = -1 or RoleID is [null] or RoleID = -1)");
+					DeleteRequirements("(ShiftID is null or ShiftID = -1 or RoleID is null or RoleID = -1)");
 				}
 				
 				if (!chkShiftSplitGroup.Checked)
-					DeleteRequirements("(ShiftID is [null] or ShiftID = -1 or GroupID is [null] or GroupID = -1)");
+					DeleteRequirements("(ShiftID is null or ShiftID = -1 or GroupID is null or GroupID = -1)");
 				else
-					DeleteRequirements("(ShiftID is [null] or ShiftID = -1 or GroupID is not [null] or GroupID != -1)");
+					DeleteRequirements("(ShiftID is null or ShiftID = -1 or GroupID is not null or GroupID != -1)");
 				
 				settings1.ClearScheduleBeforeProcessing = chkClearCurrent.Checked;
 			}
@@ -305,24 +305,24 @@ namespace RalroRa
 			chkRoleSplitEC.Enabled = false;
 			
 			if (optNoRoles.Checked)
-				DeleteRequirements("RoleID is not [null] or RoleID = -1");
+				DeleteRequirements("RoleID is null or RoleID = -1");
 			else
 			{
 				if (!chkRoleSplitEC.Checked)
 				{
-					DeleteRequirements("RoleID is not [null] or RoleID = -1 or EmploymentCategoryID is [null] or EmploymentCategoryID = -1");
+					DeleteRequirements("RoleID is null or RoleID = -1 or EmploymentCategoryID is null or EmploymentCategoryID = -1");
 				}
 				else
 				{
-					DeleteRequirements("RoleID is not [null] or RoleID = -1 or EmploymentCategoryID is not [null] or EmploymentCategoryID != -1");
+					DeleteRequirements("RoleID is null or RoleID = -1 or EmploymentCategoryID is not null or EmploymentCategoryID != -1");
 				}
 				
 				if (!chkRoleSplitGroup.Checked)
 				{
-					DeleteRequirements("RoleID is not [null] or RoleID = -1 or GroupID is [null] or GroupID = -1");
+					DeleteRequirements("RoleID is null or RoleID = -1 or GroupID is null or GroupID = -1");
 				}
 				else
-					DeleteRequirements("RoleID is not [null] or RoleID = -1 or GroupID is not [null] or GroupID != -1");
+					DeleteRequirements("RoleID is null or RoleID = -1 or GroupID is not null or GroupID != -1");
 			}
 			
 			// Status
@@ -334,24 +334,24 @@ namespace RalroRa
 			chkStatusSplitEC.Enabled = false;
 			
 			if (optNoStatuses.Checked)
-				DeleteRequirements("Status is not [null]");
+				DeleteRequirements("Status is null");
 			else
 			{
 				if (!chkStatusSplitEC.Checked)
 				{
-					DeleteRequirements("Status is not [null] or EmploymentCategoryID is [null] or EmploymentCategoryID = -1");
+					DeleteRequirements("Status is null or EmploymentCategoryID is null or EmploymentCategoryID = -1");
 				}
 				else
 				{
-					DeleteRequirements("Status is not [null] or EmploymentCategoryID is not [null] or EmploymentCategoryID != -1");
+					DeleteRequirements("Status is null or EmploymentCategoryID is not null or EmploymentCategoryID != -1");
 				}
 				
 				if (!chkStatusSplitGroup.Checked)
 				{
-					DeleteRequirements("Status is not [null] or GroupID is [null] or GroupID = -1");
+					DeleteRequirements("Status is null or GroupID is null or GroupID = -1");
 				}
 				else
-					DeleteRequirements("Status is not [null] or GroupID is not [null] or GroupID != -1");
+					DeleteRequirements("Status is null or GroupID is not null or GroupID != -1");
 			}
 
 			// Meta-Solver
@@ -382,12 +382,13 @@ namespace RalroRa
 			_ruleData.AcceptChanges();
 		}
 		/// <summary>
-		/// Delete any "Requirements rows" that match the select string.
+		/// Delete any "Requirements rows" of the profile that don't match the select string: it
+		/// names the rows outside a page's part, or those of the layout chosen on it.
 		/// </summary>
 		private void DeleteRequirements(string select)
 		{
 			dsRules.RequirementsDataTable rt = _ruleData.Requirements;
-			DataRow[] rows = rt.Select("ProfileID = " + _ruleRow.ID + " and (" + select);
+			DataRow[] rows = rt.Select("ProfileID = " + _ruleRow.ID + " and not (" + select + ")");
 			
 			if (rows.Length > 0)
 			{
@@ -448,7 +449,7 @@ namespace RalroRa
 				{
 					if (fetch.UseRandomizedFixedPatterns)
 					{
-						if (_ruleData.Requirements.Select("ProfileID = " + profileRow.ID + " and (ShiftID is [null] or ShiftID=-2)").Length > 0)
+						if (_ruleData.Requirements.Select("ProfileID = " + profileRow.ID + " and (ShiftID is null or ShiftID=-2)").Length > 0)
 							optRequirementPrototype.Checked = true;
 						else
 							optEvenPrototype.Checked = true;

@@ -258,8 +258,8 @@ namespace RalroRa
                                     ConfigureRequirementRow(
                                         new CalendarRow(
                                             group[dsRota2.styName].ToString() + " - " + dr3[dsRota2.styName].ToString(),
-                                            "GroupID = " + group.ID.ToString() + " AND ShiftStatus = " + dr3.Status.ToString()),
-                                        "ShiftStatus = " + dr3.Status,
+                                            "GroupID = " + group.ID.ToString() + " AND Status = " + dr3.Status.ToString()),
+                                        "Status = " + dr3.Status,
                                         null, group.ID, null, chkStatusSplitDay.Checked
                                     )
                                 );
@@ -279,8 +279,8 @@ namespace RalroRa
                             calStatuses.Rows.Add(
                                 ConfigureRequirementRow(
                                     new CalendarRow("All - " + dr3[dsRota2.styName].ToString(),
-                                        "GroupID IS NULL AND ShiftStatus = " + dr3.Status.ToString()),
-                                    "ShiftStatus = " + dr3.Status,
+                                        "GroupID IS NULL AND Status = " + dr3.Status.ToString()),
+                                    "Status = " + dr3.Status,
                                     null, -1, null, chkStatusSplitDay.Checked
                                 )
                             );
@@ -306,8 +306,8 @@ namespace RalroRa
                                 ConfigureRequirementRow(
                                     new CalendarRow(
                                         ec[dsRota2.styName].ToString() + " - " + dr3[dsRota2.styName].ToString(),
-                                        "EmploymentCategoryID = " + ec.ID.ToString() + " AND ShiftStatus = " + dr3.Status.ToString()),
-                                    "ShiftStatus = " + dr3.Status,
+                                        "EmploymentCategoryID = " + ec.ID.ToString() + " AND Status = " + dr3.Status.ToString()),
+                                    "Status = " + dr3.Status,
                                     ec, null, null, chkStatusSplitDay.Checked
                                 )
                             );
@@ -326,7 +326,7 @@ namespace RalroRa
                                         new CalendarRow(
                                             dr3[dsRota2.styName].ToString(),
                                             dr3.Status.ToString()),
-                                        "ShiftStatus = " + dr3.Status,
+                                        "Status = " + dr3.Status,
                                         null, null, null, chkStatusSplitDay.Checked
                                     )
                                 );
@@ -359,8 +359,8 @@ namespace RalroRa
                                     ConfigureRequirementRow(
                                         new CalendarRow(
                                             group[dsRota2.styName].ToString() + " - " + ec[dsRota2.styName].ToString() + " - " + dr3[dsRota2.styName].ToString(),
-                                            "GroupID = " + group.ID.ToString() + " AND EmploymentCategoryID = " + ec.ID.ToString() + " AND ShiftStatus = " + dr3.Status.ToString()),
-                                        "ShiftStatus = " + dr3.Status,
+                                            "GroupID = " + group.ID.ToString() + " AND EmploymentCategoryID = " + ec.ID.ToString() + " AND Status = " + dr3.Status.ToString()),
+                                        "Status = " + dr3.Status,
                                         ec, group.ID, null, chkStatusSplitDay.Checked
                                     )
                                 );
@@ -383,8 +383,8 @@ namespace RalroRa
                             calStatuses.Rows.Add(
                                 ConfigureRequirementRow(
                                     new CalendarRow("All - " + ec[dsRota2.styName].ToString() + " - " + dr3[dsRota2.styName].ToString(),
-                                        "EmploymentCategoryID = " + ec.ID.ToString() + " AND ShiftStatus = " + dr3.Status.ToString()),
-                                    "ShiftStatus = " + dr3.Status,
+                                        "EmploymentCategoryID = " + ec.ID.ToString() + " AND Status = " + dr3.Status.ToString()),
+                                    "Status = " + dr3.Status,
                                     ec, -1, null, chkStatusSplitDay.Checked
                                 )
                             );
@@ -460,7 +460,7 @@ namespace RalroRa
             }
 
             // Get the apporpriate rule records
-            String selectStatement = specificSelect + " AND RequirementProfile = " + _ruleRow.ID;
+            String selectStatement = specificSelect + " AND ProfileID = " + _ruleRow.ID;
 
             // Apply condition only if supplied.
             if (groupID != null)
@@ -472,7 +472,7 @@ namespace RalroRa
             if (ec != null)
                 selectStatement += " AND EmploymentCategoryID = " + ec.ID;
 
-            // Example result: "ShiftStatus = 2 AND RequirementProfile = 5 AND GroupID = 7 AND
+            // Example result: "Status = 2 AND ProfileID = 5 AND GroupID = 7 AND
             // RoleID IS NULL". A null role restricts the lookup to records without a role.
             if (role != null)
                 selectStatement += " AND RoleID = " + role.ID;

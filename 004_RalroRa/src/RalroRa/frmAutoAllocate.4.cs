@@ -716,11 +716,11 @@ namespace RalroRa
 		{	
 			//	Status split.
 			object status = DBNull.Value;
-			// Split status rows carry the status number after the last "~"; unsplit rows carry the
-			// number alone.
-			int period = e.Row.ID.IndexOf("~");
+			// Status rows carry the status number after the last space ("Status = 2"); a row key
+			// that is a number alone is read as it is.
+			int period = e.Row.ID.IndexOf(" ");
 			if (period > -1)
-				status = Convert.ToInt32(e.Row.ID.Substring(e.Row.ID.LastIndexOf("~") + 1));
+				status = Convert.ToInt32(e.Row.ID.Substring(e.Row.ID.LastIndexOf(" ") + 1));
 			else
 				status = Convert.ToInt32(e.Row.ID);
 			string selectString = Strings.DayStatusClause + status;

@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using RalroRa.Rules;
 using RalroRa.Tests.Rota;
 using RotaData;
@@ -186,6 +189,70 @@ namespace RalroRa.Tests.Rules
 			Assert.True(cancelled);
 			Assert.False(processor.InProgress);
 			Assert.Equal(0, re.RotaData.RotaStaff.Select("ShiftID = " + early).Length);
+		}
+
+		private static object Member(frmAutoAllocate wizard, string name)
+		{
+			return typeof(frmAutoAllocate).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
+		}
+
+		private static void Call(frmAutoAllocate wizard, string name, params object[] arguments)
+		{
+			typeof(frmAutoAllocate).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(wizard, arguments);
+		}
+
+		/// <summary>
+		/// Closes the message box that the wizard is about to show.
+		/// </summary>
+		private static void CloseMessageBox()
+		{
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				foreach (Form form in Application.OpenForms)
+					if (form.GetType().Name.Contains("MessageBox"))
+					{
+						timer.Stop();
+						form.Close();
+						return;
+					}
+			};
+			timer.Start();
+		}
+
+		[Fact]
+		public void TheWizardSavesTheShiftsAskedForOnItsCalendarAndRunsThem()
+		{
+			int nurse = NewRole("Nurse");
+			int early = NewShift("Early", 7, 8F);
+			for (int i = 0; i < 5; i++)
+				NewStaff("Staff " + i, nurse);
+			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);
+			frmAutoAllocate wizard = new frmAutoAllocate(re, new TemplateEngine(re));
+			wizard.Show();
+
+			((RadioButton)Member(wizard, "optRequirement")).Checked = true;
+			RotaControls.CalendarMain shifts = (RotaControls.CalendarMain)Member(wizard, "calShifts");
+			foreach (RotaControls.CalendarRow row in shifts.Rows)
+				if (row.ID == "ShiftID = " + early)
+				{
+					row[0].IntegerValue = 2;
+					Call(wizard, "calShifts_CellValueChanged", shifts, new RotaControls.CalendarCellEventArgs(row, 0));
+				}
+			((TextBox)Member(wizard, "txtProfileName")).Text = "Two a day";
+			CloseMessageBox();
+			Call(wizard, "cmdSave_Click", null, EventArgs.Empty);
+			Call(wizard, "cmdRun_Click", null, EventArgs.Empty);
+			for (DateTime until = DateTime.Now.AddSeconds(30); Member(wizard, "_processor") != null && DateTime.Now < until; )
+				Application.DoEvents();
+			wizard.Close();
+
+			dsRules saved = new dsRules();
+			saved.ReadXml(Path.Combine(Fixture.Folder, "RulesProfile.xml"));
+			Assert.Equal(2, ((dsRules.RequirementsRow)saved.Requirements.Select("ShiftID = " + early)[0]).Requirement);
+			for (DateTime date = Monday; date <= Monday.AddDays(6); date = date.AddDays(1))
+				Assert.Equal(2, CountOnShift(re, date, early, nurse));
 		}
 	}
 }

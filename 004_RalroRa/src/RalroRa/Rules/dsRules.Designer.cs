@@ -849,6 +849,7 @@ namespace RalroRa.Rules {
                 base.Columns.Add(this.columnSunday);
                 this.columnRequirementProfile = new global::System.Data.DataColumn("RequirementProfile", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnRequirementProfile);
+                base.Columns.Add(new global::System.Data.DataColumn("StaffID", typeof(int), null, global::System.Data.MappingType.Element));
             }
             
             public RequirementsRow NewRequirementsRow() {
