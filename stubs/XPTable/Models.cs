@@ -186,14 +186,14 @@ namespace XPTable.Models
 			{
 				Cells.Clear();
 				if (_model.Table != null)
-					_model.Table.ShowSelection();
+					_model.Table.ShowSelection(true);
 			}
 
 			public void AddCell(int row, int column)
 			{
 				Cells.Add(new int[] { row, column });
 				if (_model.Table != null)
-					_model.Table.ShowSelection();
+					_model.Table.ShowSelection(true);
 			}
 		}
 
@@ -377,6 +377,11 @@ namespace XPTable.Models
 		/// </summary>
 		internal void ShowSelection()
 		{
+			ShowSelection(false);
+		}
+
+		internal void ShowSelection(bool raise)
+		{
 			bool rebuilding = _rebuilding;
 			_rebuilding = true;
 			Grid.CurrentCell = null;
@@ -391,6 +396,8 @@ namespace XPTable.Models
 							Grid.Rows[cell[0]].Cells[cell[1]].Selected = true;
 					}
 			_rebuilding = rebuilding;
+			if (raise)
+				Grid_SelectionChanged(Grid, EventArgs.Empty);
 		}
 
 		private object CellValue(Cell cell, int column)
