@@ -48,7 +48,7 @@ namespace RalroRa
             }
 
             // Get the apporpriate rule records
-            String selectStatement = "RuleProfile = " + _ruleRow.ID;
+            String selectStatement = "ProfileID = " + _ruleRow.ID;
 
             // Apply condition only if supplied.
             if (staff != null || groupID != null || ec != null)
@@ -56,7 +56,7 @@ namespace RalroRa
                 if (staff != null)
                 {
                     // For profile 3 and staff 12 in group 4 with no category, this builds
-                    // "RuleProfile = 3 AND (GroupID = 4 OR EmploymentCategory IS NULL OR Staff =
+                    // "ProfileID = 3 AND (GroupID = 4 OR EmploymentCategoryID IS NULL OR StaffID =
                     // 12)". Matching any one term is enough, so group, category and personal rules
                     // all come back together.
                     if (!staff.IsGroupIDNull())
@@ -66,14 +66,14 @@ namespace RalroRa
 
 
                     if (!staff.IsEmploymentCategoryIDNull())
-                        selectStatement += "EmploymentCategory = " + staff.EmploymentCategoryID + " OR ";
+                        selectStatement += "EmploymentCategoryID = " + staff.EmploymentCategoryID + " OR ";
                     else
-                        selectStatement += "EmploymentCategory IS NULL OR ";
+                        selectStatement += "EmploymentCategoryID IS NULL OR ";
 
 
                     // The closing bracket here pairs with the one opened in the GroupID clause
-                    // above, so the three OR terms stay grouped under the RuleProfile condition.
-                    selectStatement += "Staff = " + staff.ID + ")";
+                    // above, so the three OR terms stay grouped under the ProfileID condition.
+                    selectStatement += "StaffID = " + staff.ID + ")";
                 }
                 else
                 {
@@ -82,16 +82,16 @@ namespace RalroRa
                     if (groupID != null)
                         selectStatement += " AND (GroupID = " + groupID + " OR GroupID Is NULL)";
                     else if (ec != null)
-                        selectStatement += " AND (EmploymentCategory = " + ec.ID + " OR EmploymentCategory Is NULL)";
+                        selectStatement += " AND (EmploymentCategoryID = " + ec.ID + " OR EmploymentCategoryID Is NULL)";
                 }
             }
             else
-                selectStatement += " AND GroupID IS NULL AND EmploymentCategory IS NULL AND Staff IS NULL";
+                selectStatement += " AND GroupID IS NULL AND EmploymentCategoryID IS NULL AND StaffID IS NULL";
 
-            // Every returned row has RuleProfile equal to _ruleRow.ID, so this sort leaves their
+            // Every returned row has ProfileID equal to _ruleRow.ID, so this sort leaves their
             // order to Select. When several matching rules set max hours, consecutive days or rest
             // hours, the last one in the array is the value that stays.
-            DataRow[] rules = _ruleData.StaffRules.Select(selectStatement, "RuleProfile DESC");
+            DataRow[] rules = _ruleData.StaffRules.Select(selectStatement, "ProfileID DESC");
             dsRules.StaffRulesRow sr;
 
             // Loop through and set the control values.

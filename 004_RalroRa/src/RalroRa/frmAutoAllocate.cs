@@ -353,7 +353,7 @@ namespace RalroRa
 					// unless everything is included.
 					if (!selGroup.Contains(group.ID) && !includeAll)
 						continue;
-					int rowGroup = calStaff.Rows.Add(ConfigureRow(new CalendarRow(group[RotaConstants.AtmozConstants.ATMOZ_NAME].ToString(), "GROUP" + group.ID.ToString()),
+					int rowGroup = calStaff.Rows.Add(ConfigureRow(new CalendarRow(group[RotaConstants.AtmozConstants.ATMOZ_NAME].ToString(), Strings.GroupID + group.ID.ToString()),
 						null, group.ID, null));
 					
 				}

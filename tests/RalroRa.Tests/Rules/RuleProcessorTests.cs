@@ -222,7 +222,7 @@ namespace RalroRa.Tests.Rules
 		}
 
 		[Fact]
-		public void TheWizardSavesTheShiftsAskedForOnItsCalendarAndRunsThem()
+		public void TheWizardSavesTheShiftsAndStaffLimitsSetOnItsCalendarsAndRunsThem()
 		{
 			int nurse = NewRole("Nurse");
 			int early = NewShift("Early", 7, 8F);
@@ -240,6 +240,13 @@ namespace RalroRa.Tests.Rules
 					row[0].IntegerValue = 2;
 					Call(wizard, "calShifts_CellValueChanged", shifts, new RotaControls.CalendarCellEventArgs(row, 0));
 				}
+			RotaControls.CalendarMain staffSettings = (RotaControls.CalendarMain)Member(wizard, "calStaff");
+			foreach (RotaControls.CalendarRow row in staffSettings.Rows)
+				if (row.ID == "")
+				{
+					row[0].FloatValue = 32F;
+					Call(wizard, "calStaff_CellValueChanged", staffSettings, new RotaControls.CalendarCellEventArgs(row, 0));
+				}
 			((TextBox)Member(wizard, "txtProfileName")).Text = "Two a day";
 			CloseMessageBox();
 			Call(wizard, "cmdSave_Click", null, EventArgs.Empty);
@@ -251,8 +258,11 @@ namespace RalroRa.Tests.Rules
 			dsRules saved = new dsRules();
 			saved.ReadXml(Path.Combine(Fixture.Folder, "RulesProfile.xml"));
 			Assert.Equal(2, ((dsRules.RequirementsRow)saved.Requirements.Select("ShiftID = " + early)[0]).Requirement);
+			Assert.Equal(32F, saved.StaffRules[0].MaxHours);
 			for (DateTime date = Monday; date <= Monday.AddDays(6); date = date.AddDays(1))
 				Assert.Equal(2, CountOnShift(re, date, early, nurse));
+			foreach (dsRota2.StaffRow member in re.RotaData.Staff)
+				Assert.True(re.RotaData.RotaStaff.Select("StaffID = " + member.ID + " AND ShiftID = " + early).Length <= 4);
 		}
 	}
 }

@@ -1106,6 +1106,7 @@ namespace RalroRa.Rules {
                 base.Columns.Add(this.columnEmploymentCategory);
                 this.columnStaff = new global::System.Data.DataColumn("Staff", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStaff);
+                base.Columns.Add(new global::System.Data.DataColumn("RoleID", typeof(int), null, global::System.Data.MappingType.Element));
             }
             
             public StaffRulesRow NewStaffRulesRow() {
