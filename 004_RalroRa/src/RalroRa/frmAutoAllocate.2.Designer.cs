@@ -633,7 +633,7 @@ namespace RalroRa
 			if (!(e.Link.LinkData is int))
 				return;
 			
-			if (LoadSavedProfile((int)e.Link.LinkData))
+			if (!LoadSavedProfile((int)e.Link.LinkData))
 			{
 				DialogResult dgr = MessageBox.Show(this, "\' " + _ruleRow["Name"].ToString() + " \' cannot be found.", "Load Error");
 			}

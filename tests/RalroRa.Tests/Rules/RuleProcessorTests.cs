@@ -263,6 +263,18 @@ namespace RalroRa.Tests.Rules
 				Assert.Equal(2, CountOnShift(re, date, early, nurse));
 			foreach (dsRota2.StaffRow member in re.RotaData.Staff)
 				Assert.True(re.RotaData.RotaStaff.Select("StaffID = " + member.ID + " AND ShiftID = " + early).Length <= 4);
+
+			// The next week's rota runs the saved profile, picked from the wizard's list.
+			RotaEngine2 next = new RotaEngine2(Monday.AddDays(7), Monday.AddDays(13), true, true, false, false);
+			wizard = new frmAutoAllocate(next, new TemplateEngine(next));
+			wizard.Show();
+			LinkLabel profiles = (LinkLabel)Member(wizard, "linkLoad");
+			Call(wizard, "linkLoad_LinkClicked", profiles, new LinkLabelLinkClickedEventArgs(profiles.Links[0]));
+			Call(wizard, "cmdRun_Click", null, EventArgs.Empty);
+			for (DateTime until = DateTime.Now.AddSeconds(30); Member(wizard, "_processor") != null && DateTime.Now < until; )
+				Application.DoEvents();
+			wizard.Close();
+			Assert.Equal(2, CountOnShift(next, Monday.AddDays(7), early, nurse));
 		}
 	}
 }
