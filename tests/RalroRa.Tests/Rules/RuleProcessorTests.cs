@@ -172,6 +172,33 @@ namespace RalroRa.Tests.Rules
 		}
 
 		[Fact]
+		public void AStaffMemberWhoCannotWorkMorningsGetsTheLateShift()
+		{
+			int nurse = NewRole("Nurse");
+			int early = NewShift("Early", 7, 8F);
+			int late = NewShift("Late", 14, 8F);
+			dsStaff.StaffRow noMornings = NewStaff("No mornings", nurse);
+			NewStaff("Any time", nurse);
+			foreach (int shift in new int[] { early, late })
+			{
+				dsRules.RequirementsRow requirement = NewRequirement(shift, DBNull.Value, 0);
+				requirement.SetRequirementNull();
+				requirement.Monday = 1;
+			}
+			dsRules.StaffRulesRow rule = _rules.StaffRules.NewStaffRulesRow();
+			rule.ProfileID = _profile.ID;
+			rule.StaffID = noMornings.ID;
+			rule.CanWorkMonday = 2;
+			_rules.StaffRules.AddStaffRulesRow(rule);
+			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);
+
+			Run(re);
+
+			Assert.Equal(late, re.RotaData.RotaStaff.FindByStaffIDDayID(noMornings.ID, re.RotaData.Days.FindBydDate(Monday).ID).ShiftID);
+			Assert.Equal(1, CountOnShift(re, Monday, early, nurse));
+		}
+
+		[Fact]
 		public void ACancelledRunStopsBeforeItAllocates()
 		{
 			int nurse = NewRole("Nurse");
