@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Data;
 using System.Windows.Forms;
 
 namespace RotaData
@@ -16,6 +17,23 @@ namespace RotaData
 				&& host.SynchroniseDialog(closeIfCancelled) != DialogResult.OK)
 				return !closeIfCancelled;
 			return ValidateAndSynchronise();
+		}
+
+		/// <summary>
+		/// Rows added or deleted, or a value that differs from the saved one; the staff view
+		/// writes each row's place on every refresh, which alone is no change.
+		/// </summary>
+		private bool HasChangedValues()
+		{
+			foreach (DataTable table in _data.Tables)
+				foreach (DataRow row in table.Rows)
+				{
+					if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Deleted) return true;
+					if (row.RowState == DataRowState.Modified)
+						foreach (DataColumn column in table.Columns)
+							if (column.Expression.Length == 0 && !row[column, DataRowVersion.Original].Equals(row[column])) return true;
+				}
+			return false;
 		}
 
 		/// <summary>

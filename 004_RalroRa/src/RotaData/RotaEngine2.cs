@@ -138,7 +138,7 @@ namespace RotaData
 
 		public bool Dirty
 		{
-			get { return _data.HasChanges() || _changesAccepted; }
+			get { return HasChangedValues() || _changesAccepted; }
 		}
 
 		/// <summary>

@@ -16,13 +16,25 @@ namespace RalroRa.Tests.RotaWindow
 		protected readonly int RoleID, GroupID;
 		protected readonly dsStaff.StaffRow Ann, Bob, Cat;
 
+		/// <summary>
+		/// What the window's event handlers threw, which WinForms would report and then exit on.
+		/// </summary>
+		protected static Exception HandlerError;
+
+		static RotaWindowTest()
+		{
+			Application.ThreadException += (sender, e) => HandlerError = e.Exception;
+		}
+
 		protected RotaWindowTest(SessionFixture fixture) : base(fixture)
 		{
+			HandlerError = null;
 			Session = SessionFixture.Restart();
 			Session.FirstDayOfWeek = 1;
 			dsStaff data = Session.StaffEngine.StaffData;
 			dsStaff.RolesRow role = data.Roles.NewRolesRow();
 			role.Description = "Nurse";
+			role.Color = (int)System.Drawing.KnownColor.LightBlue;
 			data.Roles.AddRolesRow(role);
 			RoleID = role.ID;
 			dsStaff.StaffGroupsRow group = data.StaffGroups.NewStaffGroupsRow();
@@ -62,7 +74,7 @@ namespace RalroRa.Tests.RotaWindow
 		/// <summary>
 		/// Acts on the next dialog of type T that opens, as a user would.
 		/// </summary>
-		protected static void Answer<T>(Action<T> act) where T : Form
+		protected static void Answer<T>(Action<T> act, string typeName = null) where T : Form
 		{
 			Timer timer = new Timer();
 			timer.Interval = 50;
@@ -70,7 +82,7 @@ namespace RalroRa.Tests.RotaWindow
 			timer.Tick += delegate
 			{
 				foreach (Form form in Application.OpenForms)
-					if (form is T && form.Visible)
+					if (form is T && form.Visible && (typeName == null || form.GetType().Name == typeName))
 					{
 						// Acts on the tick after the one that saw it, once its modal loop runs.
 						if (form != seen)
@@ -84,6 +96,14 @@ namespace RalroRa.Tests.RotaWindow
 					}
 			};
 			timer.Start();
+		}
+
+		/// <summary>
+		/// Gives the next message box the answer.
+		/// </summary>
+		protected static void AnswerMessageBox(DialogResult answer)
+		{
+			Answer<Form>(box => box.DialogResult = answer, "MessageBoxForm");
 		}
 
 		/// <summary>
