@@ -14,23 +14,26 @@ namespace RalroRa.Tests.RotaWindow
 		[Fact]
 		public void TheDayMenuSetsTheDaysStatus()
 		{
-			RotaEngine2 re = NewRota();
+			frmRotaHost host = Open(NewRota());
+			RotaEngine2 re = host.RotaEngine;
 			dsRota2.RotaStaffRow day = Day(re, Ann, Monday);
-			DayContextMenu menu = new DayContextMenu(new TemplateEngine(re), 0, 23, re);
+			DayContextMenu menu = new DayContextMenu(host.TemplateEngine, 0, 23, re);
 			menu.Configure(re.RotaData, new dsRota2.RotaStaffRow[] { day });
 
 			Click(menu, "Day Status", -1);
 
 			Assert.Equal(-1, day.Status);
 			Assert.Empty(day.GetRotaStaffHoursRows());
+			host.Dispose();
 		}
 
 		[Fact]
 		public void TheDayMenuAddsAShiftThroughTheTimelineDialog()
 		{
-			RotaEngine2 re = NewRota();
+			frmRotaHost host = Open(NewRota());
+			RotaEngine2 re = host.RotaEngine;
 			dsRota2.RotaStaffRow day = Day(re, Cat, Monday);
-			DayContextMenu menu = new DayContextMenu(new TemplateEngine(re), 0, 23, re);
+			DayContextMenu menu = new DayContextMenu(host.TemplateEngine, 0, 23, re);
 			menu.Configure(re.RotaData, new dsRota2.RotaStaffRow[] { day });
 			Answer<frmTimelineItem>(dlg => ((Button)dlg.Controls["cmdOK"]).PerformClick());
 
@@ -41,6 +44,7 @@ namespace RalroRa.Tests.RotaWindow
 			Assert.Equal(9, shift.StartHour);
 			Assert.Equal(8F, shift.Hours);
 			Assert.True(day.IsStatusNull());
+			host.Dispose();
 		}
 
 		[Fact]

@@ -66,6 +66,18 @@ namespace RalroRa.Tests.RotaWindow
 			return staff;
 		}
 
+		/// <summary>
+		/// The rota window over the rota, shown as the menus show it.
+		/// </summary>
+		protected static ZalveRen.frmRotaHost Open(RotaEngine2 re)
+		{
+			ZalveRen.frmRotaHost host = new ZalveRen.frmRotaHost(re);
+			host.Show();
+			Application.DoEvents();
+			Xunit.Assert.Null(HandlerError);
+			return host;
+		}
+
 		protected static RotaEngine2 NewRota()
 		{
 			return new RotaEngine2(Monday, Monday.AddDays(13), true, true, false, false);

@@ -1,0 +1,120 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using RalroRa.Tests.Rota;
+using RotaData;
+using Xunit;
+using ZalveRen;
+
+namespace RalroRa.Tests.RotaWindow
+{
+	public class RotaHostTests : RotaWindowTest
+	{
+		public RotaHostTests(SessionFixture fixture) : base(fixture) { }
+
+		[Fact]
+		public void ViewsSwitchOnTheShownPeriodAndResetCoversIt()
+		{
+			RotaEngine2 re = NewRota();
+			frmRotaHost host = Open(re);
+			host.SetDate(Monday.AddDays(7));
+			host.RolesView = true;
+			Assert.True(host.RolesView);
+			host.StatusView = true;
+			Assert.True(host.StatusView && !host.RolesView);
+			host.StatusView = false;
+			Assert.False(host.StatusView || host.RolesView);
+
+			host.TemplateEngine.SetDayStatus(Day(re, Ann, Monday), -1);
+			host.TemplateEngine.SetDayStatus(Day(re, Ann, Monday.AddDays(7)), -1);
+			host.Reset();
+			Assert.Equal(-1, Day(re, Ann, Monday).Status);
+			Assert.True(Day(re, Ann, Monday.AddDays(7)).IsStatusNull());
+			host.ResetAll();
+			Assert.True(Day(re, Ann, Monday).IsStatusNull());
+			host.Dispose();
+		}
+
+		[Fact]
+		public void SaveWritesTheWindowsChangesUnlessTheWindowIsLocked()
+		{
+			string file = Path.Combine(Fixture.Folder, "host.ors");
+			new FileManager().SaveRota(NewRota().RotaData, file);
+			frmRotaHost host = Open(new RotaEngine2(file));
+			host.TemplateEngine.SetDayStatus(Day(host.RotaEngine, Bob, Monday), -1);
+			host.Save();
+			Assert.False(host.RotaEngine.Dirty);
+			Assert.Equal(-1, Day(new RotaEngine2(file), Bob, Monday).Status);
+
+			host.Lock();
+			host.TemplateEngine.SetDayStatus(Day(host.RotaEngine, Bob, Monday.AddDays(1)), -1);
+			host.Save();
+			Assert.True(Day(new RotaEngine2(file), Bob, Monday.AddDays(1)).IsStatusNull());
+			host.Dispose();
+		}
+
+		[Fact]
+		public void ClosingAChangedRotaAsksAndCancelKeepsTheWindow()
+		{
+			frmRotaHost host = Open(NewRota());
+			host.TemplateEngine.SetDayStatus(Day(host.RotaEngine, Bob, Monday), -1);
+			AnswerMessageBox(DialogResult.Cancel);
+			host.Close();
+			Assert.False(host.IsDisposed);
+			AnswerMessageBox(DialogResult.No);
+			host.Close();
+			Assert.True(host.IsDisposed);
+		}
+
+		[Fact]
+		public void AnActiveStatusPaintsTheClickedDayAndClearingItRestoresTheView()
+		{
+			frmRotaHost host = Open(NewRota());
+			host.ActiveTimeLine = true;
+			host.RoleColor = true;
+			host.ActiveStatus = -1;
+			Assert.False(host.RoleColor || host.ActiveTimeLine);
+			host.WholeDayStatus = true;
+			dsRota2.RotaStaffRow day = Day(host.RotaEngine, Ann, Monday);
+			Assert.True(host.TemplateEngine.ProcessClick(day, host));
+			Assert.Equal(-1, day.Status);
+			host.ActiveStatus = null;
+			Assert.True(host.RoleColor && host.ActiveTimeLine);
+			host.Dispose();
+		}
+
+		[Fact]
+		public void TheColumnMenuClosesADayForEveryone()
+		{
+			RotaEngine2 re = NewRota();
+			RotaColumnMenu menu = new RotaColumnMenu(false);
+			RotaControls.ZoningColumn column = new RotaControls.ZoningColumn("3", 3);
+			column.AllowEditing = true;
+			menu.QueuedParameters = new ColumnMenuParameters(column, re, Monday, Session);
+			menu.MainMenu = new MenuItem();
+			menu.MainMenuPopup(menu.MainMenu, EventArgs.Empty);
+
+			menu.MainMenu.MenuItems[1].PerformClick();
+
+			Assert.True(column.Closed);
+			Assert.False(re.RotaData.Days.FindBydDate(Monday.AddDays(2)).Working);
+			Assert.Empty(Day(re, Ann, Monday.AddDays(2)).GetRotaStaffHoursRows());
+		}
+
+		[Fact]
+		public void TheWorkingDaysWindowAndTheDiaryOpen()
+		{
+			frmDefineWorkingDays days = new frmDefineWorkingDays(false);
+			days.StaffSql = "ID = " + Ann.ID;
+			days.Show();
+			Application.DoEvents();
+			Assert.Null(HandlerError);
+			days.Dispose();
+			RalroRa.frmDiary diary = new RalroRa.frmDiary();
+			diary.Show();
+			Application.DoEvents();
+			Assert.Null(HandlerError);
+			diary.Dispose();
+		}
+	}
+}
