@@ -17,6 +17,11 @@ namespace ZalveRen
 		private Hashtable _rotaFileTimes = new Hashtable();
 
 		/// <summary>
+		/// Set while _mainForm_MdiChildActivate activates the active rota's window.
+		/// </summary>
+		private bool _activatingChild = false;
+
+		/// <summary>
 		/// Shows a report in the print preview while Reports › Preview is ticked (it starts
 		/// unticked when the DisableReportPreview option is set), else prints it through the
 		/// print dialog. Session events stay suspended while either is open.

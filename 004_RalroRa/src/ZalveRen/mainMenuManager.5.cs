@@ -315,8 +315,14 @@ namespace ZalveRen
 
 			ConfigureMenu();
 
-			if ( _activeRota != null )
+			// Under Mono, activating the child raises MdiChildActivate again even when it is
+			// already the active one, so the activation is not repeated from inside itself.
+			if ( _activeRota != null && ! _activatingChild )
+			{
+				_activatingChild = true;
 				( _activeRota as Form ).Activate();
+				_activatingChild = false;
+			}
 		}
 
 
