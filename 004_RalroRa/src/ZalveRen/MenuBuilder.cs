@@ -35,6 +35,11 @@ namespace ZalveRen
 			string idColumn = table.Columns.Contains("ID") ? "ID" : "Status";
 			string colorColumn = table.Columns.Contains("Color") ? "Color" : (table.Columns.Contains("BGColor") ? "BGColor" : null);
 
+			// The buttons already there (cycle, toggle or whole day, then a separator) keep the
+			// images before the list's; blank ones stand in where the image list came empty.
+			while (images.Images.Count < toolBar.Buttons.Count - 1)
+				images.Images.Add(new Bitmap(images.ImageSize.Width, images.ImageSize.Height));
+
 			foreach (DataRow row in table.Rows)
 			{
 				if (row.RowState == DataRowState.Deleted) continue;
