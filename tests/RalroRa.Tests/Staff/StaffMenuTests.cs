@@ -39,5 +39,24 @@ namespace RalroRa.Tests.Staff
 			Assert.Single(_session.StaffEngine.StaffData.Staff.Select("CommonName = 'Dee_copy'"));
 			Assert.False(_session.StaffEngine.StaffData.HasChanges());
 		}
+	
+		[Fact]
+		public void ALockedStaffListForALowerLevelOnlyShows()
+		{
+			dsStaff.UsersRow user = _session.StaffEngine.StaffData.Users.NewUsersRow();
+			user.Username = "Reg";
+			user.Password = "";
+			user.UserLevel = (int)AccessRoles.UpdateStaff;
+			_session.StaffEngine.StaffData.Users.AddUsersRow(user);
+			_session.Login("Reg", "");
+			frmStaffMenu menu = new frmStaffMenu();
+			menu.Lock();
+			menu.Show();
+
+			Assert.False(StaffTests.Find(menu, "cmdManageGroups").Enabled);
+			Assert.False(StaffTests.Find(menu, "cmdAdd").Visible || StaffTests.Find(menu, "cmdEdit").Visible || StaffTests.Find(menu, "cmdDelete").Visible);
+			Assert.True(StaffTests.Find(menu, "cmdView").Visible);
+			menu.Close();
+		}
 	}
 }

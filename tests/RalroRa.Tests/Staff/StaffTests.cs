@@ -35,12 +35,17 @@ namespace RalroRa.Tests.Staff
 		/// </summary>
 		internal static void Answer<T>(Action<T> act) where T : Form
 		{
+			Answer<T>(form => true, act);
+		}
+
+		internal static void Answer<T>(Func<T, bool> which, Action<T> act) where T : Form
+		{
 			Timer timer = new Timer();
 			timer.Interval = 50;
 			timer.Tick += delegate
 			{
-				T form = Application.OpenForms.OfType<T>().FirstOrDefault();
-				if (form == null || !form.Visible) return;
+				T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && which(f));
+				if (form == null) return;
 				timer.Stop();
 				act(form);
 			};
@@ -108,6 +113,34 @@ namespace RalroRa.Tests.Staff
 
 			Assert.Contains(Data.StaffGroups, g => g.Description == "Nights");
 			Assert.False(Data.HasChanges());
+		}
+
+		[Fact]
+		public void AChangedDayTemplateReachesTheStaffDaysThatUseIt()
+		{
+			dsStaff.DayTemplatesRow template = Data.DayTemplates.NewDayTemplatesRow();
+			template.Description = "Early";
+			Data.DayTemplates.AddDayTemplatesRow(template);
+			dsStaff.DayTemplateHoursRow hours = Data.DayTemplateHours.NewDayTemplateHoursRow();
+			hours.DayTemplatesRow = template;
+			hours.StartHour = 6;
+			hours.StartMinute = 0;
+			hours.Hours = 8F;
+			hours.UnpaidHours = 0F;
+			hours.Status = 1;
+			Data.DayTemplateHours.AddDayTemplateHoursRow(hours);
+			dsStaff.StaffDaysRow day = Data.StaffDays.FindByStaffIDDay(_session.StaffEngine.GetNewStaff().ID, 1);
+			day.TemplateID = template.ID;
+			_session.StaffEngine.AcceptStaffChanges();
+
+			frmMiscMaintenanceForm form = new frmMiscMaintenanceForm();
+			form.SelectList("DayTemplates");
+			form.Show();
+			template.Description = "Early shift";
+			Answer<Form>(f => f != form && f.Text == form.Text, f => f.Controls.OfType<Button>().First(b => b.Text == "Yes").PerformClick());
+			form.Close();
+
+			Assert.Equal(6, day.GetStaffDayHoursRows().Single().StartHour);
 		}
 
 		[Fact]
