@@ -35,5 +35,26 @@ namespace RalroRa.Tests.Staff
 			frmAddStaffToRota.CloseForm();
 			host.Dispose();
 		}
+	
+		[Fact]
+		public void TheAdvancedListIncludesATickedStaffMember()
+		{
+			Session session = SessionFixture.Restart();
+			DateTime monday = new DateTime(2024, 3, 4);
+			dsStaff.StaffRow fay = session.StaffEngine.GetNewStaff();
+			fay.CommonName = "Fay";
+			fay.StartDate = monday.AddYears(-1);
+			RotaEngine2 re = new RotaEngine2(monday, monday.AddDays(6), false, true, true, false);
+			frmRotaHost host = new frmRotaHost(re);
+			frmAdvancedAddStaff form = new frmAdvancedAddStaff(host);
+			form.Show();
+			Table table = (Table)StaffTests.Find(form, "xptStaffList");
+			table.TableModel.Rows.Cast<Row>().Single(r => r.Tag == fay).Cells[3].Checked = true;
+			StaffTests.Click(form, "button1");
+
+			Assert.True(form.RefreshList);
+			Assert.Single(re.RotaData.Inclusion.Select("StaffID = " + fay.ID));
+			host.Dispose();
+		}
 	}
 }
