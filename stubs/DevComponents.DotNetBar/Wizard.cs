@@ -123,7 +123,8 @@ namespace DevComponents.DotNetBar
 	/// <summary>
 	/// Shows its pages one at a time. Next and Back move through WizardPages; each page's
 	/// BeforePageDisplayed may move on to another page or keep the current one, then
-	/// AfterPageDisplayed follows. Cancel, unless a handler cancels it, closes the form.
+	/// AfterPageDisplayed follows. Cancel, unless a handler cancels it, closes the form. The
+	/// form's Enter and Escape keys can be given to Next or Finish and to Cancel.
 	/// </summary>
 	public class Wizard : Control
 	{
@@ -279,6 +280,11 @@ namespace DevComponents.DotNetBar
 			_finish.Enabled = State(_selected.FinishButtonEnabled, last);
 			_cancel.Visible = State(_selected.CancelButtonVisible, true);
 			_cancel.Enabled = State(_selected.CancelButtonEnabled, true);
+			Form form = FindForm();
+			if (form != null && FormAcceptButton == eWizardFormAcceptButton.FinishAndNext)
+				form.AcceptButton = (_next.Visible && _next.Enabled) ? _next : _finish;
+			if (form != null && FormCancelButton == eWizardFormCancelButton.Cancel)
+				form.CancelButton = _cancel;
 		}
 
 		private static bool State(eWizardButtonState state, bool auto)
