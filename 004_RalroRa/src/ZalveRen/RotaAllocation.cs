@@ -1103,8 +1103,10 @@ namespace ZalveRen
 					if (_split==RotaStaffSort.Role || _split==RotaStaffSort.Status) where=true;
 					foreach (int x in fish)
 					{
+						// In status view a shift with no role has section 0, and its outer row is
+						// the Unallocated one, keyed int.MinValue.
 						if (where)
-							rrc = this.zngSections.Rows[x.ToString()].SubRows;
+							rrc = this.zngSections.Rows[(this._host.Host.StatusView && x == 0 ? int.MinValue : x).ToString()].SubRows;
 						foreach (int y in chips)
 						{
 							RotaRow rr = rrc[y.ToString()];

@@ -36,6 +36,40 @@ namespace RalroRa.Tests.RotaWindow
 		}
 
 		[Fact]
+		public void EveryViewDrawsWithEachPeriodSortAndSplit()
+		{
+			frmRotaHost host = Open(NewRota());
+			host.TemplateEngine.ApplySectionID(Day(host.RotaEngine, Bob, Monday), RoleID);
+			RotaStaffSort[] splits = { RotaStaffSort.None, RotaStaffSort.EmploymentCategory, RotaStaffSort.PayScale,
+				RotaStaffSort.StaffGroup, RotaStaffSort.StaffGroupDefault, RotaStaffSort.Role, RotaStaffSort.Status };
+			foreach (int days in new int[] { 1, 14 })
+			{
+				host.DaysShown = days;
+				host.AttendanceView = days == 1;
+				foreach (RotaStaffSort sort in Enum.GetValues(typeof(RotaStaffSort)))
+				{
+					host.SortBy = sort;
+					host.Refresh();
+				}
+				host.RolesView = true;
+				foreach (RotaStaffSort split in splits)
+				{
+					host.SplitBy = split;
+					host.StatusView = !host.StatusView;
+					host.Refresh();
+				}
+				host.RolesView = true;
+				host.RolesView = !host.RolesView;
+			}
+			host.CalendarMonthView = true;
+			host.Refresh();
+			Application.DoEvents();
+			Assert.True(host.CalendarMonthView && !host.RolesView);
+			Assert.Null(HandlerError);
+			host.Dispose();
+		}
+
+		[Fact]
 		public void SaveWritesTheWindowsChangesUnlessTheWindowIsLocked()
 		{
 			string file = Path.Combine(Fixture.Folder, "host.ors");
