@@ -114,6 +114,9 @@ namespace RalroRa.Tests.RotaWindow
 			Assert.Equal(-1, day.Status);
 			host.ActiveStatus = null;
 			Assert.True(host.RoleColor && host.ActiveTimeLine);
+			// The views paint statuses and roles by colour name.
+			Assert.Equal("LightGreen", host.RotaEngine.RotaData.Status.FindByStatus(1).BGColor);
+			Assert.Equal("LightBlue", host.RotaEngine.RotaData.Roles.FindByID(RoleID).Color);
 			host.Dispose();
 		}
 
