@@ -36,6 +36,40 @@ namespace RalroRa.Tests.RotaWindow
 		}
 
 		[Fact]
+		public void EveryViewDrawsWithEachPeriodSortAndSplit()
+		{
+			frmRotaHost host = Open(NewRota());
+			host.TemplateEngine.ApplySectionID(Day(host.RotaEngine, Bob, Monday), RoleID);
+			RotaStaffSort[] splits = { RotaStaffSort.None, RotaStaffSort.EmploymentCategory, RotaStaffSort.PayScale,
+				RotaStaffSort.StaffGroup, RotaStaffSort.StaffGroupDefault, RotaStaffSort.Role, RotaStaffSort.Status };
+			foreach (int days in new int[] { 1, 14 })
+			{
+				host.DaysShown = days;
+				host.AttendanceView = days == 1;
+				foreach (RotaStaffSort sort in Enum.GetValues(typeof(RotaStaffSort)))
+				{
+					host.SortBy = sort;
+					host.Refresh();
+				}
+				host.RolesView = true;
+				foreach (RotaStaffSort split in splits)
+				{
+					host.SplitBy = split;
+					host.StatusView = !host.StatusView;
+					host.Refresh();
+				}
+				host.RolesView = true;
+				host.RolesView = !host.RolesView;
+			}
+			host.CalendarMonthView = true;
+			host.Refresh();
+			Application.DoEvents();
+			Assert.True(host.CalendarMonthView && !host.RolesView);
+			Assert.Null(HandlerError);
+			host.Dispose();
+		}
+
+		[Fact]
 		public void SaveWritesTheWindowsChangesUnlessTheWindowIsLocked()
 		{
 			string file = Path.Combine(Fixture.Folder, "host.ors");
@@ -80,6 +114,9 @@ namespace RalroRa.Tests.RotaWindow
 			Assert.Equal(-1, day.Status);
 			host.ActiveStatus = null;
 			Assert.True(host.RoleColor && host.ActiveTimeLine);
+			// The views paint statuses and roles by colour name.
+			Assert.Equal("LightGreen", host.RotaEngine.RotaData.Status.FindByStatus(1).BGColor);
+			Assert.Equal("LightBlue", host.RotaEngine.RotaData.Roles.FindByID(RoleID).Color);
 			host.Dispose();
 		}
 
