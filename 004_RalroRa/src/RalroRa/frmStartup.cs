@@ -7,7 +7,8 @@ namespace RalroRa
 {
 	/// <summary>
 	/// The program's main window: the MDI container that holds one child window per open rota,
-	/// with the status bar that shows the licence string.
+	/// with the main menu manager's menus and toolbars and the status bar that shows the licence
+	/// string.
 	/// </summary>
 	public class frmStartup : System.Windows.Forms.Form
 	{
@@ -15,11 +16,19 @@ namespace RalroRa
 
 		private System.ComponentModel.IContainer components = null;
 
+		/// <summary>
+		/// The menus, the main toolbar and the roles, status and templates toolbars.
+		/// </summary>
+		private ZalveRen.MainMenuManager _menuManager;
+
 		public frmStartup()
 		{
 			InitializeComponent();
 			this.Text = RotaText.Local.Get().frmStartup_Text_Text;
 			SetLicenseString();
+
+			_menuManager = new ZalveRen.MainMenuManager(components);
+			_menuManager.Attach(this);
 		}
 
 		/// <summary>
@@ -45,6 +54,7 @@ namespace RalroRa
 		#region Windows Form Designer generated code
 		private void InitializeComponent()
 		{
+			this.components = new System.ComponentModel.Container();
 			this._sbar = new System.Windows.Forms.StatusBar();
 			this.SuspendLayout();
 			// 

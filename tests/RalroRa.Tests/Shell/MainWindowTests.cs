@@ -1,0 +1,186 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using RotaData;
+using RalroRa.Tests.Rota;
+using Xunit;
+using ZalveRen;
+
+namespace RalroRa.Tests.Shell
+{
+	/// <summary>
+	/// The main window as the program opens it after the login, driven through its menus. A
+	/// dialog is answered by a timer once it shows, as a user would answer it.
+	/// </summary>
+	public class MainWindowTests : SessionTest, IDisposable
+	{
+		private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+		private readonly Session _session;
+		private readonly frmStartup _main;
+
+		public MainWindowTests(SessionFixture fixture) : base(fixture)
+		{
+			_session = SessionFixture.Restart();
+			Assert.True(_session.Login("Admin", ""));
+			_session.SetOptionState("OPT_NOWELCOME", false);
+			_main = new frmStartup();
+			_main.Show();
+			Application.DoEvents();
+		}
+
+		public new void Dispose()
+		{
+			Environment.SetEnvironmentVariable("SHIFTSYSTEMLICENSEKEY", null);
+			_main.Dispose();
+			base.Dispose();
+		}
+
+		private MainMenuManager Manager
+		{
+			get { return (MainMenuManager)typeof(frmStartup).GetField("_menuManager", Private).GetValue(_main); }
+		}
+
+		private T Field<T>(string name)
+		{
+			return (T)typeof(MainMenuManager).GetField(name, Private).GetValue(Manager);
+		}
+
+		private void Click(string menuItem)
+		{
+			Field<MenuItem>(menuItem).PerformClick();
+			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Runs the answer on the first open window of type T, once it shows.
+		/// </summary>
+		private static void When<T>(Action<T> answer) where T : Form
+		{
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				foreach (Form form in Application.OpenForms)
+					if (form is T && form.Visible)
+					{
+						timer.Stop();
+						answer((T)form);
+						return;
+					}
+			};
+			timer.Start();
+		}
+
+		private static T Control<T>(Form form, string name) where T : Control
+		{
+			return (T)form.Controls.Find(name, true)[0];
+		}
+
+		private frmRotaHost OpenSample()
+		{
+			frmWelcome welcome = null;
+			foreach (Form child in _main.MdiChildren) if (child is frmWelcome) welcome = (frmWelcome)child;
+			LinkLabel link = Control<LinkLabel>(welcome, "lnkSampleRota");
+			typeof(LinkLabel).GetMethod("OnLinkClicked", Private).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+			Application.DoEvents();
+			return (frmRotaHost)_main.ActiveMdiChild;
+		}
+
+		[Fact]
+		public void FileNewMakesAnUntitledRotaOfTheDatesChosen()
+		{
+			DateTime start = new DateTime(2026, 2, 2);
+			When<frmNewRotaDialog>(dialog =>
+			{
+				dialog.Configure(start, start.AddDays(13), true, false);
+				Control<Button>(dialog, "cmdOk").PerformClick();
+			});
+			Click("mnuNewRota");
+
+			frmRotaHost rota = (frmRotaHost)_main.ActiveMdiChild;
+			Assert.Equal(14, rota.RotaEngine.RotaData.Days.Count);
+			Assert.StartsWith(RotaText.Local.Get().UntitledRota, rota.Text);
+			Assert.True(Field<MenuItem>("mnuSaveRota").Visible);
+		}
+
+		[Fact]
+		public void TheWelcomeWindowsSampleOpensWithItsStaffAndTheRolesToolbarPaintsTheirRoles()
+		{
+			frmRotaHost rota = OpenSample();
+			Assert.Equal(4, rota.RotaEngine.RotaData.Staff.Count);
+
+			Click("mnuRoleToolbar");
+			ToolBar roles = Field<ToolBar>("tbrRoles");
+			Assert.True(roles.Visible);
+			ToolBarButton kitchen = roles.Buttons[4];
+			Assert.Equal("Kitchen", kitchen.Text);
+			typeof(ToolBar).GetMethod("OnButtonClick", Private).Invoke(roles, new object[] { new ToolBarButtonClickEventArgs(kitchen) });
+			Assert.Equal(kitchen.Tag, rota.ActiveRole);
+			Assert.True(kitchen.Pushed);
+		}
+
+		[Fact]
+		public void StaffGroupsChoosesTheStaffShown()
+		{
+			frmRotaHost rota = OpenSample();
+			Click("mnuUngroupedStaff");
+			Assert.Equal(DBNull.Value, rota.RotaEngine.SelectedStaffGroup);
+			Assert.True(Field<MenuItem>("mnuUngroupedStaff").Checked);
+			Click("mnuEntireStaffPool");
+			Assert.True(rota.RotaEngine.IsStaffGroupNull());
+		}
+
+		[Fact]
+		public void PreferencesShowAgainWhatTheyHaveSaved()
+		{
+			When<frmPreferences>(dialog =>
+			{
+				Control<CheckBox>(dialog, "chkHideUnusedRoles").Checked = true;
+				Control<CheckBox>(dialog, "chkWelcome").Checked = false;
+				Control<Button>(dialog, "button1").PerformClick();
+			});
+			Click("mnuPreferences");
+			Assert.True(_session.GetOptionState("OPT_HIDEUNUSEDROLES"));
+			Assert.True(_session.GetOptionState("OPT_NOWELCOME"));
+
+			bool hideUnusedRoles = false, welcome = true;
+			When<frmPreferences>(dialog =>
+			{
+				hideUnusedRoles = Control<CheckBox>(dialog, "chkHideUnusedRoles").Checked;
+				welcome = Control<CheckBox>(dialog, "chkWelcome").Checked;
+				dialog.Close();
+			});
+			Click("mnuPreferences");
+			Assert.True(hideUnusedRoles);
+			Assert.False(welcome);
+		}
+
+		[Fact]
+		public void TheLicenseKeyTypedIsKeptAndShownOnTheWelcomeWindow()
+		{
+			When<frmEnterLicenseKey>(dialog =>
+			{
+				Control<TextBox>(dialog, "txtKey").Text = "KEY-123";
+				Control<Button>(dialog, "cmdOk").PerformClick();
+			});
+			typeof(MainMenuManager).GetMethod("license_key", Private).Invoke(Manager, new object[] { null, EventArgs.Empty });
+
+			Assert.Equal("KEY-123", Environment.GetEnvironmentVariable("SHIFTSYSTEMLICENSEKEY"));
+			frmWelcome welcome = Field<frmWelcome>("_welcomeForm");
+			Assert.Contains("KEY-123", Control<Label>(welcome, "lblLicense").Text);
+		}
+
+		[Fact]
+		public void AReportOpensInThePrintPreview()
+		{
+			object document = null;
+			When<PrintPreviewDialog>(preview =>
+			{
+				document = preview.Document;
+				preview.Close();
+			});
+			Click("mnuStaffList");
+			Assert.IsType<RotaReports.StaffReport>(document);
+		}
+	}
+}
