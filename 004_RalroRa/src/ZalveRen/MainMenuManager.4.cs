@@ -68,12 +68,12 @@ namespace ZalveRen
 					m = mnuStaffGroups.MenuItems.IndexOf(mnuUngroupedStaff);
 					if (m <= 0) m = 0;
 					mnuStaffGroups.MenuItems.Add(m,
-						new TaggedMenuItem(r["Title"].ToString(), r, new EventHandler(this.select_group)));
+						new TaggedMenuItem(r["Description"].ToString(), r, new EventHandler(this.select_group)));
 					// A group is ticked only when a specific group is selected and ungrouped staff
-					// is not. It is matched on its RowNo.
+					// is not. It is matched on its ID, as the rota engine keeps the group shown.
 					if ((! _activeRota.RotaEngine.IsStaffGroupNull()
 						&& ! mnuUngroupedStaff.Checked)
-						&& _activeRota.RotaEngine.SelectedStaffGroup.Equals(r["RowNo"])) {
+						&& _activeRota.RotaEngine.SelectedStaffGroup.Equals(r["ID"])) {
 						// Add(index, item) places the new item at m, so this ticks the group just
 						// added.
 						mnuStaffGroups.MenuItems[m].Checked = true;

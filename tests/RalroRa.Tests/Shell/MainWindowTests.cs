@@ -120,14 +120,22 @@ namespace RalroRa.Tests.Shell
 		}
 
 		[Fact]
-		public void StaffGroupsChoosesTheStaffShown()
+		public void StaffGroupsListsTheRotasGroupsAndChoosesTheStaffShown()
 		{
 			frmRotaHost rota = OpenSample();
+			MenuItem late = null;
+			foreach (MenuItem item in Field<MenuItem>("mnuStaffGroups").MenuItems)
+				if (item.Text == "Late team") late = item;
+			late.PerformClick();
+			Application.DoEvents();
+			Assert.Equal(2, rota.RotaEngine.SelectedStaff.Length);
+			foreach (MenuItem item in Field<MenuItem>("mnuStaffGroups").MenuItems)
+				if (item.Text == "Late team") Assert.True(item.Checked);
+
 			Click("mnuUngroupedStaff");
-			Assert.Equal(DBNull.Value, rota.RotaEngine.SelectedStaffGroup);
-			Assert.True(Field<MenuItem>("mnuUngroupedStaff").Checked);
+			Assert.Empty(rota.RotaEngine.SelectedStaff);
 			Click("mnuEntireStaffPool");
-			Assert.True(rota.RotaEngine.IsStaffGroupNull());
+			Assert.Equal(4, rota.RotaEngine.SelectedStaff.Length);
 		}
 
 		[Fact]
