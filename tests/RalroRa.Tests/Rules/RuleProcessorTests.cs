@@ -172,6 +172,33 @@ namespace RalroRa.Tests.Rules
 		}
 
 		[Fact]
+		public void AStaffMemberWhoCannotWorkMorningsGetsTheLateShift()
+		{
+			int nurse = NewRole("Nurse");
+			int early = NewShift("Early", 7, 8F);
+			int late = NewShift("Late", 14, 8F);
+			dsStaff.StaffRow noMornings = NewStaff("No mornings", nurse);
+			NewStaff("Any time", nurse);
+			foreach (int shift in new int[] { early, late })
+			{
+				dsRules.RequirementsRow requirement = NewRequirement(shift, DBNull.Value, 0);
+				requirement.SetRequirementNull();
+				requirement.Monday = 1;
+			}
+			dsRules.StaffRulesRow rule = _rules.StaffRules.NewStaffRulesRow();
+			rule.ProfileID = _profile.ID;
+			rule.StaffID = noMornings.ID;
+			rule.CanWorkMonday = 2;
+			_rules.StaffRules.AddStaffRulesRow(rule);
+			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);
+
+			Run(re);
+
+			Assert.Equal(late, re.RotaData.RotaStaff.FindByStaffIDDayID(noMornings.ID, re.RotaData.Days.FindBydDate(Monday).ID).ShiftID);
+			Assert.Equal(1, CountOnShift(re, Monday, early, nurse));
+		}
+
+		[Fact]
 		public void ACancelledRunStopsBeforeItAllocates()
 		{
 			int nurse = NewRole("Nurse");
@@ -222,7 +249,7 @@ namespace RalroRa.Tests.Rules
 		}
 
 		[Fact]
-		public void TheWizardSavesTheShiftsAskedForOnItsCalendarAndRunsThem()
+		public void TheWizardSavesTheShiftsAndStaffLimitsSetOnItsCalendarsAndRunsThem()
 		{
 			int nurse = NewRole("Nurse");
 			int early = NewShift("Early", 7, 8F);
@@ -240,6 +267,13 @@ namespace RalroRa.Tests.Rules
 					row[0].IntegerValue = 2;
 					Call(wizard, "calShifts_CellValueChanged", shifts, new RotaControls.CalendarCellEventArgs(row, 0));
 				}
+			RotaControls.CalendarMain staffSettings = (RotaControls.CalendarMain)Member(wizard, "calStaff");
+			foreach (RotaControls.CalendarRow row in staffSettings.Rows)
+				if (row.ID == "")
+				{
+					row[0].FloatValue = 32F;
+					Call(wizard, "calStaff_CellValueChanged", staffSettings, new RotaControls.CalendarCellEventArgs(row, 0));
+				}
 			((TextBox)Member(wizard, "txtProfileName")).Text = "Two a day";
 			CloseMessageBox();
 			Call(wizard, "cmdSave_Click", null, EventArgs.Empty);
@@ -251,8 +285,23 @@ namespace RalroRa.Tests.Rules
 			dsRules saved = new dsRules();
 			saved.ReadXml(Path.Combine(Fixture.Folder, "RulesProfile.xml"));
 			Assert.Equal(2, ((dsRules.RequirementsRow)saved.Requirements.Select("ShiftID = " + early)[0]).Requirement);
+			Assert.Equal(32F, saved.StaffRules[0].MaxHours);
 			for (DateTime date = Monday; date <= Monday.AddDays(6); date = date.AddDays(1))
 				Assert.Equal(2, CountOnShift(re, date, early, nurse));
+			foreach (dsRota2.StaffRow member in re.RotaData.Staff)
+				Assert.True(re.RotaData.RotaStaff.Select("StaffID = " + member.ID + " AND ShiftID = " + early).Length <= 4);
+
+			// The next week's rota runs the saved profile, picked from the wizard's list.
+			RotaEngine2 next = new RotaEngine2(Monday.AddDays(7), Monday.AddDays(13), true, true, false, false);
+			wizard = new frmAutoAllocate(next, new TemplateEngine(next));
+			wizard.Show();
+			LinkLabel profiles = (LinkLabel)Member(wizard, "linkLoad");
+			Call(wizard, "linkLoad_LinkClicked", profiles, new LinkLabelLinkClickedEventArgs(profiles.Links[0]));
+			Call(wizard, "cmdRun_Click", null, EventArgs.Empty);
+			for (DateTime until = DateTime.Now.AddSeconds(30); Member(wizard, "_processor") != null && DateTime.Now < until; )
+				Application.DoEvents();
+			wizard.Close();
+			Assert.Equal(2, CountOnShift(next, Monday.AddDays(7), early, nurse));
 		}
 	}
 }
