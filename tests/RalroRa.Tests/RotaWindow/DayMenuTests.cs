@@ -48,6 +48,25 @@ namespace RalroRa.Tests.RotaWindow
 		}
 
 		[Fact]
+		public void TheShiftMenuSplitsAndDeletesAShift()
+		{
+			frmRotaHost host = Open(NewRota());
+			dsRota2.RotaStaffRow day = Day(host.RotaEngine, Bob, Monday);
+			DayContextMenu menu = new DayContextMenu(host.TemplateEngine, 0, 23, host.RotaEngine);
+			menu.Configure(host.RotaEngine.RotaData, day, day.GetRotaStaffHoursRows()[0]);
+			foreach (MenuItem item in menu.MenuItems)
+				if (item.Text == "Split Timeline Item") item.PerformClick();
+			Assert.Equal(2, day.GetRotaStaffHoursRows().Length);
+			Assert.Equal(4F, day.GetRotaStaffHoursRows()[1].Hours);
+
+			menu.Configure(host.RotaEngine.RotaData, day, day.GetRotaStaffHoursRows()[0]);
+			foreach (MenuItem item in menu.MenuItems)
+				if (item.Text == "Delete Timeline Item") item.PerformClick();
+			Assert.Single(day.GetRotaStaffHoursRows());
+			host.Dispose();
+		}
+
+		[Fact]
 		public void CommentsAreKeptOnlyWhenConfirmed()
 		{
 			Answer<frmComments>(dlg => { dlg.txtComments.Text = "Late bus"; dlg.DialogResult = DialogResult.OK; });

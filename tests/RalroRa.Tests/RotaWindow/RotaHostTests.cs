@@ -121,6 +121,19 @@ namespace RalroRa.Tests.RotaWindow
 		}
 
 		[Fact]
+		public void SynchronisingAsksFirstAndARefusalFailsOnlyWhenTheRotaIsToClose()
+		{
+			frmRotaHost host = Open(NewRota());
+			Answer<frmSynchroniseDialog>(dlg => dlg.Cancel.PerformClick());
+			Assert.False(host.RotaEngine.ValidateAndSynchronise(true, host));
+			Answer<frmSynchroniseDialog>(dlg => dlg.Cancel.PerformClick());
+			Assert.True(host.RotaEngine.ValidateAndSynchronise(false, host));
+			Answer<frmSynchroniseDialog>(dlg => dlg.AcceptButton.PerformClick());
+			Assert.True(host.RotaEngine.ValidateAndSynchronise(true, host));
+			host.Dispose();
+		}
+
+		[Fact]
 		public void TheColumnMenuClosesADayForEveryone()
 		{
 			RotaEngine2 re = NewRota();
