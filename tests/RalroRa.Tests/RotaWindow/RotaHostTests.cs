@@ -159,12 +159,24 @@ namespace RalroRa.Tests.RotaWindow
 			days.Show();
 			Application.DoEvents();
 			Assert.Null(HandlerError);
+			Assert.Single(Grid(days).Rows);
 			days.Dispose();
 			RalroRa.frmDiary diary = new RalroRa.frmDiary();
 			diary.Show();
 			Application.DoEvents();
 			Assert.Null(HandlerError);
+			Assert.Equal(3, Grid(diary).Rows.Count);
 			diary.Dispose();
+		}
+
+		private static RotaControls.CalendarMain Grid(Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				RotaControls.CalendarMain grid = control as RotaControls.CalendarMain ?? Grid(control);
+				if (grid != null) return grid;
+			}
+			return null;
 		}
 	}
 }
