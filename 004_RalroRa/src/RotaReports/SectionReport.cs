@@ -201,31 +201,31 @@ namespace RotaReports {
             bool sunday = true;
 
             RotaData.Session sess = RotaData.Session.GetInstance();
-            if (!sess.GetOptionState("Reports\\Day - mon")) {
+            if (sess.GetOptionState("OPT_ROTAREPORT_MON")) {
                 colcount--;
                 monday = false;
             }
-            if (!sess.GetOptionState("Reports\\Day - tue")) {
+            if (sess.GetOptionState("OPT_ROTAREPORT_TUE")) {
                 colcount--;
                 tuesday = false;
             }
-            if (!sess.GetOptionState("Reports\\Day - wed")) {
+            if (sess.GetOptionState("OPT_ROTAREPORT_WED")) {
                 colcount--;
                 wednesday = false;
             }
-            if (!sess.GetOptionState("Reports\\Day - thu")) {
+            if (sess.GetOptionState("OPT_ROTAREPORT_THU")) {
                 colcount--;
                 thursday = false;
             }
-            if (!sess.GetOptionState("Reports\\Day - fri")) {
+            if (sess.GetOptionState("OPT_ROTAREPORT_FRI")) {
                 colcount--;
                 friday = false;
             }
-            if (!sess.GetOptionState("Reports\\Day - sat")) {
+            if (sess.GetOptionState("OPT_ROTAREPORT_SAT")) {
                 colcount--;
                 saturday = false;
             }
-            if (!sess.GetOptionState("Reports\\Day - sun")) {
+            if (sess.GetOptionState("OPT_ROTAREPORT_SUN")) {
                 colcount--;
                 sunday = false;
             }

@@ -29,11 +29,6 @@ namespace RalroRa.Tests.Reports
 			_session = SessionFixture.Restart();
 			_session.FirstDayOfWeek = 1;
 			_session.Login("Admin", "");
-			foreach (string day in new[] { "mon", "tue", "wed", "thu", "fri", "sat", "sun" })
-			{
-				_session.SetOptionState("Reports\\Day - " + day, true);
-				_session.SetOptionState("MON_ROTA_INCLUDE_" + day.ToUpper(), true);
-			}
 			dsStaff data = _session.StaffEngine.StaffData;
 			dsStaff.RolesRow role = data.Roles.NewRolesRow();
 			role.ID = 1; role.Description = "Nurse"; role.ShortDescription = "N"; role.Color = 37; role.Priority = 1;

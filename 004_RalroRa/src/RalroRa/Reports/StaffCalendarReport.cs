@@ -192,37 +192,37 @@ namespace RalroRa.Reports
 
 			Session session =  Session.GetInstance();
 
-			if(!session.GetOptionState("MON_ROTA_INCLUDE_MON")) 
+			if(session.GetOptionState("OPT_ROTAREPORT_MON")) 
 			{
 				actualCols--;
 				Monday = false;
 			}
-			if(!session.GetOptionState("MON_ROTA_INCLUDE_TUE")) 
+			if(session.GetOptionState("OPT_ROTAREPORT_TUE")) 
 			{
 				actualCols--;
 				Tuesday = false;
 			}
-			if(!session.GetOptionState("MON_ROTA_INCLUDE_WED")) 
+			if(session.GetOptionState("OPT_ROTAREPORT_WED")) 
 			{
 				actualCols--;
 				Wednesday = false;
 			}
-			if(!session.GetOptionState("MON_ROTA_INCLUDE_THU")) 
+			if(session.GetOptionState("OPT_ROTAREPORT_THU")) 
 			{
 				actualCols--;
 				Thursday = false;
 			}
-			if(!session.GetOptionState("MON_ROTA_INCLUDE_FRI")) 
+			if(session.GetOptionState("OPT_ROTAREPORT_FRI")) 
 			{
 				actualCols--;
 				Friday = false;
 			}
-			if(!session.GetOptionState("MON_ROTA_INCLUDE_SAT")) 
+			if(session.GetOptionState("OPT_ROTAREPORT_SAT")) 
 			{
 				actualCols--;
 				Saturday = false;
 			}
-			if(!session.GetOptionState("MON_ROTA_INCLUDE_SUN")) 
+			if(session.GetOptionState("OPT_ROTAREPORT_SUN")) 
 			{
 				actualCols--;
 				Sunday = false;
