@@ -677,15 +677,14 @@ namespace RotaData
         /// Adds hours and paid hours to the matching status and staff rows, and adds one to Day
         /// Count for each call. Two periods with the same status on one day therefore add 2 to Day
         /// Count but only 1 to Scheduled To Work. When no seeded row passes the filter, nothing is
-        /// recorded.
+        /// recorded. Every seeded row has a description, so the filter is on status and staff alone.
         /// </summary>
         private void LogStatusHours(DataTable data, int status, int staffID, float hours, float paidhours)
         {
             // The filter is built from int values, so no quoting or escaping is needed.
             DataRow[] data2 = data.Select("Status = " + status.ToString() +
                                           " and StaffID = " +
-                                          staffID.ToString() +
-                                          " and DayStatusDescription is null");
+                                          staffID.ToString());
 
             foreach (DataRow r in data2)
             {
@@ -703,21 +702,19 @@ namespace RotaData
         {
             DataRow[] data2 = data.Select("Status = " + status.ToString() +
                                           " and StaffID = " +
-                                          staffID.ToString() +
-                                          " and DayStatusDescription is null");
+                                          staffID.ToString());
 
             foreach (DataRow r in data2)
                 r["Scheduled To Work"] = (int)r["Scheduled To Work"] + 1;
         }
 
         /// <summary>
-        /// Matches on staff alone, so rows with a DBNull Status for this staff member can also be
-        /// updated.
+        /// Counts the day on the staff member's total row, the one with a DBNull Status.
         /// </summary>
         private void LogStatusDayTotal(DataTable data, int staffID)
         {
             DataRow[] data2 = data.Select("StaffID = " + staffID.ToString() +
-                                          " and DayStatusDescription is null");
+                                          " and Status is null");
 
             foreach (DataRow r in data2)
                 r["Scheduled To Work"] = (int)r["Scheduled To Work"] + 1;

@@ -170,6 +170,9 @@ namespace RalroRa.Tests.Reports
 			DataRow nurse = roles.Select("STAFF_ID = " + _ann + " AND ROLE_NAME = 'Nurse'")[0];
 			Assert.Equal(2, nurse["NO_OF_DAYS"]);
 			Assert.Equal(16.0, nurse["NO_OF_HOURS"]);
+			DataRow working = _engine.StatusAnalysis(_re, _re.Start, _re.End, false).Select("StaffID = " + _ann + " AND Status = 1")[0];
+			Assert.Equal(10, working["Scheduled To Work"]);
+			Assert.Equal(80.0, working["Hours"]);
 			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Role, true)));
 			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Template, false)));
 			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Status, false)));
