@@ -153,6 +153,20 @@ namespace ZalveRen
 
 		// main form and session events
 
+		/// <summary>
+		/// Under Mono no MdiChildActivate follows when the active rota's window closes, so the
+		/// menu follows the window that is active once it has gone.
+		/// </summary>
+		private void _activeRota_Closed(object sender, EventArgs e)
+		{
+			_mainForm.BeginInvoke(new EventHandler(ActiveRotaClosed), new object[] { sender, e });
+		}
+
+		private void ActiveRotaClosed(object sender, EventArgs e)
+		{
+			if (sender == _activeRota) _mainForm_MdiChildActivate(_mainForm, e);
+		}
+
 		private void _mainForm_Deactivate(object sender, EventArgs e)
 		{
 			if (_activeRota != null) _activeRota.LosingFocus();

@@ -302,6 +302,8 @@ namespace ZalveRen
 			{
 				_activeRota = _mainForm.ActiveMdiChild as IRotaHost;
 				_activeRota.RefreshMenu += new EventHandler( _activeRota_RefreshMenu );
+				( _activeRota as Form ).Closed -= new EventHandler( _activeRota_Closed );
+				( _activeRota as Form ).Closed += new EventHandler( _activeRota_Closed );
 			}
 			else
 			{
