@@ -56,15 +56,20 @@ namespace RalroRa.Tests.Shell
 		/// </summary>
 		private static void When<T>(Action<T> answer) where T : Form
 		{
+			When(form => form is T, form => answer((T)form));
+		}
+
+		private static void When(Func<Form, bool> match, Action<Form> answer)
+		{
 			Timer timer = new Timer();
 			timer.Interval = 50;
 			timer.Tick += delegate
 			{
 				foreach (Form form in Application.OpenForms)
-					if (form is T && form.Visible)
+					if (match(form) && form.Visible)
 					{
 						timer.Stop();
-						answer((T)form);
+						answer(form);
 						return;
 					}
 			};
@@ -90,12 +95,19 @@ namespace RalroRa.Tests.Shell
 		public void FileNewMakesAnUntitledRotaOfTheDatesChosen()
 		{
 			DateTime start = new DateTime(2026, 2, 2);
+			bool refused = false;
 			When<frmNewRotaDialog>(dialog =>
 			{
+				// An end before the start is refused with a message, and the dialog stays.
+				dialog.Configure(start, start.AddDays(-1), true, false);
+				When(form => form.GetType().Name.Contains("MessageBox"), box => box.Close());
+				Control<Button>(dialog, "cmdOk").PerformClick();
+				refused = dialog.DialogResult == DialogResult.None;
 				dialog.Configure(start, start.AddDays(13), true, false);
 				Control<Button>(dialog, "cmdOk").PerformClick();
 			});
 			Click("mnuNewRota");
+			Assert.True(refused);
 
 			frmRotaHost rota = (frmRotaHost)_main.ActiveMdiChild;
 			Assert.Equal(14, rota.RotaEngine.RotaData.Days.Count);
