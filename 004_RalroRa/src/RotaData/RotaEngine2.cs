@@ -492,7 +492,8 @@ namespace RotaData
 		/// <summary>
 		/// Copies a row of the static data over the rota's row with the same key, column by
 		/// column where the names agree; a value is set only when it differs. The other names
-		/// that a column is read by are computed from it and are not set.
+		/// that a column is read by are computed from it and are not set. A colour that the
+		/// static data keeps as its number in the colour list is named in the rota.
 		/// </summary>
 		private static DataRow CopyRow(DataRow from, DataTable to)
 		{
@@ -502,9 +503,18 @@ namespace RotaData
 			bool added = row == null;
 			if (added) row = to.NewRow();
 			foreach (DataColumn column in to.Columns)
-				if (from.Table.Columns.Contains(column.ColumnName) && !column.AutoIncrement && column.Expression.Length == 0
-					&& Convert.ToString(row[column], CultureInfo.InvariantCulture) != Convert.ToString(from[column.ColumnName], CultureInfo.InvariantCulture))
-					row[column] = from[column.ColumnName];
+			{
+				if (!from.Table.Columns.Contains(column.ColumnName) || column.AutoIncrement || column.Expression.Length != 0)
+					continue;
+				object value = from[column.ColumnName];
+				if (column.ColumnName.EndsWith("Color") && column.DataType == typeof(string) && value is int)
+				{
+					dsColors.ColorsRow color = Session.GetInstance().ColorNames.Colors.FindByID((int)value);
+					value = color == null ? (object)DBNull.Value : color.Data;
+				}
+				if (Convert.ToString(row[column], CultureInfo.InvariantCulture) != Convert.ToString(value, CultureInfo.InvariantCulture))
+					row[column] = value;
+			}
 			if (added) to.Rows.Add(row);
 			return row;
 		}

@@ -124,7 +124,12 @@ namespace ZalveRen
 			if (_table.Columns.Contains("Description"))
 				row["Description"] = "New";
 			if (_table is dsStaff.StatusDataTable)
+			{
+				// The rota reads every status's colours: a new one starts black on white.
 				row["Status"] = NextKey("Status");
+				row["FGColor"] = (int)KnownColor.Black;
+				row["BGColor"] = (int)KnownColor.White;
+			}
 			else if (_table is dsStaff.UsersDataTable)
 			{
 				int n = 1;

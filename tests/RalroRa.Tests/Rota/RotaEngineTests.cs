@@ -85,6 +85,8 @@ namespace RalroRa.Tests.Rota
 			Assert.Equal(Monday, re.Start);
 			Assert.Equal(Monday.AddDays(13), re.End);
 			Assert.True(re.Syncronised && re.GUIDMatch && re.CanRead && !re.ReadOnly);
+			// The staff data keeps a colour by its number in the colour list, the rota by its name.
+			Assert.Equal("LightGreen", re.RotaData.Status.FindByStatus(1).BGColor);
 			Assert.Equal(8F, ShiftHours(re, weekdays.ID, Monday));
 			Assert.Equal(8F, ShiftHours(re, weekdays.ID, Monday.AddDays(11)));
 			Assert.Equal(-1, Day(re, weekdays.ID, Monday.AddDays(5)).Status);
