@@ -37,29 +37,6 @@ namespace RotaData
 		}
 
 		/// <summary>
-		/// The static data keeps the colours of statuses and roles by number, the rota by the
-		/// name that its views paint with.
-		/// </summary>
-		private void NameColours()
-		{
-			dsColors colours = Session.GetInstance().ColorNames;
-			foreach (dsRota2.StatusRow status in _data.Status)
-			{
-				status["BGColor"] = ColourName(colours, status["BGColor"]);
-				status["FGColor"] = ColourName(colours, status["FGColor"]);
-			}
-			foreach (dsRota2.RolesRow role in _data.Roles) role["Color"] = ColourName(colours, role["Color"]);
-		}
-
-		private static object ColourName(dsColors colours, object value)
-		{
-			int id;
-			if (!int.TryParse(System.Convert.ToString(value), out id)) return value;
-			dsColors.ColorsRow colour = colours.Colors.FindByID(id);
-			return colour == null ? value : colour.Data;
-		}
-
-		/// <summary>
 		/// What a staff member has on a day that is not work: the day's status, else the
 		/// statuses of its items.
 		/// </summary>

@@ -525,7 +525,6 @@ namespace RotaData
 			foreach (DataRow status in StaffData.Status.Select()) CopyRow(status, _data.Status);
 			foreach (DataRow group in StaffData.StaffGroups.Select()) CopyRow(group, _data.Groups);
 			foreach (DataRow reason in StaffData.AbsenceReasons.Select()) CopyRow(reason, _data.AbsenceReasons);
-			NameColours();
 			_te.RefreshCachedStatuses();
 		}
 
