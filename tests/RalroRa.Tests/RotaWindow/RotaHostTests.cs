@@ -46,6 +46,10 @@ namespace RalroRa.Tests.RotaWindow
 			{
 				host.DaysShown = days;
 				host.AttendanceView = days == 1;
+				bool on = days == 1;
+				host.BasicCaption = host.ShiftCaption = host.RolesViewCaption = host.HighlightRoles = host.AllowedRoles = on;
+				host.AdvancedCaption = host.RoleColor = host.AllRoleColors = host.HideRoleLevelGraphs = !on;
+				host.ShowRuler = host.ShowGraphs = host.MixedColorMode = host.RolesViewNames = host.HideUnusedRoles = on;
 				foreach (RotaStaffSort sort in Enum.GetValues(typeof(RotaStaffSort)))
 				{
 					host.SortBy = sort;
@@ -134,7 +138,7 @@ namespace RalroRa.Tests.RotaWindow
 		}
 
 		[Fact]
-		public void TheColumnMenuClosesADayForEveryone()
+		public void TheColumnMenuClosesADayForEveryoneAndTakesItsComments()
 		{
 			RotaEngine2 re = NewRota();
 			RotaColumnMenu menu = new RotaColumnMenu(false);
@@ -149,6 +153,11 @@ namespace RalroRa.Tests.RotaWindow
 			Assert.True(column.Closed);
 			Assert.False(re.RotaData.Days.FindBydDate(Monday.AddDays(2)).Working);
 			Assert.Empty(Day(re, Ann, Monday.AddDays(2)).GetRotaStaffHoursRows());
+
+			Answer<frmComments>(dlg => { dlg.txtComments.Text = "Inspection"; dlg.DialogResult = DialogResult.OK; });
+			menu.MainMenu.MenuItems[0].PerformClick();
+			Assert.Equal("Inspection", re.RotaData.Days.FindBydDate(Monday.AddDays(2)).Comments);
+			Assert.True(column.HasNotes);
 		}
 
 		[Fact]
