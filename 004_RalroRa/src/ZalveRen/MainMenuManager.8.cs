@@ -28,6 +28,30 @@ namespace ZalveRen
 		/// </summary>
 		private void Report(PrintDocument doc)
 		{
+			// With Select Date Range ticked, a report that can be limited to dates asks for them.
+			RalroRa.IReportWithDates dated = doc as RalroRa.IReportWithDates;
+			if (mnuFilterDates.Checked && dated != null)
+			{
+				frmGetDate from = new frmGetDate();
+				frmGetDate to = new frmGetDate();
+				from.Text = RotaText.Local.NotImp("Report from");
+				to.Text = RotaText.Local.NotImp("Report to");
+				from.Date = dated.StartDate;
+				to.Date = dated.EndDate;
+				bool chosen = from.ShowDialog(_mainForm) == DialogResult.OK && to.ShowDialog(_mainForm) == DialogResult.OK;
+				if (chosen)
+				{
+					dated.StartDate = from.Date;
+					dated.EndDate = to.Date;
+				}
+				from.Dispose();
+				to.Dispose();
+				if (!chosen)
+				{
+					doc.Dispose();
+					return;
+				}
+			}
 			Session.GetInstance().SuspendEvents();
 			if (mnuPreview.Checked)
 			{

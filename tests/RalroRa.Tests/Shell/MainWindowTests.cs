@@ -202,5 +202,33 @@ namespace RalroRa.Tests.Shell
 			Click("mnuStaffList");
 			Assert.IsType<RotaReports.StaffReport>(document);
 		}
+
+		[Fact]
+		public void WithSelectDateRangeTickedAReportAsksForItsDates()
+		{
+			frmRotaHost host = OpenSample();
+			DateTime from = host.RotaEngine.Start.AddDays(2), to = host.RotaEngine.Start.AddDays(4);
+			Click("mnuFilterDates");
+			object document = null;
+			When<frmGetDate>(first =>
+			{
+				first.Date = from;
+				When(form => form is frmGetDate && form != first, second =>
+				{
+					((frmGetDate)second).Date = to;
+					Control<Button>(second, "cmdOk").PerformClick();
+				});
+				Control<Button>(first, "cmdOk").PerformClick();
+			});
+			When<PrintPreviewDialog>(preview =>
+			{
+				document = preview.Document;
+				preview.Close();
+			});
+			Click("mnuRota");
+			RalroRa.IReportWithDates report = (RalroRa.IReportWithDates)document;
+			Assert.Equal(from, report.StartDate);
+			Assert.Equal(to, report.EndDate);
+		}
 	}
 }
