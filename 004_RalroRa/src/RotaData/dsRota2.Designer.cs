@@ -1855,7 +1855,8 @@ namespace RotaData {
                 this.columnShowO.DefaultValue = ((bool)(false));
                 this.columnShowFilledO.DefaultValue = ((bool)(false));
                 this.columnDefaultStatus.DefaultValue = ((bool)(false));
-                this.columnIsTimelined.DefaultValue = ((bool)(false));
+                // Nothing sets the flag, and the day menu offers only the statuses that have it.
+                this.columnIsTimelined.DefaultValue = ((bool)(true));
                 this.columnActive.DefaultValue = ((bool)(false));
             }
             

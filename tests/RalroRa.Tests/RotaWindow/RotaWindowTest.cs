@@ -45,7 +45,6 @@ namespace RalroRa.Tests.RotaWindow
 			Ann.GroupID = GroupID;
 			Bob = NewStaff("Bob", 7, DBNull.Value, 1, 2, 3, 4, 5);
 			Cat = NewStaff("Cat", 14, DBNull.Value, 2, 9, 10);
-			data.Status.FindByStatus(-1).IsTimelined = true;
 		}
 
 		/// <summary>
