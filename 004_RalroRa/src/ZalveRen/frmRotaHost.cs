@@ -497,6 +497,8 @@ namespace ZalveRen
 				ForceClose();
 				return;
 			}
+			// The reload replaced the status rows that the window's template engine looks up.
+			_te.RefreshCachedStatuses();
 			if (_currentPage != null)
 			{
 				_currentPage.Module.Refresh();

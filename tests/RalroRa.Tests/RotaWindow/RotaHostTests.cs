@@ -74,7 +74,7 @@ namespace RalroRa.Tests.RotaWindow
 		}
 
 		[Fact]
-		public void SaveWritesTheWindowsChangesUnlessTheWindowIsLocked()
+		public void SaveWritesTheWindowsChangesDiscardDropsThemAndALockedWindowSavesNone()
 		{
 			string file = Path.Combine(Fixture.Folder, "host.ors");
 			new FileManager().SaveRota(NewRota().RotaData, file);
@@ -83,6 +83,11 @@ namespace RalroRa.Tests.RotaWindow
 			host.Save();
 			Assert.False(host.RotaEngine.Dirty);
 			Assert.Equal(-1, Day(new RotaEngine2(file), Bob, Monday).Status);
+
+			host.TemplateEngine.SetDayStatus(Day(host.RotaEngine, Bob, Monday.AddDays(2)), -1);
+			AnswerMessageBox(DialogResult.Yes);
+			host.Discard();
+			Assert.True(Day(host.RotaEngine, Bob, Monday.AddDays(2)).IsStatusNull());
 
 			host.Lock();
 			host.TemplateEngine.SetDayStatus(Day(host.RotaEngine, Bob, Monday.AddDays(1)), -1);
