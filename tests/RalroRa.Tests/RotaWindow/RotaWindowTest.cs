@@ -29,6 +29,11 @@ namespace RalroRa.Tests.RotaWindow
 		protected RotaWindowTest(SessionFixture fixture) : base(fixture)
 		{
 			HandlerError = null;
+			// The session before stops checking its files, as a closed program would; these tests
+			// run message loops, where its timer would fire for windows long gone.
+			System.Reflection.BindingFlags hidden = System.Reflection.BindingFlags.NonPublic;
+			object previous = typeof(Session).GetField("_instance", hidden | System.Reflection.BindingFlags.Static).GetValue(null);
+			if (previous != null) ((Timer)typeof(Session).GetField("_refreshTimer", hidden | System.Reflection.BindingFlags.Instance).GetValue(previous)).Stop();
 			Session = SessionFixture.Restart();
 			Session.FirstDayOfWeek = 1;
 			dsStaff data = Session.StaffEngine.StaffData;
