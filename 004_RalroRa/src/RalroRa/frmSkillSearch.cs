@@ -185,7 +185,9 @@ namespace RalroRa
 			if (_rota == null || cboRole.SelectedItem == null)
 				return;
 			ReportEngine engine = new ReportEngine();
-			DataTable table = engine.SkillAvailability(_rota.RotaEngine, dtpDate.Value.Date, dtpDate.Value.Date, (int)((Item)cboRole.SelectedItem).ID, ((Item)cboGroup.SelectedItem).ID, true, true);
+			// Only a partial rota leaves staff off it: the engine knows the rota's staff by its
+			// inclusions, which a full rota does not keep.
+			DataTable table = engine.SkillAvailability(_rota.RotaEngine, dtpDate.Value.Date, dtpDate.Value.Date, (int)((Item)cboRole.SelectedItem).ID, ((Item)cboGroup.SelectedItem).ID, _rota.RotaEngine.IsPartialRota, true);
 			engine.Dispose();
 			foreach (DataRow row in table.Rows)
 			{
@@ -202,7 +204,7 @@ namespace RalroRa
 		{
 			if (_rota == null || cboRole.SelectedItem == null || OpenReport == null)
 				return;
-			Reports.AvailabilityReport report = new Reports.AvailabilityReport(_rota.RotaEngine, dtpDate.Value.Date, dtpDate.Value.Date, (int)((Item)cboRole.SelectedItem).ID, ((Item)cboGroup.SelectedItem).ID, true);
+			Reports.AvailabilityReport report = new Reports.AvailabilityReport(_rota.RotaEngine, dtpDate.Value.Date, dtpDate.Value.Date, (int)((Item)cboRole.SelectedItem).ID, ((Item)cboGroup.SelectedItem).ID, _rota.RotaEngine.IsPartialRota);
 			OpenReport(this, new RotaControls.ReportEventArgs(report));
 		}
 

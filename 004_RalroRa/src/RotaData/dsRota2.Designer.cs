@@ -726,7 +726,8 @@ namespace RotaData {
                 base.Columns.Add(this.columnworkcode);
                 this.columndescription = new global::System.Data.DataColumn("description", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndescription);
-                this.columnstaffpayroll = new global::System.Data.DataColumn("staffpayroll", typeof(string), null, global::System.Data.MappingType.Element);
+                // The payroll sort shows the payroll ID as "staffpayroll": another name for PayRollID.
+                this.columnstaffpayroll = new global::System.Data.DataColumn("staffpayroll", typeof(string), "PayRollID", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnstaffpayroll);
                 // The role menus read the default role as "Section": another name for RoleID.
                 base.Columns.Add(new global::System.Data.DataColumn("Section", typeof(int), "RoleID", global::System.Data.MappingType.Element));

@@ -1831,6 +1831,8 @@ namespace RotaData {
                 base.Columns.Add(this.columnColor);
                 this.columnPriority = new global::System.Data.DataColumn("Priority", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPriority);
+                // The day menu lists roles by "SortOrder", as the rota's roles have it.
+                base.Columns.Add(new global::System.Data.DataColumn("SortOrder", typeof(int), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnID}, true));
                 this.columnID.AutoIncrement = true;
@@ -3256,7 +3258,8 @@ namespace RotaData {
                 base.Columns.Add(this.columnComment);
                 this.columnError = new global::System.Data.DataColumn("Error", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnError);
-                this.columnsd_DateOfRota = new global::System.Data.DataColumn("sd_DateOfRota", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                // The diary finds its entries by "sd_DateOfRota": another name for dDate.
+                this.columnsd_DateOfRota = new global::System.Data.DataColumn("sd_DateOfRota", typeof(global::System.DateTime), "dDate", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnsd_DateOfRota);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columndDate,

@@ -30,9 +30,9 @@ namespace ZalveRen
 				_session = null;
 
 				// The template engine was built over _re in the constructor and is disposed before
-				// it.
-				_te.Dispose();
-				_re.Dispose();
+				// it. Mono disposes a closed MDI child twice, so a second call finds them gone.
+				if (_te != null) _te.Dispose();
+				if (_re != null) _re.Dispose();
 				_re = null;
 				_te = null;
 			}
