@@ -24,6 +24,15 @@ namespace RalroRa.Tests.RotaWindow
 			Bob["StaffGroupID"] = GroupID;
 			Assert.Equal(GroupID, Bob.GroupID);
 			Assert.Equal(2, Session.StaffEngine.StaffData.Staff.Select("GroupID = " + GroupID).Length);
+			// The payroll sort's caption and the diary's date filter.
+			day.StaffRow.PayRollID = "P1";
+			Assert.Equal("P1", day.StaffRow["staffpayroll"]);
+			dsStaff.StaffDiaryDataTable diary = Session.StaffEngine.StaffData.StaffDiary;
+			dsStaff.StaffDiaryRow entry = diary.NewStaffDiaryRow();
+			entry.StaffID = Bob.ID;
+			entry.dDate = Monday;
+			diary.AddStaffDiaryRow(entry);
+			Assert.Same(entry, diary.Select("sd_DateOfRota >= #" + Monday.ToString("MM/dd/yyyy") + "#")[0]);
 		}
 	}
 }
