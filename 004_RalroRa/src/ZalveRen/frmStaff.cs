@@ -216,6 +216,10 @@ namespace ZalveRen
 
 		private static void Fill(ComboBox box, DataTable list)
 		{
+			// The copied key column numbers new rows itself: "<None>" must keep no key, or it
+			// stands for the first role, group or pay scale.
+			list.Columns[0].AutoIncrement = false;
+			list.Columns[0].AllowDBNull = true;
 			DataRow none = list.NewRow();
 			none[1] = "<None>";
 			list.Rows.InsertAt(none, 0);

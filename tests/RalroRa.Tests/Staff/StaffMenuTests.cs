@@ -21,6 +21,10 @@ namespace RalroRa.Tests.Staff
 		[Fact]
 		public void TheStaffListAddsThroughTheRecordDialogAndDuplicates()
 		{
+			dsStaff.RolesRow role = _session.StaffEngine.StaffData.Roles.NewRolesRow();
+			role.Description = "Nurse";
+			_session.StaffEngine.StaffData.Roles.AddRolesRow(role);
+			_session.StaffEngine.StaffData.AcceptChanges();
 			frmStaffMenu menu = new frmStaffMenu();
 			menu.Show();
 			Assert.True(menu.Visible);
@@ -37,6 +41,8 @@ namespace RalroRa.Tests.Staff
 
 			Assert.Single(_session.StaffEngine.StaffData.Staff.Select("CommonName = 'Dee'"));
 			Assert.Single(_session.StaffEngine.StaffData.Staff.Select("CommonName = 'Dee_copy'"));
+			// Left at <None>, the default role stays empty.
+			Assert.True(_session.StaffEngine.StaffData.Staff.Select("CommonName = 'Dee'")[0].IsNull("RoleID"));
 			Assert.False(_session.StaffEngine.StaffData.HasChanges());
 		}
 	
