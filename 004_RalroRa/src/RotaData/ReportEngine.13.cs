@@ -232,9 +232,7 @@ namespace RotaData
 			t.Columns.Add("Weeks");
 			t.Columns.Add("Comments");
 
-			DataTable price = new DataTable();
-			foreach(string column in new string[] { "payRate", "forecastPayPaid", "forecastPayUnpadiWork", "forecastPayBankHolidays", "forecastPayAbsenceMultiplier", "forecastPay" })
-				price.Columns.Add(column);
+			DataTable price = NewPriceTable();
 
 			ArrayList staff = new ArrayList();
 			foreach(dsRota2.StaffRow staffRow in re.SelectedStaff)
@@ -327,9 +325,7 @@ namespace RotaData
 				staff.Add(staffRow.ID);
 			Hashtable rows = new Hashtable();
 			Hashtable weekHours = new Hashtable();
-			DataTable price = new DataTable();
-			foreach(string column in new string[] { "payRate", "forecastPayPaid", "forecastPayUnpadiWork", "forecastPayBankHolidays", "forecastPayAbsenceMultiplier", "forecastPay" })
-				price.Columns.Add(column);
+			DataTable price = NewPriceTable();
 			for(DateTime day = start; day <= end; day = day.AddDays(1))
 			{
 				dsRota2.DaysRow dayRow = re.RotaData.Days.FindBydDate(day);
@@ -455,6 +451,17 @@ namespace RotaData
 		/// <summary>
 		/// The value of a rota day under a custom analysis grouping.
 		/// </summary>
+		/// <summary>
+		/// The one-row table that AddPayInfo prices a staff day into.
+		/// </summary>
+		private static DataTable NewPriceTable()
+		{
+			DataTable price = new DataTable();
+			foreach(string column in new string[] { "payRate", "forecastPayPaid", "forecastPayUnpadiWork", "forecastPayBankHolidays", "forecastPayAbsenceMultiplier", "forecastPay" })
+				price.Columns.Add(column);
+			return price;
+		}
+
 		private object GroupValueOf(dsRota2.RotaStaffRow rsr, string groupField)
 		{
 			switch(groupField)
