@@ -130,6 +130,8 @@ namespace ZalveRen
 				row["FGColor"] = (int)KnownColor.Black;
 				row["BGColor"] = (int)KnownColor.White;
 			}
+			else if (_table is dsStaff.RolesDataTable)
+				row["Color"] = (int)KnownColor.White; // and every role's colour
 			else if (_table is dsStaff.UsersDataTable)
 			{
 				int n = 1;

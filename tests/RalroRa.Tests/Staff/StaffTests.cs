@@ -116,6 +116,20 @@ namespace RalroRa.Tests.Staff
 		}
 
 		[Fact]
+		public void ARoleAddedInSystemDetailsHasAColourThatANewRotaNames()
+		{
+			frmMiscMaintenanceForm form = new frmMiscMaintenanceForm();
+			form.SelectList("Roles");
+			form.Show();
+			Click(form, "cmdAdd");
+			form.Close();
+
+			dsStaff.RolesRow role = Data.Roles.Single();
+			RotaEngine2 re = new RotaEngine2(DateTime.Today, DateTime.Today, true, true, false, false);
+			Assert.Equal("White", re.RotaData.Roles.FindByID(role.ID).Color);
+		}
+
+		[Fact]
 		public void AChangedDayTemplateReachesTheStaffDaysThatUseIt()
 		{
 			dsStaff.DayTemplatesRow template = Data.DayTemplates.NewDayTemplatesRow();
