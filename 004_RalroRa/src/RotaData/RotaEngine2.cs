@@ -707,7 +707,8 @@ namespace RotaData
 		/// <summary>
 		/// Sets the rota day up as the static data plans it: from the staff member's shift
 		/// pattern and, unless only the pattern is asked for, their diary. A closed day, or a day
-		/// outside the staff member's employment, is not worked. Attendance and comments stay.
+		/// outside the staff member's employment, is not worked; the day notes whether it is
+		/// planned as worked. Attendance and comments stay.
 		/// </summary>
 		public void SetupRotaStaffDay(dsRota2.RotaStaffRow rsr, bool patternOnly)
 		{
@@ -740,6 +741,7 @@ namespace RotaData
 			}
 			bool diary = !patternOnly && rsr.DaysRow.Working && ResetDiaryDay(rsr);
 			rsr.ForecastHours = _te.Forecast(rsr);
+			rsr.ShouldHaveWorked = _te.AtWork(rsr);
 			rsr.IsDefault = !diary;
 		}
 

@@ -177,6 +177,19 @@ namespace RotaData
 			return paid;
 		}
 
+		/// <summary>
+		/// A day is planned as worked when its whole-day status, or one of its items' statuses,
+		/// is at work.
+		/// </summary>
+		internal bool AtWork(dsRota2.RotaStaffRow rsr)
+		{
+			if (!rsr.IsStatusNull())
+				return StatusFlag(rsr.Status, "AtWork");
+			foreach (DataRow hours in HoursOf(rsr))
+				if (StatusFlag(hours["Status"], "AtWork")) return true;
+			return false;
+		}
+
 		#endregion
 
 		#region Timeline items

@@ -130,6 +130,18 @@ namespace RalroRa.Tests.RotaWindow
 		}
 
 		[Fact]
+		public void APlannedDayShowsTheAttendanceBoxThatTheAttendanceMenuHangsOn()
+		{
+			frmRotaHost host = Open(NewRota());
+			host.AttendanceView = true;
+			host.Refresh();
+			RotaControls.CalendarRow ann = Grid(host).Rows[Day(host.RotaEngine, Ann, Monday).StaffRow.RowIndex];
+			Assert.NotNull(ann.Values[0].SecondaryStatus);
+			Assert.Null(ann.Values[5].SecondaryStatus);
+			host.Dispose();
+		}
+
+		[Fact]
 		public void SynchronisingAsksFirstAndARefusalFailsOnlyWhenTheRotaIsToClose()
 		{
 			frmRotaHost host = Open(NewRota());
