@@ -228,13 +228,13 @@ namespace RotaData
 
 					//// get the groups and staff already included in the rota
 					ArrayList includedGroups = new ArrayList();
-					DataRow[] selected = re.RotaData.Inclusion.Select("GroupID<>NULL");
+					DataRow[] selected = re.RotaData.Inclusion.Select("GroupID IS NOT NULL");
 					for (int n = 0; n < selected.Length; n++) {
 						dsRota2.InclusionRow ss_Row = (dsRota2.InclusionRow)selected[n];
 						includedGroups.Add(ss_Row.GroupID);
 					}
 					ArrayList includedStaff = new ArrayList();
-					selected = re.RotaData.Inclusion.Select("StaffID<>NULL");
+					selected = re.RotaData.Inclusion.Select("StaffID IS NOT NULL");
 					for (int n = 0; n < selected.Length; n++) {
 						dsRota2.InclusionRow ss_Row = (dsRota2.InclusionRow)selected[n];
 						includedStaff.Add(ss_Row.StaffID);

@@ -188,6 +188,16 @@ namespace RalroRa.Tests.Reports
 			Assert.Equal(RalroRa.frmSkillSearch.AvailabilityType.Available, standing(_bob, Monday));
 			Assert.Equal(RalroRa.frmSkillSearch.AvailabilityType.NotAvailable, standing(_bob, Monday.AddDays(1)));
 			Assert.Equal(2, Pages(new RalroRa.Reports.AvailabilityReport(_re, Monday, Monday.AddDays(1), 1, "-10", true)));
+
+			// on a partial rota of Ann, only Bob is listed from off the rota
+			RotaEngine2 partial = new RotaEngine2(Monday, Monday, true, true, true, false);
+			dsRota2.InclusionRow inclusion = partial.RotaData.Inclusion.NewInclusionRow();
+			inclusion.StaffID = _ann;
+			partial.RotaData.Inclusion.AddInclusionRow(inclusion);
+			partial.SynchroniseForNewStaff();
+			found = _engine.SkillAvailability(partial, Monday, Monday, 1, "-10", true, false);
+			Assert.Single(found.Select("StaffID = " + _ann));
+			Assert.Single(found.Select("StaffID = " + _bob));
 		}
 
 		[Fact]
