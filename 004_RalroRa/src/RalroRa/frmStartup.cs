@@ -25,6 +25,8 @@ namespace RalroRa
 		{
 			InitializeComponent();
 			this.Text = RotaText.Local.Get().frmStartup_Text_Text;
+			if (RotaData.Session.GetInstance().GetOptionState("OPT_MAXIMISE"))
+				this.WindowState = FormWindowState.Maximized;
 			SetLicenseString();
 
 			_menuManager = new ZalveRen.MainMenuManager(components);
@@ -74,7 +76,6 @@ namespace RalroRa
 			this.Name = "frmStartup";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "RalroRa";
-			this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
 			this.ResumeLayout(false);
 		}
 		#endregion
