@@ -115,6 +115,9 @@ namespace ZalveRen
 		public frmRotaHost(RotaData.RotaEngine2 re)
 		{
 			InitializeComponent();
+			// The window is sized to the main window before it loads: Mono's scaling to its
+			// wider font would take it past the main window and the screen.
+			AutoScale = false;
 
 			Icon = new Icon(typeof(RuleTime),"CysariaSysRes.AppIcon.ico");
 			this.Text = RotaText.Local.Get().frmRotaHost_Text_Text;
