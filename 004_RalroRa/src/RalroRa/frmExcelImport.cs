@@ -163,6 +163,9 @@ namespace RalroRa
 		{
 			try
 			{
+				// Where OleDb isn't there (Mono) its connection string builder throws as the
+				// connection would, but leaves no half-made connection whose finalizer throws again.
+				new System.Data.OleDb.OleDbConnectionStringBuilder();
 				_importer.Start();
 			}
 			catch (Exception exc)
