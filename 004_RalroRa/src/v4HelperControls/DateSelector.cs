@@ -57,8 +57,9 @@ namespace v4HelperControls
 			set
 			{
 				DateTime v = value;
-				if (v < mMinDate) v = mMinDate;
+				// MinDate wins over a MaxDate before it.
 				if (v > mMaxDate) v = mMaxDate;
+				if (v < mMinDate) v = mMinDate;
 				if (v == mValue)
 					return;
 				mValue = v;
