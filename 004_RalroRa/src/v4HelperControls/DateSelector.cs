@@ -7,8 +7,8 @@ namespace v4HelperControls
 	/// <summary>
 	/// A date box between a back and a forward button. The buttons step the date by Interval days,
 	/// or by a month when Monthly is set; the box picks any date. Value stays within MinDate and
-	/// MaxDate, and ValueChanged follows every change. FormatString is the display format; an
-	/// empty one shows no date.
+	/// MaxDate, and ValueChanged follows every change and every assignment of the same date.
+	/// FormatString is the display format; an empty one shows no date.
 	/// </summary>
 	public class DateSelector : UserControl
 	{
@@ -21,6 +21,7 @@ namespace v4HelperControls
 		private int mInterval = 1;
 		private bool mMonthly = false;
 		private string mFormatString = "d";
+		private bool mRaising = false;
 
 		public event EventHandler ValueChanged;
 
@@ -60,13 +61,18 @@ namespace v4HelperControls
 				// MinDate wins over a MaxDate before it.
 				if (v > mMaxDate) v = mMaxDate;
 				if (v < mMinDate) v = mMinDate;
-				if (v == mValue)
+				// The same date assigned again raises ValueChanged, as the rota views do to apply
+				// their rules again; while they apply them, only a change raises it.
+				if (v == mValue && mRaising)
 					return;
 				mValue = v;
 				if (dtpDate.Value != v)
 					dtpDate.Value = v;
+				bool raising = mRaising;
+				mRaising = true;
 				if (ValueChanged != null)
 					ValueChanged(this, EventArgs.Empty);
+				mRaising = raising;
 			}
 		}
 
@@ -148,7 +154,8 @@ namespace v4HelperControls
 
 		private void dtpDate_ValueChanged(object sender, EventArgs e)
 		{
-			Value = dtpDate.Value.Date;
+			if (dtpDate.Value.Date != mValue)
+				Value = dtpDate.Value.Date;
 			if (dtpDate.Value != mValue)
 				dtpDate.Value = mValue;
 		}
