@@ -135,37 +135,37 @@ namespace ZalveRen
 			if (_re.ReadOnly) Lock();
 			VisibleChanged += new EventHandler(frmRotaHost_VisibleChanged);
 
-			if (RotaData.Session.GetInstance().GetOptionState("frmRotaHost:EnforceWindowState")) WindowState = FormWindowState.Maximized;
+			if (RotaData.Session.GetInstance().GetOptionState("OPT_MAXIMISEROTA")) WindowState = FormWindowState.Maximized;
 
 			if (_re.CanChangeTimelines)
-				_activeTimeLine = RotaData.Session.GetInstance().GetOptionState("frmRotaHost:Range");
+				_activeTimeLine = RotaData.Session.GetInstance().GetOptionState("OPT_USETIMELINE");
 
-			_showRuler = !RotaData.Session.GetInstance().GetOptionState("frmRotaHost:HideRuler");
-			_showGraphs = !RotaData.Session.GetInstance().GetOptionState("frmRotaHost:HideGraphs");
+			_showRuler = !RotaData.Session.GetInstance().GetOptionState("OPT_NOTIMELINERULER");
+			_showGraphs = !RotaData.Session.GetInstance().GetOptionState("OPT_NOTIMELINEGRAPHS");
 
-			_roleColor = RotaData.Session.GetInstance().GetOptionState("RunwayHost_RoleColor");
-			_highlightRoles = RotaData.Session.GetInstance().GetOptionState("RunwayHost_MainView");
-			_allowedRoles = RotaData.Session.GetInstance().GetOptionState("RunwayHost_AllowedRoles");
-			_allRoleColors = RotaData.Session.GetInstance().GetOptionState("RunwayHost_AllColors");
+			_roleColor = RotaData.Session.GetInstance().GetOptionState("OPT_ROLEREPFULLCOLOR");
+			_highlightRoles = RotaData.Session.GetInstance().GetOptionState("OPT_INDICATEROLES");
+			_allowedRoles = RotaData.Session.GetInstance().GetOptionState("OPT_ALLOWEDROLES");
+			_allRoleColors = RotaData.Session.GetInstance().GetOptionState("OPT_ALLROLECOLORS");
 
-			_basicCaption = RotaData.Session.GetInstance().GetOptionState("frmRotaHost:BasicLabel");
-			_rolesViewCaption = RotaData.Session.GetInstance().GetOptionState("frmRotaHost:RolesBasicLabel");
-			_roleCaption = !RotaData.Session.GetInstance().GetOptionState("frmRotaHost:NoRolesInLabels");
-			_statusCaption = !RotaData.Session.GetInstance().GetOptionState("frmRotaHost:NoStatusesInLabels");
-			_rolesViewStatusCaption = !RotaData.Session.GetInstance().GetOptionState("frmRotaHost:RolesViewNoStatusesInLabels");
-			_roleCaption = !RotaData.Session.GetInstance().GetOptionState("frmRotaHost:NoRolesInLabels");
-			_shiftCaption = RotaData.Session.GetInstance().GetOptionState("frmRotaHost:Labels");
-			_advCaption = RotaData.Session.GetInstance().GetOptionState("frmRotaHost:AdvLabel");
-			_rolesViewNames = !RotaData.Session.GetInstance().GetOptionState("frmRotaHost:RolesHideNames");
+			_basicCaption = RotaData.Session.GetInstance().GetOptionState("OPT_CAPTIONS");
+			_rolesViewCaption = RotaData.Session.GetInstance().GetOptionState("OPT_ROLESHOWCAPTIONS");
+			_roleCaption = !RotaData.Session.GetInstance().GetOptionState("OPT_NOROLECAPTION");
+			_statusCaption = !RotaData.Session.GetInstance().GetOptionState("OPT_NOSTATUSCAPTION");
+			_rolesViewStatusCaption = !RotaData.Session.GetInstance().GetOptionState("OPT_ROLESHOWSTATUS");
+			_roleCaption = !RotaData.Session.GetInstance().GetOptionState("OPT_NOROLECAPTION");
+			_shiftCaption = RotaData.Session.GetInstance().GetOptionState("OPT_ROLEREPINDICATE");
+			_advCaption = RotaData.Session.GetInstance().GetOptionState("OPT_SHOWADVANCEDCAPTION");
+			_rolesViewNames = !RotaData.Session.GetInstance().GetOptionState("OPT_DONTSHOWROLENAME");
 
-			_highlightChangedShifts = RotaData.Session.GetInstance().GetOptionState("MainPage:HighlightAltered"); //v2.0.9.5
-			_hideUnusedRoles = RotaData.Session.GetInstance().GetOptionState("MainPage:HideUnusedRoles");
+			_highlightChangedShifts = RotaData.Session.GetInstance().GetOptionState("OPT_HIGHLIGHTMODIFIED"); //v2.0.9.5
+			_hideUnusedRoles = RotaData.Session.GetInstance().GetOptionState("OPT_HIDEUNUSEDROLES");
 			_hideRoleLevelGraphs = RotaData.Session.GetInstance().GetOptionState("MainPage:HideRoleGraphs");
-			_mixedColorMode = !RotaData.Session.GetInstance().GetOptionState("RotaHost:DeactivateColourBlend");
+			_mixedColorMode = !RotaData.Session.GetInstance().GetOptionState("OPT_NOMIXEDCOLORMODE");
 
-			_indicateAttendance = !RotaData.Session.GetInstance().GetOptionState("RotaHost:HideAttendance");
+			_indicateAttendance = !RotaData.Session.GetInstance().GetOptionState("OPT_NOATTENDANCEINDICATION");
 
-			int val = RotaData.Session.GetInstance().GetOptionValueInt("frmRotaHost:SortBy",-1);
+			int val = RotaData.Session.GetInstance().GetOptionValueInt("OPT_ROTASORTORDER",-1);
 			if (val > -1)
 			{
 				try
@@ -182,7 +182,7 @@ namespace ZalveRen
 				catch {}
 			}
 
-			val = RotaData.Session.GetInstance().GetOptionValueInt("frmRotaHost:SplitBy",-1);
+			val = RotaData.Session.GetInstance().GetOptionValueInt("OPT_ROTASPLITBY",-1);
 			if (val > -1)
 			{
 				try
@@ -1151,11 +1151,11 @@ namespace ZalveRen
 			}
 
 			DateTime start = _re.Start;
-			if (_session.GetOptionState("frmRotaHost:NoTrim"))
+			if (_session.GetOptionState("OPT_OPENCURRENTWEEK"))
 			{
 				start = DateTime.Today;
 			} else {
-				if (_session.GetOptionState("frmRotaHost:NextWeek"))
+				if (_session.GetOptionState("OPT_OPENNEXTWEEK"))
 				{
 					start = DateTime.Today.AddDays(7);
 				}

@@ -162,6 +162,7 @@ namespace RalroRa.Tests.Shell
 			Click("mnuPreferences");
 			Assert.True(_session.GetOptionState("OPT_HIDEUNUSEDROLES"));
 			Assert.True(_session.GetOptionState("OPT_NOWELCOME"));
+			Assert.True(OpenSample().HideUnusedRoles);
 
 			bool hideUnusedRoles = false, welcome = true;
 			When<frmPreferences>(dialog =>
