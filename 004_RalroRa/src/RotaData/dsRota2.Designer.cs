@@ -722,7 +722,8 @@ namespace RotaData {
                 base.Columns.Add(this.columnJobTitle);
                 this.columnStaffNumber = new global::System.Data.DataColumn("StaffNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStaffNumber);
-                this.columnworkcode = new global::System.Data.DataColumn("workcode", typeof(string), null, global::System.Data.MappingType.Element);
+                // The exports sort and show the payroll ID as "workcode": another name for PayRollID.
+                this.columnworkcode = new global::System.Data.DataColumn("workcode", typeof(string), "PayRollID", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnworkcode);
                 this.columndescription = new global::System.Data.DataColumn("description", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columndescription);

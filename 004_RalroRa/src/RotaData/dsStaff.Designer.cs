@@ -838,9 +838,10 @@ namespace RotaData {
                 base.Columns.Add(new global::System.Data.DataColumn("Section", typeof(int), "RoleID", global::System.Data.MappingType.Element));
                 this.columnSectionID = new global::System.Data.DataColumn("SectionID", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSectionID);
-                this.columnstaffname = new global::System.Data.DataColumn("staffname", typeof(string), null, global::System.Data.MappingType.Element);
+                // The mail merge reads the screen name as "staffname" and the payroll ID as "workcode".
+                this.columnstaffname = new global::System.Data.DataColumn("staffname", typeof(string), "CommonName", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnstaffname);
-                this.columnworkcode = new global::System.Data.DataColumn("workcode", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnworkcode = new global::System.Data.DataColumn("workcode", typeof(string), "PayRollID", global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnworkcode);
                 this.columnaddress2 = new global::System.Data.DataColumn("address2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnaddress2);

@@ -144,6 +144,14 @@ namespace RalroRa.Tests.Reports
 		}
 
 		[Fact]
+		public void TheMailMergeNamesEachStaffMemberWithTheirPayrollID()
+		{
+			_session.StaffEngine.StaffData.Staff.FindByID(_bob).PayRollID = "P2";
+			DataRow bob = _engine.GetStaffMailMerge(_session.StaffEngine.StaffData).Rows[1];
+			Assert.Equal(new object[] { "P2", "Bob" }, new[] { bob["iD"], bob["name"] });
+		}
+
+		[Fact]
 		public void CustomAnalysisCountsTheRolesShiftsAndExportsThemToExcel()
 		{
 			DataTable roles = _engine.CustomAnalysisReport(_re, _re.Start, _re.End, "RoleID", null, "GroupID", null, true, 0);
