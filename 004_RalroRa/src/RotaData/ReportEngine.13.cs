@@ -545,6 +545,17 @@ namespace RotaData
 			t.Columns.Add("NO_OF_HOURS", typeof(double));
 			t.Columns.Add("PAID_HOURS", typeof(double));
 			t.Columns.Add("NO_OF_DAYS", typeof(int));
+			// The analyses fill the detail rows alone. A staff member's total takes the sums of
+			// their rows but keeps its own day count (a day of two roles is one day); an item's
+			// total takes those of its staff's rows and the final total those of the staff totals.
+			// Each filter holds the total row itself, still 0, so that no sum is empty.
+			string staff = "[" + data.Columns[0].ColumnName + "]", item = "[" + data.Columns[1].ColumnName + "]";
+			foreach(DataRow total in data.Select(staff + " IS NOT NULL AND " + item + " IS NULL"))
+				for(int i = 5; i < 8; i++)
+					total[i] = data.Compute("SUM([" + data.Columns[i].ColumnName + "])", staff + " = " + total[0]);
+			foreach(DataRow total in data.Select(staff + " IS NULL"))
+				for(int i = 5; i < 9; i++)
+					total[i] = data.Compute("SUM([" + data.Columns[i].ColumnName + "])", item + (total[1] == DBNull.Value ? " IS NULL" : " = " + total[1]));
 			foreach(DataRow row in data.Rows)
 			{
 				object payroll = DBNull.Value;

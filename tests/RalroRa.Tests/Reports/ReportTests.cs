@@ -178,6 +178,9 @@ namespace RalroRa.Tests.Reports
 			DataRow nurse = roles.Select("STAFF_ID = " + _ann + " AND ROLE_NAME = 'Nurse'")[0];
 			Assert.Equal(2, nurse["NO_OF_DAYS"]);
 			Assert.Equal(16.0, nurse["NO_OF_HOURS"]);
+			Assert.Equal(80.0, roles.Select("STAFF_ID = " + _ann + " AND ROLE_NAME IS NULL")[0]["NO_OF_HOURS"]);
+			DataRow total = roles.Select("STAFF_ID IS NULL AND ROLE_NAME IS NULL")[0];
+			Assert.Equal(new object[] { 112.0, 28 }, new[] { total["NO_OF_HOURS"], total["NO_OF_DAYS"] });
 			DataRow working = _engine.StatusAnalysis(_re, _re.Start, _re.End, false).Select("StaffID = " + _ann + " AND Status = 1")[0];
 			Assert.Equal(10, working["Scheduled To Work"]);
 			Assert.Equal(80.0, working["Hours"]);
