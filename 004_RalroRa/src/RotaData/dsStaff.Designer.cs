@@ -855,6 +855,8 @@ namespace RotaData {
                 base.Columns.Add(this.columnemergencytelno);
                 this.columnForenames = new global::System.Data.DataColumn("Forenames", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnForenames);
+                // The contracted hours a week, which the rota's staff take and the overtime report reads.
+                base.Columns.Add(new global::System.Data.DataColumn("HrsContract", typeof(string), null, global::System.Data.MappingType.Element));
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnID}, true));
                 this.columnID.AutoIncrement = true;

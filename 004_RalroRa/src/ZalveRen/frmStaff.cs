@@ -16,7 +16,7 @@ namespace ZalveRen
 	{
 		public System.Windows.Forms.CheckBox chkAddAnother;
 		private TabControl tabs;
-		private TextBox txtFirstname, txtSurname, txtCommonName, txtPayRollID;
+		private TextBox txtFirstname, txtSurname, txtCommonName, txtPayRollID, txtHrsContract;
 		private TextBox txtAddress, txtPostcode, txtHomePhone, txtMobilePhone, txtWorkPhone, txtEmail, txtComments;
 		private ComboBox cboGroup, cboRole, cboCategory, cboPayScale;
 		private DateTimePicker dtpStart, dtpEnd, dtpPatternStart;
@@ -89,6 +89,7 @@ namespace ZalveRen
 			txtSurname.Text = _row["Surname"].ToString();
 			txtCommonName.Text = _row["CommonName"].ToString();
 			txtPayRollID.Text = _row["PayRollID"].ToString();
+			txtHrsContract.Text = _row["HrsContract"].ToString();
 			txtAddress.Text = _row["Address"].ToString();
 			txtPostcode.Text = _row["Postcode"].ToString();
 			txtHomePhone.Text = _row["HomePhone"].ToString();
@@ -131,6 +132,7 @@ namespace ZalveRen
 			_row["Surname"] = txtSurname.Text;
 			_row["CommonName"] = txtCommonName.Text.Trim();
 			_row["PayRollID"] = txtPayRollID.Text;
+			_row["HrsContract"] = txtHrsContract.Text;
 			_row["Address"] = txtAddress.Text;
 			_row["Postcode"] = txtPostcode.Text;
 			_row["HomePhone"] = txtHomePhone.Text;
@@ -275,6 +277,7 @@ namespace ZalveRen
 			txtCommonName = Field(general, "Screen name", new TextBox(), 240);
 			txtCommonName.Name = "txtCommonName";
 			txtPayRollID = Field(general, "Payroll ID", new TextBox(), 120);
+			txtHrsContract = Field(general, RotaText.Local.NotImp("Contracted hours"), new TextBox(), 60);
 			cboGroup = Field(general, "Group", new ComboBox(), 240);
 			cboRole = Field(general, "Default role", new ComboBox(), 240);
 			cboCategory = Field(general, "Employment type", new ComboBox(), 240);

@@ -38,6 +38,7 @@ namespace RalroRa.Tests.Reports
 			data.PayScales.AddPayScalesRow(scale);
 			dsStaff.StaffRow ann = NewStaff("Ann", 1, 2, 3, 4, 5);
 			ann.PayScaleID = 1;
+			ann["HrsContract"] = "30";
 			_ann = ann.ID;
 			_bob = NewStaff("Bob", 1, 3).ID;
 			_re = new RotaEngine2(Monday, Monday.AddDays(13), true, true, false, false);
@@ -130,7 +131,6 @@ namespace RalroRa.Tests.Reports
 			Assert.Equal(4, Pages(new RalroRa.Reports.PayrollReport(_re, true, false, true, 2, false)));
 			Assert.Equal(1, Pages(new RalroRa.Reports.PayByRole(_re, 0)));
 
-			_re.RotaData.Staff.FindByID(_ann).HrsContract = "30";
 			DataTable overtime = _engine.OvertimeReport(_re, _re.Start, _re.End);
 			DataRow week = overtime.Select("[Staff Name] = 'Ann Smith'")[0];
 			Assert.Equal(7.5, week["Overtime Hours"]);
