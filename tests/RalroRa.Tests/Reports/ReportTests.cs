@@ -38,6 +38,7 @@ namespace RalroRa.Tests.Reports
 			data.PayScales.AddPayScalesRow(scale);
 			dsStaff.StaffRow ann = NewStaff("Ann", 1, 2, 3, 4, 5);
 			ann.PayScaleID = 1;
+			ann["HrsContract"] = "30";
 			_ann = ann.ID;
 			_bob = NewStaff("Bob", 1, 3).ID;
 			_re = new RotaEngine2(Monday, Monday.AddDays(13), true, true, false, false);
@@ -130,7 +131,6 @@ namespace RalroRa.Tests.Reports
 			Assert.Equal(4, Pages(new RalroRa.Reports.PayrollReport(_re, true, false, true, 2, false)));
 			Assert.Equal(1, Pages(new RalroRa.Reports.PayByRole(_re, 0)));
 
-			_re.RotaData.Staff.FindByID(_ann).HrsContract = "30";
 			DataTable overtime = _engine.OvertimeReport(_re, _re.Start, _re.End);
 			DataRow week = overtime.Select("[Staff Name] = 'Ann Smith'")[0];
 			Assert.Equal(7.5, week["Overtime Hours"]);
@@ -141,6 +141,14 @@ namespace RalroRa.Tests.Reports
 			_re.RotaData.Settings[0].DataGUID = Guid.NewGuid().ToString();
 			Assert.Equal(0.0, _engine.PayrollReport(_re, _re.Start, _re.End, false, true, false, 0, false).Select("[Staff Name] = 'Ann Smith'")[0]["Total Pay"]);
 			Assert.Equal(0.0, _engine.OvertimeReport(_re, _re.Start, _re.End).Select("[Staff Name] = 'Ann Smith'")[0]["Overtime Pay"]);
+		}
+
+		[Fact]
+		public void TheMailMergeNamesEachStaffMemberWithTheirPayrollID()
+		{
+			_session.StaffEngine.StaffData.Staff.FindByID(_bob).PayRollID = "P2";
+			DataRow bob = _engine.GetStaffMailMerge(_session.StaffEngine.StaffData).Rows[1];
+			Assert.Equal(new object[] { "P2", "Bob" }, new[] { bob["iD"], bob["name"] });
 		}
 
 		[Fact]
@@ -170,6 +178,9 @@ namespace RalroRa.Tests.Reports
 			DataRow nurse = roles.Select("STAFF_ID = " + _ann + " AND ROLE_NAME = 'Nurse'")[0];
 			Assert.Equal(2, nurse["NO_OF_DAYS"]);
 			Assert.Equal(16.0, nurse["NO_OF_HOURS"]);
+			Assert.Equal(80.0, roles.Select("STAFF_ID = " + _ann + " AND ROLE_NAME IS NULL")[0]["NO_OF_HOURS"]);
+			DataRow total = roles.Select("STAFF_ID IS NULL AND ROLE_NAME IS NULL")[0];
+			Assert.Equal(new object[] { 112.0, 28 }, new[] { total["NO_OF_HOURS"], total["NO_OF_DAYS"] });
 			DataRow working = _engine.StatusAnalysis(_re, _re.Start, _re.End, false).Select("StaffID = " + _ann + " AND Status = 1")[0];
 			Assert.Equal(10, working["Scheduled To Work"]);
 			Assert.Equal(80.0, working["Hours"]);
