@@ -99,8 +99,9 @@ namespace RalroRa.Tests.Rules
 			int nurse = NewRole("Nurse");
 			int porter = NewRole("Porter");
 			int early = NewShift("Early", 7, 8F);
-			for (int i = 0; i < 5; i++)
-				NewStaff("Staff " + i, i < 3 ? nurse : porter);
+			for (int i = 0; i < 3; i++)
+				NewStaff("Staff " + i, nurse);
+			NewStaff("Porter with no employment type", porter).SetEmploymentCategoryIDNull();
 			NewRequirement(early, nurse, 1);
 			NewRequirement(early, porter, 1);
 			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);

@@ -1375,7 +1375,7 @@ namespace RalroRa.Rules
 		
 		private RuleParticipant GetParticipant(RotaData.dsRota2.StaffRow sr, bool locked)
 		{
-			RuleParticipant s = new RuleParticipant(sr.ID,sr.EmploymentCategoryID,sr.StartDate);
+			RuleParticipant s = new RuleParticipant(sr.ID,sr.IsEmploymentCategoryIDNull() ? -1 : sr.EmploymentCategoryID,sr.StartDate);
 			RotaData.dsStaff.StaffRow deets		= RotaData.Session.GetInstance().StaffEngine.StaffData.Staff.FindByID(sr.ID);
 
 			if(!deets.IsPayScaleIDNull())
