@@ -121,15 +121,16 @@ namespace DevComponents.DotNetBar
 	}
 
 	/// <summary>
-	/// Shows its pages one at a time. Next and Back move through WizardPages; each page's
-	/// BeforePageDisplayed may move on to another page or keep the current one, then
-	/// AfterPageDisplayed follows. Cancel, unless a handler cancels it, closes the form. The
-	/// form's Enter and Escape keys can be given to Next or Finish and to Cancel.
+	/// Shows its pages one at a time. Next moves through WizardPages, Back returns to the page
+	/// shown before; each page's BeforePageDisplayed may move on to another page or keep the
+	/// current one, then AfterPageDisplayed follows. Cancel, unless a handler cancels it, closes
+	/// the form. The form's Enter and Escape keys can be given to Next or Finish and to Cancel.
 	/// </summary>
 	public class Wizard : Control
 	{
 		private WizardPageCollection _pages;
 		private WizardPage _selected;
+		private Stack _history = new Stack();
 		private ElementStyle _headerStyle = new ElementStyle();
 		private ElementStyle _footerStyle = new ElementStyle();
 		private Panel _header = new Panel();
@@ -231,7 +232,10 @@ namespace DevComponents.DotNetBar
 				return;
 			}
 			if (old != null)
+			{
 				old.Visible = false;
+				_history.Push(old);
+			}
 			_selected = page;
 			page.Visible = true;
 			page.BringToFront();
@@ -292,11 +296,17 @@ namespace DevComponents.DotNetBar
 			return state == eWizardButtonState.Auto ? auto : state == eWizardButtonState.True;
 		}
 
+		/// <summary>Shows the page that was shown before the current one.</summary>
 		private void Back_Click(object sender, EventArgs e)
 		{
-			int i = _pages.IndexOf(_selected);
-			if (i > 0 && _selected.OnBack())
-				Display(_pages[i - 1], _selected);
+			if (_history.Count == 0 || !_selected.OnBack())
+				return;
+			WizardPage current = _selected, back = (WizardPage)_history.Pop();
+			Display(back, current);
+			if (_selected == current)
+				_history.Push(back);
+			else
+				_history.Pop();
 		}
 
 		private void Next_Click(object sender, EventArgs e)
