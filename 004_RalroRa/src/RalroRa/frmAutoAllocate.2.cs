@@ -48,7 +48,7 @@ namespace RalroRa
             }
 
             // Get the apporpriate rule records
-            String selectStatement = "ProfileID = " + _ruleRow.ID;
+            String selectStatement = "RuleProfile = " + _ruleRow.ID;
 
             // Apply condition only if supplied.
             if (staff != null || groupID != null || ec != null)
@@ -56,7 +56,7 @@ namespace RalroRa
                 if (staff != null)
                 {
                     // For profile 3 and staff 12 in group 4 with no category, this builds
-                    // "ProfileID = 3 AND (GroupID = 4 OR EmploymentCategoryID IS NULL OR StaffID =
+                    // "RuleProfile = 3 AND (GroupID = 4 OR EmploymentCategory IS NULL OR Staff =
                     // 12)". Matching any one term is enough, so group, category and personal rules
                     // all come back together.
                     if (!staff.IsGroupIDNull())
@@ -66,14 +66,14 @@ namespace RalroRa
 
 
                     if (!staff.IsEmploymentCategoryIDNull())
-                        selectStatement += "EmploymentCategoryID = " + staff.EmploymentCategoryID + " OR ";
+                        selectStatement += "EmploymentCategory = " + staff.EmploymentCategoryID + " OR ";
                     else
-                        selectStatement += "EmploymentCategoryID IS NULL OR ";
+                        selectStatement += "EmploymentCategory IS NULL OR ";
 
 
                     // The closing bracket here pairs with the one opened in the GroupID clause
-                    // above, so the three OR terms stay grouped under the ProfileID condition.
-                    selectStatement += "StaffID = " + staff.ID + ")";
+                    // above, so the three OR terms stay grouped under the RuleProfile condition.
+                    selectStatement += "Staff = " + staff.ID + ")";
                 }
                 else
                 {
@@ -82,16 +82,16 @@ namespace RalroRa
                     if (groupID != null)
                         selectStatement += " AND (GroupID = " + groupID + " OR GroupID Is NULL)";
                     else if (ec != null)
-                        selectStatement += " AND (EmploymentCategoryID = " + ec.ID + " OR EmploymentCategoryID Is NULL)";
+                        selectStatement += " AND (EmploymentCategory = " + ec.ID + " OR EmploymentCategory Is NULL)";
                 }
             }
             else
-                selectStatement += " AND GroupID IS NULL AND EmploymentCategoryID IS NULL AND StaffID IS NULL";
+                selectStatement += " AND GroupID IS NULL AND EmploymentCategory IS NULL AND Staff IS NULL";
 
-            // Every returned row has ProfileID equal to _ruleRow.ID, so this sort leaves their
+            // Every returned row has RuleProfile equal to _ruleRow.ID, so this sort leaves their
             // order to Select. When several matching rules set max hours, consecutive days or rest
             // hours, the last one in the array is the value that stays.
-            DataRow[] rules = _ruleData.StaffRules.Select(selectStatement, "ProfileID DESC");
+            DataRow[] rules = _ruleData.StaffRules.Select(selectStatement, "RuleProfile DESC");
             dsRules.StaffRulesRow sr;
 
             // Loop through and set the control values.
@@ -258,8 +258,8 @@ namespace RalroRa
                                     ConfigureRequirementRow(
                                         new CalendarRow(
                                             group[dsRota2.styName].ToString() + " - " + dr3[dsRota2.styName].ToString(),
-                                            "GroupID = " + group.ID.ToString() + " AND Status = " + dr3.Status.ToString()),
-                                        "Status = " + dr3.Status,
+                                            "GroupID = " + group.ID.ToString() + " AND ShiftStatus = " + dr3.Status.ToString()),
+                                        "ShiftStatus = " + dr3.Status,
                                         null, group.ID, null, chkStatusSplitDay.Checked
                                     )
                                 );
@@ -279,8 +279,8 @@ namespace RalroRa
                             calStatuses.Rows.Add(
                                 ConfigureRequirementRow(
                                     new CalendarRow("All - " + dr3[dsRota2.styName].ToString(),
-                                        "GroupID IS NULL AND Status = " + dr3.Status.ToString()),
-                                    "Status = " + dr3.Status,
+                                        "GroupID IS NULL AND ShiftStatus = " + dr3.Status.ToString()),
+                                    "ShiftStatus = " + dr3.Status,
                                     null, -1, null, chkStatusSplitDay.Checked
                                 )
                             );
@@ -306,8 +306,8 @@ namespace RalroRa
                                 ConfigureRequirementRow(
                                     new CalendarRow(
                                         ec[dsRota2.styName].ToString() + " - " + dr3[dsRota2.styName].ToString(),
-                                        "EmploymentCategoryID = " + ec.ID.ToString() + " AND Status = " + dr3.Status.ToString()),
-                                    "Status = " + dr3.Status,
+                                        "EmploymentCategoryID = " + ec.ID.ToString() + " AND ShiftStatus = " + dr3.Status.ToString()),
+                                    "ShiftStatus = " + dr3.Status,
                                     ec, null, null, chkStatusSplitDay.Checked
                                 )
                             );
@@ -326,7 +326,7 @@ namespace RalroRa
                                         new CalendarRow(
                                             dr3[dsRota2.styName].ToString(),
                                             dr3.Status.ToString()),
-                                        "Status = " + dr3.Status,
+                                        "ShiftStatus = " + dr3.Status,
                                         null, null, null, chkStatusSplitDay.Checked
                                     )
                                 );
@@ -359,8 +359,8 @@ namespace RalroRa
                                     ConfigureRequirementRow(
                                         new CalendarRow(
                                             group[dsRota2.styName].ToString() + " - " + ec[dsRota2.styName].ToString() + " - " + dr3[dsRota2.styName].ToString(),
-                                            "GroupID = " + group.ID.ToString() + " AND EmploymentCategoryID = " + ec.ID.ToString() + " AND Status = " + dr3.Status.ToString()),
-                                        "Status = " + dr3.Status,
+                                            "GroupID = " + group.ID.ToString() + " AND EmploymentCategoryID = " + ec.ID.ToString() + " AND ShiftStatus = " + dr3.Status.ToString()),
+                                        "ShiftStatus = " + dr3.Status,
                                         ec, group.ID, null, chkStatusSplitDay.Checked
                                     )
                                 );
@@ -383,8 +383,8 @@ namespace RalroRa
                             calStatuses.Rows.Add(
                                 ConfigureRequirementRow(
                                     new CalendarRow("All - " + ec[dsRota2.styName].ToString() + " - " + dr3[dsRota2.styName].ToString(),
-                                        "EmploymentCategoryID = " + ec.ID.ToString() + " AND Status = " + dr3.Status.ToString()),
-                                    "Status = " + dr3.Status,
+                                        "EmploymentCategoryID = " + ec.ID.ToString() + " AND ShiftStatus = " + dr3.Status.ToString()),
+                                    "ShiftStatus = " + dr3.Status,
                                     ec, -1, null, chkStatusSplitDay.Checked
                                 )
                             );
@@ -460,7 +460,7 @@ namespace RalroRa
             }
 
             // Get the apporpriate rule records
-            String selectStatement = specificSelect + " AND ProfileID = " + _ruleRow.ID;
+            String selectStatement = specificSelect + " AND RequirementProfile = " + _ruleRow.ID;
 
             // Apply condition only if supplied.
             if (groupID != null)
@@ -472,7 +472,7 @@ namespace RalroRa
             if (ec != null)
                 selectStatement += " AND EmploymentCategoryID = " + ec.ID;
 
-            // Example result: "Status = 2 AND ProfileID = 5 AND GroupID = 7 AND
+            // Example result: "ShiftStatus = 2 AND RequirementProfile = 5 AND GroupID = 7 AND
             // RoleID IS NULL". A null role restricts the lookup to records without a role.
             if (role != null)
                 selectStatement += " AND RoleID = " + role.ID;

@@ -847,9 +847,10 @@ namespace RalroRa.Rules {
                 base.Columns.Add(this.columnSaturday);
                 this.columnSunday = new global::System.Data.DataColumn("Sunday", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSunday);
-                this.columnRequirementProfile = new global::System.Data.DataColumn("RequirementProfile", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnRequirementProfile = new global::System.Data.DataColumn("RequirementProfile", typeof(int), "ProfileID", global::System.Data.MappingType.Hidden);
                 base.Columns.Add(this.columnRequirementProfile);
                 base.Columns.Add(new global::System.Data.DataColumn("StaffID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ShiftStatus", typeof(int), "Status", global::System.Data.MappingType.Hidden));
             }
             
             public RequirementsRow NewRequirementsRow() {
@@ -899,8 +900,6 @@ namespace RalroRa.Rules {
             private global::System.Data.DataColumn columnCanWorkSunday;
             
             private global::System.Data.DataColumn columnRuleProfile;
-            
-            private global::System.Data.DataColumn columnRuleProfileID;
             
             private global::System.Data.DataColumn columnEmploymentCategory;
             
@@ -1003,12 +1002,6 @@ namespace RalroRa.Rules {
                 }
             }
             
-            public global::System.Data.DataColumn RuleProfileIDColumn {
-                get {
-                    return this.columnRuleProfileID;
-                }
-            }
-            
             public global::System.Data.DataColumn EmploymentCategoryColumn {
                 get {
                     return this.columnEmploymentCategory;
@@ -1064,7 +1057,6 @@ namespace RalroRa.Rules {
                 this.columnCanWorkSaturday = base.Columns["CanWorkSaturday"];
                 this.columnCanWorkSunday = base.Columns["CanWorkSunday"];
                 this.columnRuleProfile = base.Columns["RuleProfile"];
-                this.columnRuleProfileID = base.Columns["RuleProfileID"];
                 this.columnEmploymentCategory = base.Columns["EmploymentCategory"];
                 this.columnStaff = base.Columns["Staff"];
             }
@@ -1098,13 +1090,11 @@ namespace RalroRa.Rules {
                 base.Columns.Add(this.columnCanWorkSaturday);
                 this.columnCanWorkSunday = new global::System.Data.DataColumn("CanWorkSunday", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCanWorkSunday);
-                this.columnRuleProfile = new global::System.Data.DataColumn("RuleProfile", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnRuleProfile = new global::System.Data.DataColumn("RuleProfile", typeof(int), "ProfileID", global::System.Data.MappingType.Hidden);
                 base.Columns.Add(this.columnRuleProfile);
-                this.columnRuleProfileID = new global::System.Data.DataColumn("RuleProfileID", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRuleProfileID);
-                this.columnEmploymentCategory = new global::System.Data.DataColumn("EmploymentCategory", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnEmploymentCategory = new global::System.Data.DataColumn("EmploymentCategory", typeof(int), "EmploymentCategoryID", global::System.Data.MappingType.Hidden);
                 base.Columns.Add(this.columnEmploymentCategory);
-                this.columnStaff = new global::System.Data.DataColumn("Staff", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnStaff = new global::System.Data.DataColumn("Staff", typeof(int), "StaffID", global::System.Data.MappingType.Hidden);
                 base.Columns.Add(this.columnStaff);
                 base.Columns.Add(new global::System.Data.DataColumn("RoleID", typeof(int), null, global::System.Data.MappingType.Element));
             }
@@ -2273,20 +2263,6 @@ namespace RalroRa.Rules {
                 }
             }
             
-            public int RuleProfileID {
-                get {
-                    try {
-                        return ((int)(this[this.tableStaffRules.RuleProfileIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'RuleProfileID\' in table \'StaffRules\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableStaffRules.RuleProfileIDColumn] = value;
-                }
-            }
-            
             public int EmploymentCategory {
                 get {
                     try {
@@ -2442,14 +2418,6 @@ namespace RalroRa.Rules {
             
             public void SetRuleProfileNull() {
                 this[this.tableStaffRules.RuleProfileColumn] = global::System.Convert.DBNull;
-            }
-            
-            public bool IsRuleProfileIDNull() {
-                return this.IsNull(this.tableStaffRules.RuleProfileIDColumn);
-            }
-            
-            public void SetRuleProfileIDNull() {
-                this[this.tableStaffRules.RuleProfileIDColumn] = global::System.Convert.DBNull;
             }
             
             public bool IsEmploymentCategoryNull() {
