@@ -1962,7 +1962,7 @@ namespace RotaData {
                 this.columnStaffID = base.Columns["StaffID"];
                 this.columnRoleID = base.Columns["RoleID"];
                 this.columnEffectiveDate = base.Columns["EffectiveDate"];
-                this.columnPrimary = base.Columns["Primary"];
+                this.columnPrimary = base.Columns["Priority"];
                 this.columnSubGroup = base.Columns["SubGroup"];
             }
             
@@ -1973,7 +1973,8 @@ namespace RotaData {
                 base.Columns.Add(this.columnRoleID);
                 this.columnEffectiveDate = new global::System.Data.DataColumn("EffectiveDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEffectiveDate);
-                this.columnPrimary = new global::System.Data.DataColumn("Primary", typeof(int), null, global::System.Data.MappingType.Element);
+                // Named as the rota's staff roles name it, which take it by name and the rules read.
+                this.columnPrimary = new global::System.Data.DataColumn("Priority", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPrimary);
                 this.columnSubGroup = new global::System.Data.DataColumn("SubGroup", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSubGroup);

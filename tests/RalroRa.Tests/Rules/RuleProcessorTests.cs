@@ -101,7 +101,9 @@ namespace RalroRa.Tests.Rules
 			int early = NewShift("Early", 7, 8F);
 			for (int i = 0; i < 3; i++)
 				NewStaff("Staff " + i, nurse);
-			NewStaff("Porter with no employment type", porter).SetEmploymentCategoryIDNull();
+			dsStaff.StaffRow other = NewStaff("Porter with no employment type", porter);
+			other.SetEmploymentCategoryIDNull();
+			_session.StaffEngine.StaffData.StaffRoles.AddStaffRolesRow(other, porter, other.StartDate, 0);
 			NewRequirement(early, nurse, 1);
 			NewRequirement(early, porter, 1);
 			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);
