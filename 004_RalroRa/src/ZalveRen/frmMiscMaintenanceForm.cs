@@ -27,7 +27,7 @@ namespace ZalveRen
 			new string[] { "Users", "Users" } };
 
 		private ListBox lstLists;
-		private DataGridView grid;
+		private DataGridView grid, items;
 		private Button cmdAdd, cmdEdit, cmdDelete, cmdClose;
 		private StaffEngine _se;
 		private DataTable _table;
@@ -44,6 +44,7 @@ namespace ZalveRen
 				lstLists.Items.Add(list[1]);
 			lstLists.SelectedIndex = 0;
 			_se.StaffData.DayTemplates.RowChanged += new DataRowChangeEventHandler(List_RowChanged);
+			_se.StaffData.DayTemplateHours.RowChanged += new DataRowChangeEventHandler(List_RowChanged);
 			_se.StaffData.Status.RowChanged += new DataRowChangeEventHandler(List_RowChanged);
 			_se.StaffData.EmploymentCategories.RowChanged += new DataRowChangeEventHandler(List_RowChanged);
 		}
@@ -58,6 +59,8 @@ namespace ZalveRen
 				return;
 			if (e.Row is dsStaff.DayTemplatesRow)
 				_updates.AddChangedTemplate(((dsStaff.DayTemplatesRow)e.Row).ID);
+			else if (e.Row is dsStaff.DayTemplateHoursRow)
+				_updates.AddChangedTemplate(((dsStaff.DayTemplateHoursRow)e.Row).DayTemplateID);
 			else if (e.Row is dsStaff.StatusRow)
 				_updates.AddChangedStatus(((dsStaff.StatusRow)e.Row).Status);
 			else
@@ -100,13 +103,31 @@ namespace ZalveRen
 			view.AllowDelete = false;
 			grid.Columns.Clear();
 			grid.DataSource = view;
+			items.Visible = Templates;
+			items.AllowUserToDeleteRows = !_locked;
+			grid.Height = (Templates ? items.Top - 6 : items.Bottom) - grid.Top;
+			ShowItems();
 			grid.ReadOnly = _locked || OwnDialog;
 			foreach (DataGridViewColumn c in grid.Columns)
 				c.ReadOnly = c.DataPropertyName == "ID" || (_table.PrimaryKey.Length > 0 && _table.PrimaryKey[0].ColumnName == c.DataPropertyName && !(_table is dsStaff.UsersDataTable));
 			if (_table is dsStaff.UsersDataTable)
 				grid.Columns["UserLevel"].HeaderText = "Level (0 read only, " + (int)AccessRoles.UpdateStaff + " staff, " + (int)AccessRoles.BulkDataFunctions + " all)";
-			cmdEdit.Visible = OwnDialog;
+			cmdEdit.Visible = OwnDialog || Templates;
 			Text = Lists[lstLists.SelectedIndex][1] + (_locked ? " (read only)" : "");
+		}
+
+		/// <summary>
+		/// A day template's items, the times that it puts on a day, are listed below it; Edit
+		/// adds one, the Delete key takes one off.
+		/// </summary>
+		private void ShowItems()
+		{
+			items.DataSource = Templates && Selected != null ? ((DataRowView)grid.CurrentRow.DataBoundItem).CreateChildView("DayTemplates_DayTemplateHours") : null;
+		}
+
+		private bool Templates
+		{
+			get { return _table is dsStaff.DayTemplatesDataTable; }
 		}
 
 		private DataRow Selected
@@ -154,6 +175,24 @@ namespace ZalveRen
 		private bool Edit(DataRow row)
 		{
 			Form dlg;
+			if (row is dsStaff.DayTemplatesRow)
+			{
+				frmTimelineItem item = new frmTimelineItem(0, 23, null);
+				bool added = !_locked && item.ShowDialog(this) == DialogResult.OK;
+				if (added)
+				{
+					dsStaff.DayTemplateHoursRow hours = _se.StaffData.DayTemplateHours.NewDayTemplateHoursRow();
+					hours.DayTemplateID = ((dsStaff.DayTemplatesRow)row).ID;
+					hours.StartHour = item.StartHour;
+					hours.StartMinute = item.StartMinute;
+					hours.Hours = item.Hours;
+					hours.UnpaidHours = item.Hours - item.PaidHours;
+					hours.Status = item.Status;
+					_se.StaffData.DayTemplateHours.AddDayTemplateHoursRow(hours);
+				}
+				item.Dispose();
+				return added;
+			}
 			if (row is dsStaff.PayScalesRow)
 			{
 				frmPayScale frm = new frmPayScale((dsStaff.PayScalesRow)row);
@@ -174,7 +213,7 @@ namespace ZalveRen
 
 		private void cmdEdit_Click(object sender, EventArgs e)
 		{
-			if (Selected != null && OwnDialog)
+			if (Selected != null && (OwnDialog || Templates))
 				Edit(Selected);
 		}
 
@@ -211,6 +250,7 @@ namespace ZalveRen
 		{
 			grid.EndEdit();
 			_se.StaffData.DayTemplates.RowChanged -= new DataRowChangeEventHandler(List_RowChanged);
+			_se.StaffData.DayTemplateHours.RowChanged -= new DataRowChangeEventHandler(List_RowChanged);
 			_se.StaffData.Status.RowChanged -= new DataRowChangeEventHandler(List_RowChanged);
 			_se.StaffData.EmploymentCategories.RowChanged -= new DataRowChangeEventHandler(List_RowChanged);
 			if (_locked)
@@ -247,6 +287,14 @@ namespace ZalveRen
 			lstLists.SetBounds(6, 6, 150, 330);
 			lstLists.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left;
 			lstLists.SelectedIndexChanged += delegate { grid.EndEdit(); ShowList(); };
+			items = new DataGridView();
+			items.SetBounds(162, 176, 470, 160);
+			items.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			items.RowHeadersVisible = false;
+			items.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+			items.ReadOnly = true;
+			items.AllowUserToAddRows = false;
+			items.ColumnAdded += delegate(object s, DataGridViewColumnEventArgs e) { e.Column.Visible = !e.Column.DataPropertyName.EndsWith("ID"); };
 			grid = new DataGridView();
 			grid.SetBounds(162, 6, 470, 330);
 			grid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -256,6 +304,7 @@ namespace ZalveRen
 			grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 			grid.MultiSelect = false;
 			grid.DataError += new DataGridViewDataErrorEventHandler(grid_DataError);
+			grid.SelectionChanged += delegate { ShowItems(); };
 			grid.CellFormatting += new DataGridViewCellFormattingEventHandler(grid_CellFormatting);
 			grid.CellDoubleClick += delegate(object s, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) cmdEdit_Click(s, e); };
 			cmdAdd = Button("&Add", 162, new EventHandler(cmdAdd_Click));
@@ -265,7 +314,7 @@ namespace ZalveRen
 			cmdClose.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			cmdClose.DialogResult = DialogResult.Cancel;
 			ClientSize = new Size(638, 372);
-			Controls.AddRange(new Control[] { lstLists, grid, cmdAdd, cmdEdit, cmdDelete, cmdClose });
+			Controls.AddRange(new Control[] { lstLists, grid, items, cmdAdd, cmdEdit, cmdDelete, cmdClose });
 			CancelButton = cmdClose;
 			MinimizeBox = false;
 			ShowInTaskbar = false;

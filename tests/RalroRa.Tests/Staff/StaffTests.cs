@@ -130,6 +130,23 @@ namespace RalroRa.Tests.Staff
 		}
 
 		[Fact]
+		public void SystemDetailsGivesADayTemplateItsTimesThroughTheTimelineDialog()
+		{
+			dsStaff.DayTemplatesRow template = Data.DayTemplates.NewDayTemplatesRow();
+			template.Description = "Early";
+			Data.DayTemplates.AddDayTemplatesRow(template);
+			frmMiscMaintenanceForm form = new frmMiscMaintenanceForm();
+			form.SelectList("DayTemplates");
+			form.Show();
+			Answer<frmTimelineItem>(dlg => Click(dlg, "cmdOK"));
+			Click(form, "cmdEdit");
+			Answer<Form>(f => f != form && f.Text == form.Text, f => f.Controls.OfType<Button>().First(b => b.Text == "No").PerformClick());
+			form.Close();
+
+			Assert.Equal(new object[] { 9, 8F }, new object[] { template.GetDayTemplateHoursRows().Single().StartHour, template.GetDayTemplateHoursRows().Single().Hours });
+		}
+
+		[Fact]
 		public void AChangedDayTemplateReachesTheStaffDaysThatUseIt()
 		{
 			dsStaff.DayTemplatesRow template = Data.DayTemplates.NewDayTemplatesRow();
