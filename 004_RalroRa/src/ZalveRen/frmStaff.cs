@@ -80,7 +80,7 @@ namespace ZalveRen
 					if (c != cmdWorkingDays && !(c is Label))
 						c.Enabled = false;
 			cmdOK.Visible = false;
-			cmdCancel.Text = "Close";
+			cmdCancel.Text = RotaText.Local.Get().Close_Text;
 		}
 
 		private void ShowRow()
@@ -108,7 +108,7 @@ namespace ZalveRen
 			nudLength.Value = _row.IsPatternLengthNull() ? 7 : _row.PatternLength;
 			for (int i = 0; i < lstRoles.Items.Count; i++)
 				lstRoles.SetItemChecked(i, _se.StaffData.StaffRoles.FindByStaffIDRoleID(_row.ID, (int)((ListItem)lstRoles.Items[i]).Value) != null);
-			Text = "Staff - " + txtCommonName.Text;
+			Text = RotaText.Local.NotImp("Staff - ") + txtCommonName.Text;
 		}
 
 		/// <summary>
@@ -271,51 +271,51 @@ namespace ZalveRen
 			tabs.SetBounds(6, 6, 388, 330);
 			tabs.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 
-			TabPage general = Page("General");
-			txtFirstname = Field(general, "First name", new TextBox(), 240);
-			txtSurname = Field(general, "Surname", new TextBox(), 240);
-			txtCommonName = Field(general, "Screen name", new TextBox(), 240);
+			TabPage general = Page(RotaText.Local.NotImp("General"));
+			txtFirstname = Field(general, RotaText.Local.NotImp("First name"), new TextBox(), 240);
+			txtSurname = Field(general, RotaText.Local.NotImp("Surname"), new TextBox(), 240);
+			txtCommonName = Field(general, RotaText.Local.NotImp("Screen name"), new TextBox(), 240);
 			txtCommonName.Name = "txtCommonName";
-			txtPayRollID = Field(general, "Payroll ID", new TextBox(), 120);
+			txtPayRollID = Field(general, RotaText.Local.Get().frmStaff_Text_label16, new TextBox(), 120);
 			txtHrsContract = Field(general, RotaText.Local.NotImp("Contracted hours"), new TextBox(), 60);
-			cboGroup = Field(general, "Group", new ComboBox(), 240);
-			cboRole = Field(general, "Default role", new ComboBox(), 240);
-			cboCategory = Field(general, "Employment type", new ComboBox(), 240);
-			cboPayScale = Field(general, "Pay scale", new ComboBox(), 240);
-			dtpStart = Field(general, "Start date", new DateTimePicker(), 140);
-			dtpEnd = Field(general, "End date", new DateTimePicker(), 140);
+			cboGroup = Field(general, RotaText.Local.NotImp("Group"), new ComboBox(), 240);
+			cboRole = Field(general, RotaText.Local.Get().frmStaff_Text_label15, new ComboBox(), 240);
+			cboCategory = Field(general, RotaText.Local.Get().frmStaff_Text_label10, new ComboBox(), 240);
+			cboPayScale = Field(general, RotaText.Local.Get().frmStaff_Text_label12, new ComboBox(), 240);
+			dtpStart = Field(general, RotaText.Local.NotImp("Start date"), new DateTimePicker(), 140);
+			dtpEnd = Field(general, RotaText.Local.NotImp("End date"), new DateTimePicker(), 140);
 			dtpEnd.ShowCheckBox = true;
 			foreach (DateTimePicker d in new DateTimePicker[] { dtpStart, dtpEnd })
 				d.Format = DateTimePickerFormat.Short;
 
-			TabPage contact = Page("Contact");
-			txtAddress = Field(contact, "Address", new TextBox(), 240);
+			TabPage contact = Page(RotaText.Local.NotImp("Contact"));
+			txtAddress = Field(contact, RotaText.Local.NotImp("Address"), new TextBox(), 240);
 			txtAddress.Multiline = true;
 			txtAddress.Height = 60;
 			_y += 40;
-			txtPostcode = Field(contact, "Postcode", new TextBox(), 120);
-			txtHomePhone = Field(contact, "Home phone", new TextBox(), 160);
-			txtMobilePhone = Field(contact, "Mobile phone", new TextBox(), 160);
-			txtWorkPhone = Field(contact, "Work phone", new TextBox(), 160);
-			txtEmail = Field(contact, "Email", new TextBox(), 240);
+			txtPostcode = Field(contact, RotaText.Local.NotImp("Postcode"), new TextBox(), 120);
+			txtHomePhone = Field(contact, RotaText.Local.NotImp("Home phone"), new TextBox(), 160);
+			txtMobilePhone = Field(contact, RotaText.Local.NotImp("Mobile phone"), new TextBox(), 160);
+			txtWorkPhone = Field(contact, RotaText.Local.NotImp("Work phone"), new TextBox(), 160);
+			txtEmail = Field(contact, RotaText.Local.NotImp("Email"), new TextBox(), 240);
 
-			TabPage roles = Page("Roles");
-			lstRoles = Field(roles, "Roles worked", new CheckedListBox(), 240);
+			TabPage roles = Page(RotaText.Local.NotImp("Roles"));
+			lstRoles = Field(roles, RotaText.Local.NotImp("Roles worked"), new CheckedListBox(), 240);
 			lstRoles.Height = 260;
 			lstRoles.CheckOnClick = true;
 
-			TabPage days = Page("Days");
-			dtpPatternStart = Field(days, "Pattern starts", new DateTimePicker(), 140);
+			TabPage days = Page(RotaText.Local.NotImp("Days"));
+			dtpPatternStart = Field(days, RotaText.Local.NotImp("Pattern starts"), new DateTimePicker(), 140);
 			dtpPatternStart.Format = DateTimePickerFormat.Short;
-			nudLength = Field(days, "Pattern length", new NumericUpDown(), 60);
+			nudLength = Field(days, RotaText.Local.NotImp("Pattern length"), new NumericUpDown(), 60);
 			nudLength.Minimum = 1;
 			nudLength.Maximum = 364;
 			cmdWorkingDays = Field(days, "", new Button(), 140);
-			cmdWorkingDays.Text = "Working Days...";
+			cmdWorkingDays.Text = RotaText.Local.NotImp("Working Days...");
 			cmdWorkingDays.Height = 23;
 			cmdWorkingDays.Click += new EventHandler(cmdWorkingDays_Click);
 
-			TabPage comments = Page("Comments");
+			TabPage comments = Page(RotaText.Local.Get().Comments);
 			txtComments = new TextBox();
 			txtComments.Multiline = true;
 			txtComments.ScrollBars = ScrollBars.Vertical;
@@ -323,16 +323,16 @@ namespace ZalveRen
 			comments.Controls.Add(txtComments);
 
 			chkAddAnother = new CheckBox();
-			chkAddAnother.Text = "Add another";
+			chkAddAnother.Text = RotaText.Local.NotImp("Add another");
 			chkAddAnother.SetBounds(8, 344, 160, 20);
 			chkAddAnother.Visible = false;
 			cmdOK = new Button();
 			cmdOK.Name = "cmdOK";
-			cmdOK.Text = "&OK";
+			cmdOK.Text = RotaText.Local.NotImp("&OK");
 			cmdOK.SetBounds(248, 342, 70, 23);
 			cmdOK.Click += new EventHandler(cmdOK_Click);
 			cmdCancel = new Button();
-			cmdCancel.Text = "&Cancel";
+			cmdCancel.Text = RotaText.Local.Get().Cancel_Text;
 			cmdCancel.DialogResult = DialogResult.Cancel;
 			cmdCancel.SetBounds(324, 342, 70, 23);
 			foreach (Control c in new Control[] { chkAddAnother, cmdOK, cmdCancel })
@@ -347,7 +347,7 @@ namespace ZalveRen
 			MinimizeBox = false;
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterParent;
-			Text = "Staff";
+			Text = RotaText.Local.NotImp("Staff");
 		}
 
 		#endregion
