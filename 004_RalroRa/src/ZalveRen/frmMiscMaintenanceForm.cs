@@ -16,15 +16,15 @@ namespace ZalveRen
 	public class frmMiscMaintenanceForm : System.Windows.Forms.Form
 	{
 		private static readonly string[][] Lists = new string[][] {
-			new string[] { "Roles", "Roles" },
-			new string[] { "Status", "Statuses" },
-			new string[] { "AbsenceReasons", "Absence reasons" },
-			new string[] { "EmploymentCategories", "Employment categories" },
-			new string[] { "DayTemplates", "Day templates" },
-			new string[] { "WorkingWeekTemplates", "Week templates" },
-			new string[] { "PayScales", "Pay scales" },
-			new string[] { "StaffGroups", "Staff groups" },
-			new string[] { "Users", "Users" } };
+			new string[] { "Roles", RotaText.Local.NotImp("Roles") },
+			new string[] { "Status", RotaText.Local.NotImp("Statuses") },
+			new string[] { "AbsenceReasons", RotaText.Local.NotImp("Absence reasons") },
+			new string[] { "EmploymentCategories", RotaText.Local.NotImp("Employment categories") },
+			new string[] { "DayTemplates", RotaText.Local.NotImp("Day templates") },
+			new string[] { "WorkingWeekTemplates", RotaText.Local.NotImp("Week templates") },
+			new string[] { "PayScales", RotaText.Local.NotImp("Pay scales") },
+			new string[] { "StaffGroups", RotaText.Local.NotImp("Staff groups") },
+			new string[] { "Users", RotaText.Local.NotImp("Users") } };
 
 		private ListBox lstLists;
 		private DataGridView grid;
@@ -82,8 +82,8 @@ namespace ZalveRen
 			_locked = true;
 			cmdAdd.Visible = false;
 			cmdDelete.Visible = false;
-			cmdEdit.Text = "&View";
-			Text += " (read only)";
+			cmdEdit.Text = RotaText.Local.NotImp("&View");
+			Text += RotaText.Local.NotImp(" (read only)");
 			ShowList();
 		}
 
@@ -106,7 +106,7 @@ namespace ZalveRen
 			if (_table is dsStaff.UsersDataTable)
 				grid.Columns["UserLevel"].HeaderText = "Level (0 read only, " + (int)AccessRoles.UpdateStaff + " staff, " + (int)AccessRoles.BulkDataFunctions + " all)";
 			cmdEdit.Visible = OwnDialog;
-			Text = Lists[lstLists.SelectedIndex][1] + (_locked ? " (read only)" : "");
+			Text = Lists[lstLists.SelectedIndex][1] + (_locked ? RotaText.Local.NotImp(" (read only)") : "");
 		}
 
 		private DataRow Selected
@@ -258,10 +258,10 @@ namespace ZalveRen
 			grid.DataError += new DataGridViewDataErrorEventHandler(grid_DataError);
 			grid.CellFormatting += new DataGridViewCellFormattingEventHandler(grid_CellFormatting);
 			grid.CellDoubleClick += delegate(object s, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) cmdEdit_Click(s, e); };
-			cmdAdd = Button("&Add", 162, new EventHandler(cmdAdd_Click));
-			cmdEdit = Button("&Edit", 240, new EventHandler(cmdEdit_Click));
-			cmdDelete = Button("&Delete", 318, new EventHandler(cmdDelete_Click));
-			cmdClose = Button("&Close", 560, null);
+			cmdAdd = Button(RotaText.Local.NotImp("&Add"), 162, new EventHandler(cmdAdd_Click));
+			cmdEdit = Button(RotaText.Local.NotImp("&Edit"), 240, new EventHandler(cmdEdit_Click));
+			cmdDelete = Button(RotaText.Local.NotImp("&Delete"), 318, new EventHandler(cmdDelete_Click));
+			cmdClose = Button(RotaText.Local.Get().Close_Text, 560, null);
 			cmdClose.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			cmdClose.DialogResult = DialogResult.Cancel;
 			ClientSize = new Size(638, 372);
@@ -270,7 +270,7 @@ namespace ZalveRen
 			MinimizeBox = false;
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterParent;
-			Text = "System Details";
+			Text = RotaText.Local.Get().MainMenuManager_AMIT0980.Replace("&", "").Replace("...", "");
 		}
 
 		private Button Button(string text, int x, EventHandler click)
