@@ -26,10 +26,10 @@ namespace RalroRa
 
 			this.Text = Local.Get().MainMenuManager_AMIT0989.Replace("&", "").Replace("...", "");
 			lblProduct.Text = Local.ProductNameExternal;
-			lblVersion.Text = "Version " + typeof(frmAbout).Assembly.GetName().Version;
+			lblVersion.Text = Local.NotImp("Version ") + typeof(frmAbout).Assembly.GetName().Version;
 			lblData.Text = RotaData.Session.GetInstance().DataLocation;
 			string key = Environment.GetEnvironmentVariable("SHIFTSYSTEMLICENSEKEY");
-			lblLicense.Text = "License Key: " + (key == null || key.Length == 0 ? "-" : key);
+			lblLicense.Text = Local.NotImp("License Key: ") + (key == null || key.Length == 0 ? "-" : key);
 		}
 
 		protected override void Dispose( bool disposing )
@@ -73,7 +73,7 @@ namespace RalroRa
 			this.cmdOk.Name = "cmdOk";
 			this.cmdOk.Size = new System.Drawing.Size(68, 23);
 			this.cmdOk.TabIndex = 0;
-			this.cmdOk.Text = "&OK";
+			this.cmdOk.Text = Local.NotImp("&OK");
 			// 
 			// frmAbout
 			// 
