@@ -19,8 +19,8 @@ class Program
         store.dbconnObj.dbsettings.set_dbconn_setting("DBNAME", file);
         store.dbconnObj.create_db("CREATE TABLE staff (id INTEGER, name TEXT, started TEXT)");
         store.dbcon_open();
-        store.dbconnObj.execute_sql_InsUpdDel("INSERT INTO staff VALUES (1, 'Ann', '" + comfunc.date_string(new DateTime(2024, 2, 1)) + "')");
-        store.dbconnObj.execute_sql_InsUpdDel("INSERT INTO staff VALUES (2, 'Bob', '" + comfunc.date_string(DateTime.Today) + "')");
+        store.dbconnObj.execute_sql_InsUpdDel("INSERT INTO staff VALUES (1, 'Ann', '20240201000000')");
+        store.dbconnObj.execute_sql_InsUpdDel("INSERT INTO staff VALUES (2, 'Bob', '20240301000000')");
         store.dbconnObj.execute_sql_select("SELECT id, name, started FROM staff ORDER BY id");
         store.dbcon_close();
 
