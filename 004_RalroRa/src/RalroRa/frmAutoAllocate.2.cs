@@ -473,11 +473,12 @@ namespace RalroRa
                 selectStatement += " AND EmploymentCategoryID = " + ec.ID;
 
             // Example result: "ShiftStatus = 2 AND RequirementProfile = 5 AND GroupID = 7 AND
-            // RoleID IS NULL". A null role restricts the lookup to records without a role.
+            // ShiftRoleID IS NULL". The role is the shift's, which RequirementUpdate stores as
+            // ShiftRoleID; a null role restricts the lookup to records without one.
             if (role != null)
-                selectStatement += " AND RoleID = " + role.ID;
+                selectStatement += " AND ShiftRoleID = " + role.ID;
             else
-                selectStatement += " AND RoleID IS NULL";
+                selectStatement += " AND ShiftRoleID IS NULL";
 
 
             DataRow[] requirements = _ruleData.Requirements.Select(selectStatement);

@@ -270,6 +270,13 @@ namespace RalroRa.Tests.Rules
 					row[0].IntegerValue = 2;
 					Call(wizard, "calShifts_CellValueChanged", shifts, new RotaControls.CalendarCellEventArgs(row, 0));
 				}
+			((RadioButton)Member(wizard, "optRoleRequirements")).Checked = true;
+			RotaControls.CalendarMain roles = (RotaControls.CalendarMain)Member(wizard, "calRoles");
+			foreach (RotaControls.CalendarRow row in roles.Rows)
+			{
+				row[0].IntegerValue = 2;
+				Call(wizard, "calRoles_CellValueChanged", roles, new RotaControls.CalendarCellEventArgs(row, 0));
+			}
 			RotaControls.CalendarMain staffSettings = (RotaControls.CalendarMain)Member(wizard, "calStaff");
 			foreach (RotaControls.CalendarRow row in staffSettings.Rows)
 				if (row.ID == "")
@@ -300,6 +307,9 @@ namespace RalroRa.Tests.Rules
 			wizard.Show();
 			LinkLabel profiles = (LinkLabel)Member(wizard, "linkLoad");
 			Call(wizard, "linkLoad_LinkClicked", profiles, new LinkLabelLinkClickedEventArgs(profiles.Links[0]));
+			// the role page shows the requirement that the profile keeps for the role
+			Call(wizard, "wizRoles_AfterPageDisplayed", null, null);
+			Assert.Equal(2, ((RotaControls.CalendarMain)Member(wizard, "calRoles")).Rows[0][0].IntegerValue);
 			Call(wizard, "cmdRun_Click", null, EventArgs.Empty);
 			for (DateTime until = DateTime.Now.AddSeconds(30); Member(wizard, "_processor") != null && DateTime.Now < until; )
 				Application.DoEvents();
