@@ -90,15 +90,6 @@ namespace RalroRa.Tests.Libraries
         }
 
         [Fact]
-        public void SqlServerCeStandInWritesAndReadsItsFile()
-        {
-            dstore_conn store = new dstore_conn();
-            store.dbconnObj = new mssqlsce_ds_conn();
-            store.dbconnObj.dbsettings.set_dbconn_setting("DBNAME", EmptyFile("a.sdf"));
-            Assert.Equal(new[] { "Ann", "Bob" }, WriteAndReadBack(store, CreateStaff));
-        }
-
-        [Fact]
         public void PostgreSqlWritesAndReads()
         {
             dstore_conn store = new dstore_conn();

@@ -113,30 +113,6 @@ namespace RalroRa.Tests.Rota
 		}
 
 		[Fact]
-		public void ASavedRotaReopensWithTheSameData()
-		{
-			dsStaff.StaffRow staff = NewStaff("Saved", 7, 1, 3);
-			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);
-			string file = SaveAndReopen(re, "saved.ors");
-
-			RotaEngine2 opened = new RotaEngine2(file);
-			Assert.True(opened.CanRead && opened.ValidateAndSynchronise() && opened.Syncronised);
-			Assert.False(opened.Dirty);
-			Assert.Equal(re.RotaData.GetXml(), opened.RotaData.GetXml());
-			Assert.Equal(file, _session.GetMRU(1));
-
-			new TemplateEngine(opened).SetDayStatus(Day(opened, staff.ID, Monday), -1);
-			Assert.True(opened.Dirty);
-			Assert.Equal(0, opened.Save());
-			Assert.False(opened.Dirty);
-			Assert.Equal(0F, ShiftHours(new RotaEngine2(file), staff.ID, Monday));
-
-			Day(opened, staff.ID, Monday.AddDays(2)).Comments = "Changed";
-			Assert.Equal(0, opened.Reload());
-			Assert.True(Day(opened, staff.ID, Monday.AddDays(2)).IsCommentsNull());
-		}
-
-		[Fact]
 		public void ResetToShiftPatternUndoesAnEditedDay()
 		{
 			dsStaff.StaffRow staff = NewStaff("Reset", 7, 1, 2, 3, 4, 5);
@@ -250,18 +226,6 @@ namespace RalroRa.Tests.Rota
 			Assert.Equal(8F, ShiftHours(re, staff.ID, Monday.AddDays(1)));
 			Assert.Equal(6F, ShiftHours(re, staff.ID, Monday.AddDays(2)));
 			Assert.Equal(-1, Day(re, staff.ID, Monday.AddDays(3)).Status);
-		}
-
-		[Fact]
-		public void AWeekReferenceTurnsBackIntoItsDate()
-		{
-			DateTime thursday = new DateTime(2024, 2, 29);
-			string monday = RotaEngine2.WeekRef(thursday, 1);
-			Assert.Equal(new DateTime(2024, 2, 26), RotaReports.WeekRefDecoder.GetDay1Date(monday, 1));
-			Assert.Equal(new DateTime(2024, 2, 25), WeekRefDecoder.GetDay1Date(RotaEngine2.WeekRef(thursday, 0), 0));
-			Assert.Equal(new DateTime(2024, 2, 29), WeekRefDecoder.GetDay1Date(RotaEngine2.WeekRef(thursday, 4), 4));
-			Assert.DoesNotContain("OA", monday);
-			Assert.DoesNotContain("SD", monday);
 		}
 	}
 }

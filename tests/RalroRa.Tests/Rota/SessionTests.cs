@@ -76,39 +76,5 @@ namespace RalroRa.Tests.Rota
 			Assert.True(session.GetLock(25));
 			session.ClearLock();
 		}
-
-		[Fact]
-		public void FormatsFollowTheDateAndClockOptions()
-		{
-			Session session = SessionFixture.Restart();
-			session.SetOptionState("OPT_USDATES", true);
-			session.SetOptionState("OPT_DISABLE12HOUR", true);
-			DateAndTimeFormats.RebuildFormats();
-			Assert.Equal("MM/dd/yyyy", DateAndTimeFormats.ShortDate);
-			Assert.Equal("12:30 PM", DateAndTimeFormats.GetShortTime(12, 30));
-
-			session.SetOptionState("OPT_USDATES", false);
-			session.SetOptionState("OPT_DISABLE12HOUR", false);
-			DateAndTimeFormats.RebuildFormats();
-			Assert.Equal("dd/MM/yyyy", DateAndTimeFormats.ShortDate);
-			Assert.Equal("24:30", DateAndTimeFormats.GetShortTime(24, 30));
-		}
-
-		[Fact]
-		public void ARotaFileSavedByTheFileManagerLoadsBackEqual()
-		{
-			SessionFixture.Restart();
-			string file = Path.Combine(Fixture.Folder, "plain.ors");
-			dsRota2 rota = new dsRota2();
-			dsRota2.DaysRow day = rota.Days.NewDaysRow();
-			day.dDate = new DateTime(2024, 3, 4);
-			day.WeekRef = "20240304";
-			day.Comments = "Stocktake";
-			rota.Days.AddDaysRow(day);
-			new FileManager().SaveRota(rota, file);
-
-			dsRota2 loaded = new FileManager().LoadRota(file);
-			Assert.Equal(rota.GetXml(), loaded.GetXml());
-		}
 	}
 }

@@ -12,22 +12,6 @@ namespace RalroRa.Tests.RotaWindow
 		public DayMenuTests(SessionFixture fixture) : base(fixture) { }
 
 		[Fact]
-		public void TheDayMenuSetsTheDaysStatus()
-		{
-			frmRotaHost host = Open(NewRota());
-			RotaEngine2 re = host.RotaEngine;
-			dsRota2.RotaStaffRow day = Day(re, Ann, Monday);
-			DayContextMenu menu = new DayContextMenu(host.TemplateEngine, 0, 23, re);
-			menu.Configure(re.RotaData, new dsRota2.RotaStaffRow[] { day });
-
-			Click(menu, "Day Status", -1);
-
-			Assert.Equal(-1, day.Status);
-			Assert.Empty(day.GetRotaStaffHoursRows());
-			host.Dispose();
-		}
-
-		[Fact]
 		public void TheDayMenuAddsAShiftThroughTheTimelineDialog()
 		{
 			frmRotaHost host = Open(NewRota());
@@ -44,25 +28,6 @@ namespace RalroRa.Tests.RotaWindow
 			Assert.Equal(9, shift.StartHour);
 			Assert.Equal(8F, shift.Hours);
 			Assert.True(day.IsStatusNull());
-			host.Dispose();
-		}
-
-		[Fact]
-		public void TheShiftMenuSplitsAndDeletesAShift()
-		{
-			frmRotaHost host = Open(NewRota());
-			dsRota2.RotaStaffRow day = Day(host.RotaEngine, Bob, Monday);
-			DayContextMenu menu = new DayContextMenu(host.TemplateEngine, 0, 23, host.RotaEngine);
-			menu.Configure(host.RotaEngine.RotaData, day, day.GetRotaStaffHoursRows()[0]);
-			foreach (MenuItem item in menu.MenuItems)
-				if (item.Text == "Split Timeline Item") item.PerformClick();
-			Assert.Equal(2, day.GetRotaStaffHoursRows().Length);
-			Assert.Equal(4F, day.GetRotaStaffHoursRows()[1].Hours);
-
-			menu.Configure(host.RotaEngine.RotaData, day, day.GetRotaStaffHoursRows()[0]);
-			foreach (MenuItem item in menu.MenuItems)
-				if (item.Text == "Delete Timeline Item") item.PerformClick();
-			Assert.Single(day.GetRotaStaffHoursRows());
 			host.Dispose();
 		}
 

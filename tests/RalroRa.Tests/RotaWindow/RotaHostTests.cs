@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using RalroRa.Tests.Rota;
 using RotaData;
@@ -70,6 +71,11 @@ namespace RalroRa.Tests.RotaWindow
 			Application.DoEvents();
 			Assert.True(host.CalendarMonthView && !host.RolesView);
 			Assert.Null(HandlerError);
+			// sorted by payroll ID, each staff row is captioned with it
+			host.RotaEngine.RotaData.Staff.FindByID(Ann.ID).PayRollID = "P1";
+			host.SortBy = RotaStaffSort.PayRollID;
+			host.Refresh();
+			Assert.Contains(Grid(host).Rows.Cast<RotaControls.CalendarRow>(), row => row.Name == "P1 - Ann");
 			host.Dispose();
 		}
 
@@ -79,6 +85,7 @@ namespace RalroRa.Tests.RotaWindow
 			string file = Path.Combine(Fixture.Folder, "host.ors");
 			new FileManager().SaveRota(NewRota().RotaData, file);
 			frmRotaHost host = Open(new RotaEngine2(file));
+			Assert.Equal(file, Session.GetMRU(1));
 			host.TemplateEngine.SetDayStatus(Day(host.RotaEngine, Bob, Monday), -1);
 			host.Save();
 			Assert.False(host.RotaEngine.Dirty);

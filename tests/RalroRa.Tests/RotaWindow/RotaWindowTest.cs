@@ -122,22 +122,6 @@ namespace RalroRa.Tests.RotaWindow
 			Answer<Form>(box => box.DialogResult = answer, "MessageBoxForm");
 		}
 
-		/// <summary>
-		/// Clicks the item tagged with the given value under the menu item with the given text.
-		/// </summary>
-		protected static void Click(Menu menu, string text, object tag)
-		{
-			foreach (MenuItem item in menu.MenuItems)
-				if (item.Text == text)
-				{
-					foreach (MenuItem sub in item.MenuItems)
-						if (sub is ZalveRen.TaggedMenuItem && tag.Equals(((ZalveRen.TaggedMenuItem)sub).Tag))
-							sub.PerformClick();
-					return;
-				}
-			throw new InvalidOperationException(text + " is not in the menu");
-		}
-
 		protected static dsRota2.RotaStaffRow Day(RotaEngine2 re, dsStaff.StaffRow staff, DateTime date)
 		{
 			return re.RotaData.RotaStaff.FindByStaffIDDayID(staff.ID, re.RotaData.Days.FindBydDate(date).ID);

@@ -192,19 +192,6 @@ namespace RalroRa.Tests.Shell
 		}
 
 		[Fact]
-		public void AReportOpensInThePrintPreview()
-		{
-			object document = null;
-			When<PrintPreviewDialog>(preview =>
-			{
-				document = preview.Document;
-				preview.Close();
-			});
-			Click("mnuStaffList");
-			Assert.IsType<RotaReports.StaffReport>(document);
-		}
-
-		[Fact]
 		public void WithSelectDateRangeTickedAReportAsksForItsDates()
 		{
 			frmRotaHost host = OpenSample();

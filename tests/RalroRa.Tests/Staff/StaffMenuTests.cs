@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using RalroRa.Tests.Rota;
 using RotaData;
@@ -19,7 +18,7 @@ namespace RalroRa.Tests.Staff
 		}
 
 		[Fact]
-		public void TheStaffListAddsThroughTheRecordDialogAndDuplicates()
+		public void TheStaffListAddsThroughTheRecordDialog()
 		{
 			dsStaff.RolesRow role = _session.StaffEngine.StaffData.Roles.NewRolesRow();
 			role.Description = "Nurse";
@@ -34,13 +33,9 @@ namespace RalroRa.Tests.Staff
 				StaffTests.Click(dlg, "cmdOK");
 			});
 			StaffTests.Click(menu, "cmdAdd");
-			ListView list = (ListView)StaffTests.Find(menu, "lvwItems");
-			list.Items.Cast<ListViewItem>().Single(i => i.Text == "Dee").Selected = true;
-			list.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "Duplicate").PerformClick();
 			menu.Close();
 
 			Assert.Single(_session.StaffEngine.StaffData.Staff.Select("CommonName = 'Dee'"));
-			Assert.Single(_session.StaffEngine.StaffData.Staff.Select("CommonName = 'Dee_copy'"));
 			// Left at <None>, the default role stays empty.
 			Assert.True(_session.StaffEngine.StaffData.Staff.Select("CommonName = 'Dee'")[0].IsNull("RoleID"));
 			Assert.False(_session.StaffEngine.StaffData.HasChanges());

@@ -229,11 +229,14 @@ namespace RalroRa.Tests.Staff
 		}
 
 		[Fact]
-		public void ABulkUpdateGivesEveryoneTheNewPayScale()
+		public void ABulkUpdateGivesEveryoneTheNewPayScaleAndGroup()
 		{
 			dsStaff.PayScalesRow scale = Data.PayScales.NewPayScalesRow();
 			scale.Description = "Nights";
 			Data.PayScales.AddPayScalesRow(scale);
+			dsStaff.StaffGroupsRow group = Data.StaffGroups.NewStaffGroupsRow();
+			group.Description = "Ward";
+			Data.StaffGroups.AddStaffGroupsRow(group);
 			dsStaff.StaffRow staff = _session.StaffEngine.GetNewStaff();
 			staff.CommonName = "Cy";
 			_session.StaffEngine.AcceptStaffChanges();
@@ -245,12 +248,15 @@ namespace RalroRa.Tests.Staff
 			Click(form, "buttonNext");
 			((CheckBox)Find(form, "chkSupplyPayScale")).Checked = true;
 			((ComboBox)Find(form, "cboNewPayScale")).SelectedValue = scale.ID;
+			((CheckBox)Find(form, "chkSupplyStaffGroup")).Checked = true;
+			((ComboBox)Find(form, "cboNewStaffGroup")).SelectedValue = group.ID;
 			Click(form, "buttonNext");
 			Click(form, "cmdStart");
 			WaitFor(() => Find(form, "buttonFinish").Enabled);
 			form.Close();
 
 			Assert.Equal(scale.ID, staff.PayScaleID);
+			Assert.Equal(group.ID, staff.GroupID);
 		}
 
 		/// <summary>
