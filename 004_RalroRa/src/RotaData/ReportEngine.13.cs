@@ -449,9 +449,6 @@ namespace RotaData
 		}
 
 		/// <summary>
-		/// The value of a rota day under a custom analysis grouping.
-		/// </summary>
-		/// <summary>
 		/// The one-row table that AddPayInfo prices a staff day into.
 		/// </summary>
 		private static DataTable NewPriceTable()
@@ -462,6 +459,9 @@ namespace RotaData
 			return price;
 		}
 
+		/// <summary>
+		/// The value of a rota day under a custom analysis grouping.
+		/// </summary>
 		private object GroupValueOf(dsRota2.RotaStaffRow rsr, string groupField)
 		{
 			switch(groupField)
