@@ -122,7 +122,7 @@ namespace ZalveRen
 		/// </summary>
 		private void ShowItems()
 		{
-			items.DataSource = Templates && Selected != null ? ((DataRowView)grid.CurrentRow.DataBoundItem).CreateChildView("DayTemplates_DayTemplateHours") : null;
+			items.DataSource = Selected is dsStaff.DayTemplatesRow ? ((DataRowView)grid.CurrentRow.DataBoundItem).CreateChildView("DayTemplates_DayTemplateHours") : null;
 		}
 
 		private bool Templates

@@ -147,6 +147,27 @@ namespace RalroRa.Tests.Staff
 		}
 
 		[Fact]
+		public void SystemDetailsGoesFromTheRolesToTheDayTemplatesAndTheirItems()
+		{
+			Role("Nurse");
+			dsStaff.DayTemplatesRow template = Data.DayTemplates.NewDayTemplatesRow();
+			template.Description = "Early";
+			Data.DayTemplates.AddDayTemplatesRow(template);
+			dsStaff.DayTemplateHoursRow hours = Data.DayTemplateHours.NewDayTemplateHoursRow();
+			hours.DayTemplatesRow = template;
+			hours.Status = 1;
+			Data.DayTemplateHours.AddDayTemplateHoursRow(hours);
+			frmMiscMaintenanceForm form = new frmMiscMaintenanceForm();
+			form.SelectList("Roles");
+			form.Show();
+			form.SelectList("DayTemplates");
+			int items = form.Controls.OfType<DataGridView>().Last().Rows.Count;
+			form.Close();
+
+			Assert.Equal(1, items);
+		}
+
+		[Fact]
 		public void AChangedDayTemplateReachesTheStaffDaysThatUseIt()
 		{
 			dsStaff.DayTemplatesRow template = Data.DayTemplates.NewDayTemplatesRow();
