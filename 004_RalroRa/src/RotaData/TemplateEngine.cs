@@ -283,12 +283,12 @@ namespace RotaData
 
 		/// <summary>
 		/// Gives the day a whole-day status. Not working (-1), or a status for the whole day,
-		/// takes the day's items away.
+		/// takes the day's items away, and its template with them.
 		/// </summary>
 		public void SetDayStatus(DataRow day, int status)
 		{
 			day["Status"] = status;
-			if (status == -1 || StatusFlag(status, "AllDay")) ClearItems(day);
+			if (status == -1 || StatusFlag(status, "AllDay")) { ClearItems(day); day[TemplateColumn(day)] = DBNull.Value; }
 			DayChanged(day);
 		}
 

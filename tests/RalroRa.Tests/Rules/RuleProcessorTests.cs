@@ -175,6 +175,24 @@ namespace RalroRa.Tests.Rules
 		}
 
 		[Fact]
+		public void ASecondRunThatClearsTheRotaFillsItAgain()
+		{
+			int nurse = NewRole("Nurse");
+			int early = NewShift("Early", 7, 8F);
+			for (int i = 0; i < 3; i++)
+				NewStaff("Staff " + i, nurse);
+			NewRequirement(early, DBNull.Value, 2);
+			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);
+			Run(re);
+
+			_rules.Settings1[0]["ClearScheduleBeforeProcessing"] = true;
+			Run(re);
+
+			for (DateTime date = Monday; date <= Monday.AddDays(6); date = date.AddDays(1))
+				Assert.Equal(2, CountOnShift(re, date, early, nurse));
+		}
+
+		[Fact]
 		public void AStaffMemberWhoCannotWorkMorningsGetsTheLateShift()
 		{
 			int nurse = NewRole("Nurse");
