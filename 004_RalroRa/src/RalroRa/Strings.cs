@@ -80,7 +80,7 @@ namespace RalroRa
 		public const string CanWorkFriday = "CanWorkFriday";
 		public const string CanWorkSaturday = "CanWorkSaturday";
 		public const string CanWorkSunday = "CanWorkSunday";
-		public const string DetailRuleProfileID = "StaffID IS NULL AND GroupID IS NULL AND RoleID IS NULL AND ProfileID = ";
+		public const string DetailRuleProfileID = "StaffID IS NULL AND GroupID IS NULL AND RoleID IS NULL AND EmploymentCategoryID IS NULL AND ProfileID = ";
 		public const string DetailStaffID = "StaffID = ";
 		public const string DetailSelectWhereProfileIs = " AND ProfileID = ";
 		public const string DetailGroupID = "GroupID = ";

@@ -49,6 +49,7 @@ namespace RalroRa
 
             // Get the apporpriate rule records
             String selectStatement = "RuleProfile = " + _ruleRow.ID;
+            const string everyone = "(GroupID IS NULL AND EmploymentCategory IS NULL AND Staff IS NULL)";
 
             // Apply condition only if supplied.
             if (staff != null || groupID != null || ec != null)
@@ -56,42 +57,40 @@ namespace RalroRa
                 if (staff != null)
                 {
                     // For profile 3 and staff 12 in group 4 with no category, this builds
-                    // "RuleProfile = 3 AND (GroupID = 4 OR EmploymentCategory IS NULL OR Staff =
-                    // 12)". Matching any one term is enough, so group, category and personal rules
-                    // all come back together.
+                    // "RuleProfile = 3 AND (GroupID = 4 OR Staff = 12 OR <everyone>)". Matching
+                    // any one term is enough, so group, category, personal and everyone's rules
+                    // all come back together. An ungrouped member is in group -1.
                     if (!staff.IsGroupIDNull())
                         selectStatement += " AND (GroupID = " + staff.GroupID + " OR ";
                     else
-                        selectStatement += " AND (GroupID IS NULL OR ";
+                        selectStatement += " AND (GroupID = -1 OR ";
 
 
                     if (!staff.IsEmploymentCategoryIDNull())
                         selectStatement += "EmploymentCategory = " + staff.EmploymentCategoryID + " OR ";
-                    else
-                        selectStatement += "EmploymentCategory IS NULL OR ";
 
 
                     // The closing bracket here pairs with the one opened in the GroupID clause
-                    // above, so the three OR terms stay grouped under the RuleProfile condition.
-                    selectStatement += "Staff = " + staff.ID + ")";
+                    // above, so the OR terms stay grouped under the RuleProfile condition.
+                    selectStatement += "Staff = " + staff.ID + " OR " + everyone + ")";
                 }
                 else
                 {
                     // When groupID is supplied, ec is ignored. Without a staff row, only one of
                     // the two narrows the rules.
                     if (groupID != null)
-                        selectStatement += " AND (GroupID = " + groupID + " OR GroupID Is NULL)";
+                        selectStatement += " AND (GroupID = " + groupID + " OR " + everyone + ")";
                     else if (ec != null)
-                        selectStatement += " AND (EmploymentCategory = " + ec.ID + " OR EmploymentCategory Is NULL)";
+                        selectStatement += " AND (EmploymentCategory = " + ec.ID + " OR " + everyone + ")";
                 }
             }
             else
-                selectStatement += " AND GroupID IS NULL AND EmploymentCategory IS NULL AND Staff IS NULL";
+                selectStatement += " AND " + everyone;
 
-            // Every returned row has RuleProfile equal to _ruleRow.ID, so this sort leaves their
-            // order to Select. When several matching rules set max hours, consecutive days or rest
-            // hours, the last one in the array is the value that stays.
-            DataRow[] rules = _ruleData.StaffRules.Select(selectStatement, "RuleProfile DESC");
+            // Everyone's rule comes first, then the group's, the category's and the staff
+            // member's, as the processor ranks them. When several matching rules set max hours,
+            // consecutive days or rest hours, the last one in the array is the value that stays.
+            DataRow[] rules = _ruleData.StaffRules.Select(selectStatement, "Staff, EmploymentCategory, GroupID");
             dsRules.StaffRulesRow sr;
 
             // Loop through and set the control values.

@@ -404,12 +404,13 @@ namespace RalroRa
             //	Find or add a rule row for this cell...
             string selectString = null;
             // Row IDs encode the filter. An empty ID is the profile-wide row, a staff prefix is
-            // followed by the staff number, a group prefix by the group number, and anything else
-            // is a bare role number. The substrings assume a five-character staff prefix and a
-            // two-character group prefix. A non-numeric remainder makes Convert.ToInt32 throw.
+            // followed by the staff number, a group prefix by the group number (-1 for no group),
+            // "EC" by the employment type's number, and anything else is a bare role number. The
+            // substrings assume a five-character staff prefix and a two-character group prefix.
             object groupID = DBNull.Value;
             object roleID = DBNull.Value;
             object staffID = DBNull.Value;
+            object ecID = DBNull.Value;
             if (e.Row.ID == string.Empty)
                 selectString = Strings.DetailRuleProfileID + _ruleRow.ID;
             else if (e.Row.ID.StartsWith(Strings.StaffID))
@@ -423,6 +424,12 @@ namespace RalroRa
                 //	Group filter
                 selectString = Strings.DetailGroupID + e.Row.ID.Substring(2) + Strings.DetailGroupSelectWhereProfileIs + _ruleRow.ID;
                 groupID = Convert.ToInt32(e.Row.ID.Substring(2));
+            }
+            else if (e.Row.ID.StartsWith("EC"))
+            {
+                //	Employment type filter
+                selectString = Strings.EmploymentCategoryID + " = " + e.Row.ID.Substring(2) + Strings.DetailSelectWhereProfileIs + _ruleRow.ID;
+                ecID = Convert.ToInt32(e.Row.ID.Substring(2));
             }
             else
             {
@@ -448,6 +455,7 @@ namespace RalroRa
                 ruleRow[Strings.Staff] = staffID;
                 ruleRow[Strings.Group] = groupID;
                 ruleRow[Strings.Role] = roleID;
+                ruleRow[Strings.EmploymentCategoryID] = ecID;
                 _ruleData.StaffRules.AddStaffRulesRow(ruleRow);
             }
 
@@ -492,6 +500,7 @@ namespace RalroRa
             object groupID = DBNull.Value;
             object roleID = DBNull.Value;
             object staffID = DBNull.Value;
+            object ecID = DBNull.Value;
             // Always zero here, so columns 3 to 9 map straight to Monday to Sunday.
             int offSet = 0;
 
@@ -509,6 +518,12 @@ namespace RalroRa
                 //	Group filter
                 selectString = Strings.DetailGroupID + e.Row.ID.Substring(2) + Strings.DetailGroupSelectWhereProfileIs + _ruleRow.ID;
                 groupID = Convert.ToInt32(e.Row.ID.Substring(2));
+            }
+            else if (e.Row.ID.StartsWith("EC"))
+            {
+                //	Employment type filter
+                selectString = Strings.EmploymentCategoryID + " = " + e.Row.ID.Substring(2) + Strings.DetailSelectWhereProfileIs + _ruleRow.ID;
+                ecID = Convert.ToInt32(e.Row.ID.Substring(2));
             }
             else
             {
@@ -531,6 +546,7 @@ namespace RalroRa
                 ruleRow[Strings.Staff] = staffID;
                 ruleRow[Strings.Group] = groupID;
                 ruleRow[Strings.Role] = roleID;
+                ruleRow[Strings.EmploymentCategoryID] = ecID;
                 _ruleData.StaffRules.AddStaffRulesRow(ruleRow);
             }
 

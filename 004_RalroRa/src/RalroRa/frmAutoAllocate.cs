@@ -361,7 +361,7 @@ namespace RalroRa
 				// -1 stands for "no group" in the inclusion list.
 				if (selGroup.Contains(-1) || includeAll)
 				{
-					int rowNoGroup = calStaff.Rows.Add(ConfigureRow(new CalendarRow("< Ungrouped >", "< No Group >"),
+					int rowNoGroup = calStaff.Rows.Add(ConfigureRow(new CalendarRow("< Ungrouped >", Strings.GroupID + "-1"),
 						null, -1, null));
 				}
 
@@ -402,7 +402,7 @@ namespace RalroRa
 						  includeAll))
 						continue;
 					calStaff.Rows.Add(ConfigureRow(new CalendarRow(_namer.GetStaffName(person), 
-						person.ID.ToString()), 
+						Strings.StaffID + person.ID.ToString()), 
 						person, null, null));
 				}
 			}

@@ -270,6 +270,42 @@ namespace RalroRa.Tests.Rules
 		}
 
 		[Fact]
+		public void TheWizardKeepsTheLimitsTypedForAStaffMemberAGroupAndAnEmploymentType()
+		{
+			int nurse = NewRole("Nurse");
+			dsStaff.StaffGroupsRow group = _session.StaffEngine.StaffData.StaffGroups.NewStaffGroupsRow();
+			group.Description = "Ward";
+			_session.StaffEngine.StaffData.StaffGroups.AddStaffGroupsRow(group);
+			NewStaff("Grouped", nurse).GroupID = group.ID;
+			dsStaff.StaffRow alone = NewStaff("Alone", nurse);
+			dsStaff.EmploymentCategoriesRow type = _session.StaffEngine.StaffData.EmploymentCategories.NewEmploymentCategoriesRow();
+			type.Description = "Full time";
+			_session.StaffEngine.StaffData.EmploymentCategories.AddEmploymentCategoriesRow(type);
+			RotaEngine2 re = new RotaEngine2(Monday, Monday.AddDays(6), true, true, false, false);
+			frmAutoAllocate wizard = new frmAutoAllocate(re, new TemplateEngine(re));
+			wizard.Show();
+			foreach (string box in new string[] { "chkStaffShowGroups", "chkStaffShowEC", "chkStaffShowStaff" })
+				((CheckBox)Member(wizard, box)).Checked = true;
+			RotaControls.CalendarMain staffSettings = (RotaControls.CalendarMain)Member(wizard, "calStaff");
+			string[] rows = { "STAFF" + alone.ID, "GR" + group.ID, "GR-1", "EC" + type.ID };
+			float[] limits = { 24F, 30F, 28F, 20F };
+			foreach (RotaControls.CalendarRow row in new System.Collections.ArrayList(staffSettings.Rows))
+				if (Array.IndexOf(rows, row.ID) >= 0)
+				{
+					row[0].FloatValue = limits[Array.IndexOf(rows, row.ID)];
+					Call(wizard, "calStaff_CellValueChanged", staffSettings, new RotaControls.CalendarCellEventArgs(row, 0));
+				}
+
+			Call(wizard, "FillStaffSettingsControl");
+			float[] shown = new float[rows.Length];
+			foreach (RotaControls.CalendarRow row in staffSettings.Rows)
+				if (Array.IndexOf(rows, row.ID) >= 0)
+					shown[Array.IndexOf(rows, row.ID)] = row[0].FloatValue;
+			wizard.Close();
+			Assert.Equal(limits, shown);
+		}
+
+		[Fact]
 		public void TheWizardSavesTheShiftsAndStaffLimitsSetOnItsCalendarsAndRunsThem()
 		{
 			int nurse = NewRole("Nurse");
