@@ -204,18 +204,18 @@ namespace RotaControls
 
 			if ( !this._paid )
 			{
-				details += ( (float) GetLength() / 60 ).ToString( "f2" + RotaText.Local.Get().Hours ) + ", " + RotaText.Local.Get().Paid + ")" ;
+				details += " (" + ( (float) GetLength() / 60 ).ToString( "f2" ) + RotaText.Local.Get().Hours + ", " + RotaText.Local.Get().Paid + ")" ;
 			}
 			else if ( _unpaid != 0.0 )
 			{
 				float totalHours = ( (float) GetLength() / 60 ) ;
 				// Paid hours are total minus unpaid, e.g. 480 minutes is 8.00 hours, less 0.5
 				// unpaid gives 7.50.
-				details += totalHours.ToString( "f2" + RotaText.Local.Get().Hours ) + "\n (" + ( totalHours - this._unpaid ).ToString( "f2" + RotaText.Local.Get().Paid + ")" ) ;
+				details += " (" + totalHours.ToString( "f2" ) + RotaText.Local.Get().Hours + ")\n (" + ( totalHours - this._unpaid ).ToString( "f2" ) + " " + RotaText.Local.Get().Paid + ")" ;
 			}
 			else
 			{
-				details += ( (float) GetLength() / 60 ).ToString( "f2" + RotaText.Local.Get().Hours + ")" ) ;
+				details += " (" + ( (float) GetLength() / 60 ).ToString( "f2" ) + RotaText.Local.Get().Hours + ")" ;
 			}
 			return details ;
 		}
