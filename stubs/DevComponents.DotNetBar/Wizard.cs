@@ -68,7 +68,7 @@ namespace DevComponents.DotNetBar
 
 		private void Changed()
 		{
-			Wizard w = Parent == null ? null : Parent.Parent as Wizard;
+			Wizard w = Parent as Wizard;
 			if (w != null && w.SelectedPage == this)
 				w.RefreshButtons();
 		}
@@ -137,7 +137,6 @@ namespace DevComponents.DotNetBar
 		private Label _title = new Label();
 		private Label _description = new Label();
 		private Panel _footer = new Panel();
-		private Panel _body = new Panel();
 		private Button _back = new Button();
 		private Button _next = new Button();
 		private Button _finish = new Button();
@@ -166,7 +165,6 @@ namespace DevComponents.DotNetBar
 			_header.Controls.Add(_description);
 			_footer.Height = 44;
 			_footer.Dock = DockStyle.Bottom;
-			_body.Dock = DockStyle.Fill;
 			SetButton(_help, "Help", 0);
 			SetButton(_back, "< Back", 4);
 			SetButton(_next, "Next >", 3);
@@ -177,7 +175,6 @@ namespace DevComponents.DotNetBar
 			_next.Click += new EventHandler(Next_Click);
 			_finish.Click += new EventHandler(Finish_Click);
 			_cancel.Click += new EventHandler(Cancel_Click);
-			Controls.Add(_body);
 			Controls.Add(_footer);
 			Controls.Add(_header);
 		}
@@ -209,11 +206,14 @@ namespace DevComponents.DotNetBar
 		public int FinishButtonTabIndex { get { return _finish.TabIndex; } set { _finish.TabIndex = value; } }
 		public bool HelpButtonVisible { get { return _help.Visible; } set { _help.Visible = value; } }
 
+		/// <summary>
+		/// A page keeps the place that the form gives it: an interior page below the header, an
+		/// exterior one over it.
+		/// </summary>
 		internal void AddPage(WizardPage page)
 		{
 			page.Visible = false;
-			page.Dock = DockStyle.Fill;
-			_body.Controls.Add(page);
+			Controls.Add(page);
 			if (_selected == null)
 				Display(page, null);
 		}
