@@ -31,6 +31,25 @@ namespace RalroRa.Tests.Staff
 		}
 
 		/// <summary>
+		/// A day template "Early" of one working item, 06:00 for 8 hours.
+		/// </summary>
+		private dsStaff.DayTemplatesRow Early()
+		{
+			dsStaff.DayTemplatesRow template = Data.DayTemplates.NewDayTemplatesRow();
+			template.Description = "Early";
+			Data.DayTemplates.AddDayTemplatesRow(template);
+			dsStaff.DayTemplateHoursRow hours = Data.DayTemplateHours.NewDayTemplateHoursRow();
+			hours.DayTemplatesRow = template;
+			hours.StartHour = 6;
+			hours.StartMinute = 0;
+			hours.Hours = 8F;
+			hours.UnpaidHours = 0F;
+			hours.Status = 1;
+			Data.DayTemplateHours.AddDayTemplateHoursRow(hours);
+			return template;
+		}
+
+		/// <summary>
 		/// Acts on the first open form of type T, once it shows.
 		/// </summary>
 		internal static void Answer<T>(Action<T> act) where T : Form
@@ -150,13 +169,7 @@ namespace RalroRa.Tests.Staff
 		public void SystemDetailsGoesFromTheRolesToTheDayTemplatesAndTheirItems()
 		{
 			Role("Nurse");
-			dsStaff.DayTemplatesRow template = Data.DayTemplates.NewDayTemplatesRow();
-			template.Description = "Early";
-			Data.DayTemplates.AddDayTemplatesRow(template);
-			dsStaff.DayTemplateHoursRow hours = Data.DayTemplateHours.NewDayTemplateHoursRow();
-			hours.DayTemplatesRow = template;
-			hours.Status = 1;
-			Data.DayTemplateHours.AddDayTemplateHoursRow(hours);
+			Early();
 			frmMiscMaintenanceForm form = new frmMiscMaintenanceForm();
 			form.SelectList("Roles");
 			form.Show();
@@ -170,17 +183,7 @@ namespace RalroRa.Tests.Staff
 		[Fact]
 		public void AChangedDayTemplateReachesTheStaffDaysThatUseIt()
 		{
-			dsStaff.DayTemplatesRow template = Data.DayTemplates.NewDayTemplatesRow();
-			template.Description = "Early";
-			Data.DayTemplates.AddDayTemplatesRow(template);
-			dsStaff.DayTemplateHoursRow hours = Data.DayTemplateHours.NewDayTemplateHoursRow();
-			hours.DayTemplatesRow = template;
-			hours.StartHour = 6;
-			hours.StartMinute = 0;
-			hours.Hours = 8F;
-			hours.UnpaidHours = 0F;
-			hours.Status = 1;
-			Data.DayTemplateHours.AddDayTemplateHoursRow(hours);
+			dsStaff.DayTemplatesRow template = Early();
 			dsStaff.StaffDaysRow day = Data.StaffDays.FindByStaffIDDay(_session.StaffEngine.GetNewStaff().ID, 1);
 			day.TemplateID = template.ID;
 			_session.StaffEngine.AcceptStaffChanges();
