@@ -690,6 +690,14 @@ namespace RalroRa
 		}
 		private void _processor_UpdateProgressBar(object sender, UpdaterEventArgs e)
 		{
+			// The processor raises its events on its own thread, under its Sync lock, which the Cancel
+			// button also takes: the handlers are posted to the form's thread, not waited for. Once the
+			// dialog's window is gone nothing can be posted to it, and they run where they are raised.
+			if (InvokeRequired && IsHandleCreated)
+			{
+				BeginInvoke(new UpdaterEventHandler(_processor_UpdateProgressBar), sender, e);
+				return;
+			}
 			lblProgress.Text = e.ProgressCaption;
 			if (_lastUpdate.AddMilliseconds(711d) < DateTime.Now)
 			{
@@ -707,12 +715,22 @@ namespace RalroRa
 		}
 		private void _processor_UpdateComplete(object sender, UpdaterEventArgs e)
 		{
+			if (InvokeRequired && IsHandleCreated)
+			{
+				BeginInvoke(new UpdaterEventHandler(_processor_UpdateComplete), sender, e);
+				return;
+			}
 			CommonWrapUp();
 			_processor = null;
 			cmdReport.Enabled = true;
 		}
 		private void _processor_UpdateCancelled(object sender, UpdaterEventArgs e)
 		{
+			if (InvokeRequired && IsHandleCreated)
+			{
+				BeginInvoke(new UpdaterEventHandler(_processor_UpdateCancelled), sender, e);
+				return;
+			}
 			CommonWrapUp();
 			if (!_processor.UserCancel)
 				return;
