@@ -288,7 +288,12 @@ namespace DevComponents.DotNetBar
 			if (form != null && FormAcceptButton == eWizardFormAcceptButton.FinishAndNext)
 				form.AcceptButton = (_next.Visible && _next.Enabled) ? _next : _finish;
 			if (form != null && FormCancelButton == eWizardFormCancelButton.Cancel)
+			{
 				form.CancelButton = _cancel;
+				// The form gives its cancel button DialogResult.Cancel, which would close a dialog before
+				// the handlers could cancel: Cancel_Click closes it itself.
+				_cancel.DialogResult = DialogResult.None;
+			}
 		}
 
 		private static bool State(eWizardButtonState state, bool auto)
