@@ -131,7 +131,8 @@ namespace _ixtarix_codeparser {
                     // such as <a></a> is stored with a null value, because get_single_item_main
                     // rejects zero length.
                     cl_dataout.Add(search_item, get_single_item());
-                    lf_startpos = search_string.IndexOf(end_code + search_item + cl_pst, lf_startpos);
+                    int lf_closepos = search_string.IndexOf(end_code + search_item + cl_pst, lf_startpos);
+                    if (lf_closepos != -1) lf_startpos = lf_closepos;
                     // Adding the name length moves past the '<' of the closing tag, so that tag is
                     // not read as a new opener. For "<a>1</a><b>2</b>", "</a>" is at 4, this gives
                     // 5, and the next '<' is at 8.

@@ -35,5 +35,14 @@ namespace RalroRa.Tests.Libraries
             Assert.Equal("two", parser.cl_dataout["b"]);
             Assert.False(parser.get_xmldata_fromstr(""));
         }
+
+        [Fact]
+        public void ASelfClosingTagAfterAnElementEndsTheBlock()
+        {
+            codeparser parser = new codeparser(true);
+            Assert.True(parser.get_xmldata_fromstr("<a>1</a><b/>"));
+            Assert.Equal("1", parser.cl_dataout["a"]);
+            Assert.Equal(2, parser.cl_dataout.Count);
+        }
     }
 }
