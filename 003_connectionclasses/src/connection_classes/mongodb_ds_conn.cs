@@ -66,7 +66,7 @@ namespace connection_classes {
         public mongodb_ds_conn()
         {
             dbsettings.set_dbconn_setting(
-            "PWDCNRTL", "FALSE");
+            "PWDCNTRL", "FALSE");
             // set up default code end and start
             code_parser.end_code = "#}";
             code_parser.start_code = "{#";
@@ -322,9 +322,8 @@ namespace connection_classes {
                             {
                                 if (cl_datadict.ContainsKey(ele.Name))
                                 {
-                                    // AsString throws for any non-string BSON value, which ends
-                                    // the select with false.
-                                    new_dtrow[cl_datadict[ele.Name].dtname] = ele.Value.AsString;
+                                    // Each BSON value is stored as its text form.
+                                    new_dtrow[cl_datadict[ele.Name].dtname] = ele.Value.ToString();
                                 }
                             }
                             ret_data.Rows.Add(new_dtrow);
@@ -343,7 +342,7 @@ namespace connection_classes {
                             {
                                 if (cl_datadict.ContainsKey(ele.Name))
                                 {
-                                    new_dtrow[cl_datadict[ele.Name].dtname] = ele.Value.AsString;
+                                    new_dtrow[cl_datadict[ele.Name].dtname] = ele.Value.ToString();
                                 }
                             }
                             ret_data.Rows.Add(new_dtrow);
@@ -351,10 +350,8 @@ namespace connection_classes {
                     }
                     // The count is taken before sorting, which never changes it.
                     records_affected = ret_data.Rows.Count;
-                    // The orderby string holds fldname values, e.g. "name asc,age desc", but
-                    // DataTable.Select resolves sort names against column names, which are dtname
-                    // values. A sorted field whose dtname differs from its fldname makes Select
-                    // throw, and the method returns false.
+                    // The orderby string holds dtname values, e.g. "name asc,age desc", which
+                    // DataTable.Select resolves against the column names, also dtname values.
                     if (!string.IsNullOrEmpty(cl_controldict["orderby"]))
                     {
                         // mongodb sort is a bit simple so need todo a manual one
@@ -730,10 +727,10 @@ namespace connection_classes {
                         tmp_datadatic.orderby = code_parser.get_single_item_srchitem(ordStr);
                         if (!string.IsNullOrEmpty(tmp_datadatic.orderby))
                         {
-                            // Each sorted field adds "fldname direction," with the direction as
+                            // Each sorted field adds "dtname direction," with the direction as
                             // written, e.g. "name asc,age desc,"; the trailing comma is trimmed
                             // after the loop.
-                            cl_controldict [ordStr] = cl_controldict [ordStr] + tmp_datadatic.fldname + " " + tmp_datadatic.orderby + ",";
+                            cl_controldict [ordStr] = cl_controldict [ordStr] + tmp_datadatic.dtname + " " + tmp_datadatic.orderby + ",";
                         }
                         // Dictionary.Add throws on a repeated or null fldname, which fails the
                         // whole parse.
