@@ -16,7 +16,7 @@ namespace connection_classes {
         public mssqlsce_ds_conn()
         {
             dbsettings.set_dbconn_setting(
-            "PWDCNRTL", "FALSE");
+            "PWDCNTRL", "FALSE");
             dbsettings.set_dbconn_setting(
             "VERSION", "3");
         }
@@ -34,7 +34,7 @@ namespace connection_classes {
         {
             string tmp_connect_str;
             // Only the exact text "TRUE" selects the custom string from CONNSTR. Otherwise, with
-            // DBNAME "data.sdf" and VERSION "3", the result is "Data Source=data.sdf;Version=3;".
+            // DBNAME "data.sdf", the result is "Data Source=data.sdf;".
             if (dbsettings.get_dbconn_setting("CUSTSTRCNTRL")
             == "TRUE")
             {
@@ -46,9 +46,6 @@ namespace connection_classes {
                 tmp_connect_str = "Data Source=";
                 tmp_connect_str += dbsettings.get_dbconn_setting(
                 "DBNAME");
-                tmp_connect_str += ";Version=";
-                tmp_connect_str += dbsettings.get_dbconn_setting(
-                "VERSION");
                 tmp_connect_str += ";";
             }
             dbsettings.set_dbconn_setting("CONNSTR",
@@ -66,7 +63,8 @@ namespace connection_classes {
                     if (dbsettings.get_dbconn_setting("PWDCNTRL")
                     == "TRUE")
                     {
-                        conn = new SqlCeConnection(dbsettings.get_dbconn_setting("CONNSTR"));
+                        conn = new SqlCeConnection(dbsettings.get_dbconn_setting("CONNSTR").TrimEnd(';')
+                        + ";Password=" + dbsettings.get_dbconn_setting("PASSWORD") + ";");
                     }
                     else
                     {

@@ -32,7 +32,7 @@ namespace connection_classes
         public odbc_access_ds_conn()
         {
             classinfo = MethodBase.GetCurrentMethod().ReflectedType.Name;
-            dbsettings.set_dbconn_setting("PWDCNRTL", "FALSE"); // should always be false
+            dbsettings.set_dbconn_setting("PWDCNTRL", "FALSE"); // should always be false
         }
         ~odbc_access_ds_conn ()
         {
@@ -77,7 +77,10 @@ namespace connection_classes
                     {
                         if (dbsettings.get_dbconn_setting("PWDCNTRL") == "TRUE")
                         {
-                            conn = new OdbcConnection(dbsettings.get_dbconn_setting("CONNSTR"));
+                            // The builder replaces the Pwd of the string, e.g. the default's empty one.
+                            OdbcConnectionStringBuilder pwd_str = new OdbcConnectionStringBuilder(dbsettings.get_dbconn_setting("CONNSTR"));
+                            pwd_str["Pwd"] = dbsettings.get_dbconn_setting("PASSWORD");
+                            conn = new OdbcConnection(pwd_str.ConnectionString);
                         }
                         else
                         {

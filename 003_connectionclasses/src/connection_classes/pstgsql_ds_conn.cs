@@ -11,7 +11,7 @@ namespace connection_classes
 
         public pstgsql_ds_conn()
         {
-            dbsettings.set_dbconn_setting("PWDCNRTL", "TRUE");
+            dbsettings.set_dbconn_setting("PWDCNTRL", "TRUE");
             // The standard PostgreSQL port is the default until a later setting replaces it.
             dbsettings.set_dbconn_setting("PORT", "5432");
         }

@@ -19,7 +19,7 @@ namespace connection_classes
         {
             // classinfo holds this type's name, "vistadb_ds_conn".
             classinfo = MethodInfo.GetCurrentMethod().ReflectedType.Name;
-            dbsettings.set_dbconn_setting("PWDCNRTL", "FALSE");
+            dbsettings.set_dbconn_setting("PWDCNTRL", "FALSE");
         }
         ~vistadb_ds_conn()
         {
@@ -62,7 +62,8 @@ namespace connection_classes
                     {
                         if (dbsettings.get_dbconn_setting("PWDCNTRL") == "TRUE")
                         {
-                            conn = new VistaDBConnection(dbsettings.get_dbconn_setting("CONNSTR"));
+                            conn = new VistaDBConnection(dbsettings.get_dbconn_setting("CONNSTR").TrimEnd(';')
+                            + ";Password=" + dbsettings.get_dbconn_setting("PASSWORD") + ";");
                         }
                         else
                         {
