@@ -15,7 +15,7 @@ namespace connection_classes {
         public sqlite_ds_conn()
         {
             dbsettings.set_dbconn_setting(
-            "PWDCNRTL", "FALSE");
+            "PWDCNTRL", "FALSE");
             dbsettings.set_dbconn_setting(
             "VERSION", "3");
         }
@@ -70,6 +70,7 @@ namespace connection_classes {
                     == "TRUE")
                     {
                         conn = new SQLiteConnection(dbsettings.get_dbconn_setting("CONNSTR"));
+                        conn.SetPassword(dbsettings.get_dbconn_setting("PASSWORD"));
                     }
                     else
                     {
@@ -175,6 +176,7 @@ namespace connection_classes {
                 // returned.
                 conn.ChangePassword(dbsettings.get_dbconn_setting
                 ("PASSWORD"));
+                dbsettings.set_dbconn_setting("PWDCNTRL", "TRUE");
                 return "OK";
             }
             catch
