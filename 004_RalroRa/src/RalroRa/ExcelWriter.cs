@@ -512,7 +512,7 @@ namespace RalroRa
 		{
 			StringBuilder htmlString = new StringBuilder("<html xmlns=\"http://www.w3.org/TR/REC-html40\">");
             htmlString.Append("<head>");
-            htmlString.Append("<meta http-equiv=\"Content-Type\" content=\"text/html\">");
+            htmlString.Append("<meta http-equiv=\"Content-Type\" content=\"text/html; charset=UTF-8\">");
             htmlString.Append("<meta http-equiv=\"Content-Encoding\" content=\"UTF-8\">");
             // UrlPathEncode keeps the title to URL path characters, e.g. spaces become %20.
             htmlString.Append("<title>" + HttpUtility.UrlPathEncode(filename) + "</title>");
@@ -525,7 +525,7 @@ namespace RalroRa
         private static string WriteBorder(ExcelBorder border)
 		{
             // Parts follow the CSS border shorthand order: width, style, colour.
-            string result = border.BorderWidth.ToString("pt") + 
+            string result = border.BorderWidth.ToString() + "pt" + 
                 " " + border.BorderStyle.ToString() +
                 " " + GetWebColor(border.BorderColor);
             return result;
@@ -543,10 +543,11 @@ namespace RalroRa
         private static string GetColumnTag(int width, int span)
 		{
 			// mso-width-alt is width * 0.75, e.g. 64 gives 48; a span is written only above 1.
-			StringBuilder tag = new StringBuilder("\t<col style='width:");
-			tag.Append(width);
+			StringBuilder tag = new StringBuilder("\t<col");
 			if (span > 1)
 				tag.Append(" span=" + span);
+			tag.Append(" style='width:");
+			tag.Append(width);
 			tag.Append(";mso-width-source: userset;mso-width-alt:");
 			tag.Append(width * 0.75);
 			tag.Append("' />\r\n");
