@@ -86,6 +86,7 @@ namespace RalroRa.Reports
 				table.Columns.Remove( Fields.HourlyRate );
 				_firstTotalColumn = 2;
 			}
+			else _firstTotalColumn = 3;
 			
 			if( _totalOnly )
 			{
@@ -155,7 +156,7 @@ namespace RalroRa.Reports
 					Columns[ _firstTotalColumn + 6 ].Total = true;
 					Columns[ _firstTotalColumn + 7 ].Total = true;
 					Columns[ _firstTotalColumn + 8 ].Total = true;
-					if( _totalOnly ) Columns[ _firstTotalColumn + 8 ].Total = true;
+					if( _totalOnly ) Columns[ _firstTotalColumn + 9 ].Total = true;
 				}
 			}
 			else
