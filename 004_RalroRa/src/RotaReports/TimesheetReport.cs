@@ -63,6 +63,9 @@ namespace RotaReports
             catch (Exception ex)
             {
                 RotaErrors.ExceptionManager.GetInstance().Publish(ex);
+                re.Dispose();
+                e.Cancel = true;
+                return;
             }
             if (!_payrollIncluded)
                 (DataSource as RotaData.dsReporting.TimesheetDataTable).Columns.Remove("Payroll");    

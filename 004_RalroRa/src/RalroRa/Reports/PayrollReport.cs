@@ -20,12 +20,15 @@ namespace RalroRa.Reports
 			ReportEngine r_e = new ReportEngine();
             try
             { 
-                // A failure is published, not thrown, and printing carries on.
+                // A failure is published, not thrown, and printing is cancelled.
                 DataSource = r_e.PayrollReport(_re, _startDate, _endDate, _byStaff, _byWeek, _byDay, _rate, _useMonthForWeek);
             }
             catch (Exception ex)
             {
                 ExceptionManager.GetInstance().Publish(ex);
+                r_e.Dispose();
+                e.Cancel = true;
+                return;
             }
 			r_e.Dispose();
 			GroupByColumn=1;

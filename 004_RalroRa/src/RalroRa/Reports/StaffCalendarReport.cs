@@ -70,6 +70,9 @@ namespace RalroRa.Reports
 			catch(Exception ex)
 			{
 				RotaErrors.ExceptionManager.GetInstance().Publish(ex);
+				re.Dispose();
+				e.Cancel = true;
+				return;
 			}
 
 			this.DataSource = this._data.Tables[0];
