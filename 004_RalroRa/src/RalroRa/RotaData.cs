@@ -565,6 +565,11 @@ namespace RalroRa
       }
       finally
       {
+        lock (Sync)
+        {
+          InProgress = false;
+        }
+
         if (reader != null)
         {
           reader.Close();
