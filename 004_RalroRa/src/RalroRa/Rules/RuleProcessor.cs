@@ -769,7 +769,7 @@ namespace RalroRa.Rules
 						scores.Sort();
 
 						// if we do it quick we don't want to do all of them
-						int j = scores.Count - 1;
+						int j = 0;
 
 						if(_runFaster)
 						{
