@@ -58,7 +58,15 @@ namespace RalroRa.Rules
 
 		public void Sort()
 		{
-			InnerList.Sort();
+			InnerList.Sort(new DayComparer());
+		}
+
+		private class DayComparer : IComparer
+		{
+			public int Compare(object x, object y)
+			{
+				return ((StaffRuleDay)x).Day.Date.CompareTo(((StaffRuleDay)y).Day.Date);
+			}
 		}
 	}
 }
