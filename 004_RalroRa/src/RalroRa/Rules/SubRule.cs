@@ -460,16 +460,16 @@ namespace RalroRa.Rules
 				{
 					foreach (RuleScore rs in scores)
 					{
-						// The neighbouring day is passed to IsWorking as returned by FindByDate.
+						// A missing neighbouring day counts as working, as in the requirement check.
 						RuleParticipantDay yesterday = rs.ParticipantDay.Participant.Days.FindByDate(rs.ParticipantDay.Day.Date.AddDays(-1));
 						if (_order == SubRuleOrder.Ascending)
 						{
-							if (IsWorking(yesterday))
+							if (yesterday == null || IsWorking(yesterday))
 								rs.Score += scorePoints;
 						}
 						else
 						{
-							if (!IsWorking(yesterday))
+							if (yesterday != null && !IsWorking(yesterday))
 								rs.Score += scorePoints;
 						}
 					}
@@ -482,12 +482,12 @@ namespace RalroRa.Rules
 						RuleParticipantDay tomorrow = rs.ParticipantDay.Participant.Days.FindByDate(rs.ParticipantDay.Day.Date.AddDays(1));
 						if (_order == SubRuleOrder.Ascending)
 						{
-							if (IsWorking(tomorrow))
+							if (tomorrow == null || IsWorking(tomorrow))
 								rs.Score += scorePoints;
 						}
 						else
 						{
-							if (!IsWorking(tomorrow))
+							if (tomorrow != null && !IsWorking(tomorrow))
 								rs.Score += scorePoints;
 						}
 					}
@@ -545,7 +545,7 @@ namespace RalroRa.Rules
 									if (difference < shortest)
 										shortest = difference;
 								}
-								else if (rpd.Day.Date == requirementStart)
+								else if (rpd.Day.Date.AddHours(rule.Start.Hour) == requirementStart)
 									shortest = 0;
 							}
 						}
@@ -963,6 +963,7 @@ namespace RalroRa.Rules
 							if (rpd.DayItem.Status == _status)
 							{
 								totalHours += rpd.DayItem.RotaStaffRow.ForecastHours;
+								totalTimesHours += rpd.DayItem.RotaStaffRow.ForecastHours;
 							}
 							else if (rpd.DayItem.Status != 0 && rpd.DayItem.Status != -1)
 							{
@@ -1075,19 +1076,19 @@ namespace RalroRa.Rules
 									if (rule.Status != _status)
 										continue;
 
-									if (rpd.Day.Date < requirementStart)
+									if (rpd.Day.Date < date)
 									{
 										long difference = requirementStart.Ticks - (rpd.Day.Date.AddHours(rule.End.Hour).AddMinutes(rule.End.Minute)).Ticks;
 										if (difference < shortest)
 											shortest = difference;
 									}
-									else if (rpd.Day.Date > requirementStart && !_backOnly)
+									else if (rpd.Day.Date > date && !_backOnly)
 									{
 										long difference = (rpd.Day.Date.AddHours(rule.Start.Hour).AddMinutes(rule.Start.Minute)).Ticks - requirementStart.Ticks;
 										if (difference < shortest)
 											shortest = difference;
 									}
-									else if (rpd.Day.Date == requirementStart)
+									else if (rpd.Day.Date == date)
 										shortest = 0;
 								}
 							}
