@@ -276,6 +276,7 @@ namespace RalroRa
 						UpdateCancelled(this, new UpdaterEventArgs());	// vary navigators
 					
 				}
+				InProgress = false; // update process has finished
 			} // release lock	
 
 		}
