@@ -908,7 +908,9 @@ namespace RalroRa
 
 					// Save file as an Excel doc (XLS format).
 					bool ok = (new RalroRa.Export.ItemizedExport()).Export(dlg.FileName, t);
-					DialogResult r = MessageBox.Show("Finished, report saved as "+dlg.FileName,"Analysis Report");
+					DialogResult r = ok
+						? MessageBox.Show("Finished, report saved as "+dlg.FileName,"Analysis Report")
+						: MessageBox.Show("There was a problem saving the report as "+dlg.FileName, "Report Failed");
 					t.Dispose();
 					me.Dispose();
 				}
