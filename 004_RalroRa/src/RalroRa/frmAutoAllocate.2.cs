@@ -382,7 +382,7 @@ namespace RalroRa
                             calStatuses.Rows.Add(
                                 ConfigureRequirementRow(
                                     new CalendarRow("All - " + ec[dsRota2.styName].ToString() + " - " + dr3[dsRota2.styName].ToString(),
-                                        "EmploymentCategoryID = " + ec.ID.ToString() + " AND ShiftStatus = " + dr3.Status.ToString()),
+                                        "GroupID IS NULL AND EmploymentCategoryID = " + ec.ID.ToString() + " AND ShiftStatus = " + dr3.Status.ToString()),
                                     "ShiftStatus = " + dr3.Status,
                                     ec, -1, null, chkStatusSplitDay.Checked
                                 )
