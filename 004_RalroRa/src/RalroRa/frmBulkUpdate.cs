@@ -108,7 +108,7 @@ namespace RalroRa
 
       this.wizardPage1.Style.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.TopLeft;
       System.IO.Stream streamBackgroundPicture = Assembly.GetExecutingAssembly().GetManifestResourceStream("RalroRa.Images.ImportWizard_Background.bmp");
-      this.wizardPage1.Style.BackgroundImage = Image.FromStream(streamBackgroundPicture);streamBackgroundPicture.Close();
+      this.wizardPage1.Style.BackgroundImage = new Bitmap(Image.FromStream(streamBackgroundPicture));streamBackgroundPicture.Close();
 
       this._se = Session.GetInstance().StaffEngine;
       this._namer = new NameFormatter(
@@ -187,7 +187,7 @@ namespace RalroRa
       {
         XPTable.Models.Row thisRow = new XPTable.Models.Row( 
           new XPTable.Models.Cell[] {
-            new XPTable.Models.Cell(string.Empty, this._imgs[0]),
+            new XPTable.Models.Cell(string.Empty, this._imgs[2]),
             new XPTable.Models.Cell("Group: " + grp.Description),
             new XPTable.Models.Cell(), new XPTable.Models.Cell(), 
             new XPTable.Models.Cell(), new XPTable.Models.Cell()
@@ -204,14 +204,14 @@ namespace RalroRa
         in this._se.StaffData.Staff
         )
       {
-        int rowImageIndex = 1;
+        int rowImageIndex = 0;
         // Staff whose end date is before today get a different icon from current staff. This uses
         // the same test as the "All current staff" option.
         if (!(staff.IsEndDateNull()))
         {
           if (staff.EndDate < System.DateTime.Today)
           {
-            rowImageIndex = 2;
+            rowImageIndex = 1;
           }
         }
 
@@ -1316,6 +1316,11 @@ namespace RalroRa
 
     private void _updater_SetupProgressBar(object sender, UpdaterEventArgs e)
     {
+      if (this.InvokeRequired && this.IsHandleCreated)
+      {
+        this.BeginInvoke(new UpdaterEventHandler(_updater_SetupProgressBar), new object[] { sender, e });
+        return;
+      }
       // ProgressBar.Value must lie between Minimum and Maximum, so a ProgressScope below 1 would
       // make the next line throw.
       this.progBuilder.Maximum = e.ProgressScope;
@@ -1324,6 +1329,11 @@ namespace RalroRa
 
     private void _updater_ImportException(object sender, UpdaterEventArgs e)
     {
+      if (this.InvokeRequired && this.IsHandleCreated)
+      {
+        this.BeginInvoke(new UpdaterEventHandler(_updater_ImportException), new object[] { sender, e });
+        return;
+      }
       this.xptErrors.BeginUpdate();
       int rowAdded = this.xptErrors.TableModel.Rows.Add(
         new XPTable.Models.Row( new String[] {
@@ -1336,6 +1346,11 @@ namespace RalroRa
 
     private void _updater_ImportComplete(object sender, UpdaterEventArgs e)
     {
+      if (this.InvokeRequired && this.IsHandleCreated)
+      {
+        this.BeginInvoke(new UpdaterEventHandler(_updater_ImportComplete), new object[] { sender, e });
+        return;
+      }
       this.wizard1.FinishButtonText = "Close";
       this.wizard1.CancelButtonText = "Close";
       this.wizardPage4.BackButtonEnabled = DevComponents.DotNetBar.eWizardButtonState.True;
@@ -1351,6 +1366,11 @@ namespace RalroRa
 
     private void _updater_ImportCancelled(object sender, UpdaterEventArgs e)
     {
+      if (this.InvokeRequired && this.IsHandleCreated)
+      {
+        this.BeginInvoke(new UpdaterEventHandler(_updater_ImportCancelled), new object[] { sender, e });
+        return;
+      }
       this.wizard1.FinishButtonText = "Close";
       this.wizard1.CancelButtonText = "Close";
       this.wizardPage4.BackButtonEnabled = DevComponents.DotNetBar.eWizardButtonState.True;
@@ -1364,6 +1384,11 @@ namespace RalroRa
 
     private void _updater_UpdateProgressBar(object sender, UpdaterEventArgs e)
     {
+      if (this.InvokeRequired && this.IsHandleCreated)
+      {
+        this.BeginInvoke(new UpdaterEventHandler(_updater_UpdateProgressBar), new object[] { sender, e });
+        return;
+      }
       // ProgressValue must also stay within 0..ProgressScope, or the assignment throws.
       this.progBuilder.Value = e.ProgressValue;
       this.lblProgress.Text = e.ProgressCaption;
@@ -1371,6 +1396,11 @@ namespace RalroRa
 
     private void _updater_StartingDatabaseUpdate(object sender, UpdaterEventArgs e)
     {
+      if (this.InvokeRequired && this.IsHandleCreated)
+      {
+        this.BeginInvoke(new UpdaterEventHandler(_updater_StartingDatabaseUpdate), new object[] { sender, e });
+        return;
+      }
       // Once database writes begin, Back and Cancel are turned off, so a run cannot be abandoned
       // halfway through writing.
       this.wizardPage4.BackButtonEnabled = DevComponents.DotNetBar.eWizardButtonState.False;
