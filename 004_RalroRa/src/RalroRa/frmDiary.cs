@@ -403,7 +403,7 @@ namespace RalroRa
 			{
 				// Find row
 				CalendarRow cr = calStaff.Rows.Find(sdr.StaffID.ToString());
-				if (!string.IsNullOrEmpty(sdr.Field<string>("Error"))) return;
+				if (!string.IsNullOrEmpty(sdr.Field<string>("Error"))) continue;
 				if (cr != null) 
 				{
 					int col = Convert.ToInt32(sdr.dDate.Date.Subtract(dpStartDate.Value.Date).TotalDays);

@@ -202,6 +202,26 @@ namespace RalroRa.Tests.RotaWindow
 			diary.Dispose();
 		}
 
+		[Fact]
+		public void TheDiaryShowsTheEntriesAfterOneWithAnError()
+		{
+			DateTime start = DateTime.Today;
+			while (start.DayOfWeek != DayOfWeek.Monday) start = start.AddDays(1);
+			dsStaff.StaffDiaryDataTable entries = Session.StaffEngine.StaffData.StaffDiary;
+			dsStaff.StaffDiaryRow failed = entries.NewStaffDiaryRow();
+			failed.StaffID = Ann.ID; failed.dDate = start; failed.Status = -1; failed.Error = "Unknown status";
+			entries.AddStaffDiaryRow(failed);
+			dsStaff.StaffDiaryRow off = entries.NewStaffDiaryRow();
+			off.StaffID = Bob.ID; off.dDate = start.AddDays(1); off.Status = -1;
+			entries.AddStaffDiaryRow(off);
+			RalroRa.frmDiary diary = new RalroRa.frmDiary();
+			diary.Show();
+			Application.DoEvents();
+			Assert.Null(HandlerError);
+			Assert.NotNull(Grid(diary).Rows.Find(Bob.ID.ToString())[1].Status);
+			diary.Dispose();
+		}
+
 		private static RotaControls.CalendarMain Grid(Control parent)
 		{
 			foreach (Control control in parent.Controls)
