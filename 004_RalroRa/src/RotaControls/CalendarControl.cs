@@ -247,7 +247,8 @@ namespace RotaControls
 							if (_activeTimeLine.RefreshMain)
 								Invalidate();
 							else
-								_activeTimeLine.Paint(CreateGraphics());
+								using (Graphics g = CreateGraphics())
+									_activeTimeLine.Paint(g);
 						}
 					}
 				}
@@ -1398,6 +1399,7 @@ namespace RotaControls
 		{
 			bool hasNotes = true;
 
+			if (_Selection != null)
 			foreach (CalendarValue v in _Selection) 
 			{
 				if (v.ColumnObject.AllowEditing) 
@@ -1409,7 +1411,7 @@ namespace RotaControls
 
 			if (hasNotes) 
 			{
-				if (_enableShortCutKeys) 
+				if (_enableShortCutKeys && _Selection != null) 
 				{
 					Status s = null;
 					
