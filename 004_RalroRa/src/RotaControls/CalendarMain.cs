@@ -781,8 +781,8 @@ namespace RotaControls
                     if (mUpdating) return;
                     mUpdating = true;
                     CalculateRowTotals();
-                    CalculateTotals();
                     mUpdating = false;
+                    CalculateTotals();
                     zfr.Invalidate();
                 }
                 public void OnRecalculateColumn(object sender, CalendarCellEventArgs e)
@@ -1149,7 +1149,7 @@ namespace RotaControls
                             OnStatusChangeByUI(new CalendarCellEventArgs(ex.Range.Row,
                                                                          ex.Range.Column));
                         }
-                        else if (CycleOnClick
+                        else if (CycleOnClick && s.Column > -1
                             && mZCC[(s.Column + 1).ToString()].AllowEditing 
                             && !mZCC[(s.Column + 1).ToString()].ShowValues
                             && !ReadOnly)
@@ -1180,7 +1180,7 @@ namespace RotaControls
                             OnResizeRedraw(this);
                             EditValue(s.Row, s.Column, null);
                         }
-                        else if (mZCC[(s.Column + 1).ToString()].ShowValues 
+                        else if (s.Column > -1 && mZCC[(s.Column + 1).ToString()].ShowValues 
                             && mZCC[(s.Column + 1).ToString()].AllowEditing 
                             && !ReadOnly )
                         {
@@ -1421,7 +1421,7 @@ namespace RotaControls
                             }
                             else
                             {
-                                txtUpdate.Text = tR[tC].Value.ToString();
+                                txtUpdate.Text = Convert.ToString(tR[tC].Value, System.Globalization.CultureInfo.InvariantCulture);
                                 initialValue = txtUpdate.Text;
                                 txtUpdate.Select();
                             }
@@ -1528,11 +1528,11 @@ namespace RotaControls
                                                     // The parse follows each cell's current value type.
                                                     // Int cells need a whole number, so "1.5" throws
                                                     // there, and float cells use float.Parse with the
-                                                    // current culture. A parse failure ends the loop:
+                                                    // invariant culture. A parse failure ends the loop:
                                                     // cells already written keep the new value, and the
                                                     // error is published.
                                                     if (tV.Value is int) newValue = Convert.ToInt32(txtUpdate.Text);
-                                                    else if (tV.Value is float) newValue = float.Parse(txtUpdate.Text);
+                                                    else if (tV.Value is float) newValue = float.Parse(txtUpdate.Text, System.Globalization.CultureInfo.InvariantCulture);
                                                     newValueRequired = false;
                                                 }
                                                 // Ensure that system does not POST value if it has not changed.

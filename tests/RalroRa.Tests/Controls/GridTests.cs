@@ -81,6 +81,61 @@ namespace RalroRa.Tests.Controls
 		}
 
 		/// <summary>
+		/// The value editor, as the auto-allocation grid sets it up (BasicGrid), for a user whose
+		/// culture writes decimals with a comma: the editor only takes a dot, so it opens showing
+		/// 2.5 and the 1.5 typed over it is stored as 1.5.
+		/// </summary>
+		[Fact]
+		public void AValueTypedWithADotIsStoredAsTypedInACommaCulture()
+		{
+			System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+			try
+			{
+				CalendarMain cal = new CalendarMain();
+				cal.Configure(calendarStyle.BasicGrid, Monday, 7);
+				cal.AddRow("Ann", "1");
+				cal.Rows[0][1].Value = 2.5f;
+				using (Form form = Show(cal))
+				{
+					CalendarControl grid = Child<CalendarControl>(cal);
+					TextBox editor = Child<TextBox>(cal);
+					Mouse(grid, "MouseDown", MouseButtons.Left, Centre(grid.getCellBounds(cal.Rows[0], 1)));
+					Mouse(grid, "MouseUp", MouseButtons.Left, Centre(grid.getCellBounds(cal.Rows[0], 1)));
+					Assert.Equal("2.5", editor.Text);
+
+					editor.Text = "1.5";
+					grid.Focus();
+					Application.DoEvents();
+					Assert.Equal(1.5f, cal.Rows[0][1].Value);
+				}
+			}
+			finally
+			{
+				System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+			}
+		}
+
+		/// <summary>
+		/// A key pressed in the staff calendar before any day is selected changes nothing.
+		/// </summary>
+		[Fact]
+		public void AKeyPressedBeforeAnySelectionIsIgnored()
+		{
+			CalendarMain cal = new CalendarMain();
+			cal.Configure(calendarStyle.Basic, Monday, 7);
+			cal.AddRow("Ann", "1");
+			using (Form form = Show(cal))
+			{
+				CalendarControl grid = Child<CalendarControl>(cal);
+				Status monday = cal.Rows[0][0].Status;
+				grid.GetType().GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+					.Invoke(grid, new object[] { new KeyPressEventArgs('x') });
+				Assert.Same(monday, cal.Rows[0][0].Status);
+			}
+		}
+
+		/// <summary>
 		/// The roles view: a staff item added to the nurses' Tuesday lies in Tuesday's column and
 		/// a click on it raises ItemClick with that item.
 		/// </summary>
