@@ -26,7 +26,7 @@ namespace RotaControls
 			float max = 0;
 
 			// Get the max, and use it
-			for ( int i = 0; i < values.Length; i++ )
+			for ( int i = 0; values != null && i < values.Length; i++ )
 				if ( values[i] > max )
 					max = values[i];
 
@@ -58,6 +58,9 @@ namespace RotaControls
 			// 6 gives max 9.
 			if ( _benchmarkLine && max < _benchmark )
 				max = _benchmark + 1;
+
+			if ( max <= 0 )
+				max = 1;
 
 			// Pixels per unit: height 90, max 9 gives 10, so a value of 4 reaches 40 px up.
 			float step = rect.Height / max;
@@ -189,7 +192,7 @@ namespace RotaControls
 						g.DrawLine( SystemPens.ControlDark, rect.Left, benchMark, rect.Right, benchMark );
 				}
 
-				if ( _benchmark >= highestLine )
+				if ( _benchmark >= highestLine && captionFont != null )
 				{
 					StringFormat formatLeft = new StringFormat();
 					formatLeft.Alignment = StringAlignment.Far;
