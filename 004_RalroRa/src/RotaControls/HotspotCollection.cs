@@ -89,6 +89,7 @@ namespace RotaControls
 		public void Insert( int index, Hotspot value )
 		{
 			List.Insert( index, value );
+			value.Parent = this;
 		}
 	
 		/// <summary>
