@@ -565,7 +565,7 @@ namespace RotaControls
         public bool IsNull
         {
             // Same one-based column key as ColumnObject.
-            get => mIsNull ? mIsNull : mRow.Events.Columns[(mColumn + 1).ToString()].Closed ? true : false;
+            get => mIsNull ? mIsNull : mRow.Events != null && mRow.Events.Columns[(mColumn + 1).ToString()].Closed ? true : false;
             set => mIsNull = value;
         }
         public bool HasNotes
