@@ -620,7 +620,7 @@ namespace RotaControls
 				int start = rrc.MaxUnallocated;
 				if (!_showAllEmpties)
 				{
-					if (start <= 0)
+					if (start > 1)
 						start = 1;
 				}
 							
