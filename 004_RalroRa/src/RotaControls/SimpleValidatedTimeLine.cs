@@ -118,7 +118,7 @@ namespace RotaControls
 				_activeTimeLine.End();
 				Invalidate();
 			} 
-			else if(!_readOnly && e.Button == MouseButtons.Right)
+			else if(!_readOnly && _timeLine != null && e.Button == MouseButtons.Right)
 			{
 				// The hit test uses the press point, not the release point.
 				TimeItem hitItem = _timeLine.HitTest(_startX, _startY);
@@ -291,7 +291,7 @@ namespace RotaControls
 				while(true)
 				{
  
-					if(current.End == current.Start)
+					if(current.End == current.Start && !deleteItems.Contains(current))
 						deleteItems.Add(current);
 
 					// A zero-length last item is only ever seen as next, so it is checked once, on
