@@ -73,8 +73,8 @@ namespace RotaControls
                 // edge and is vertically centred.
                 RectangleF t_size2 = new RectangleF(bounds.Left, 
                     bounds.Top + bounds.Height / 2.0F - t_size.Height / 2.0F,
-                    t_size.Height,
-                    bounds.Width);
+                    bounds.Width,
+                    t_size.Height);
                 g.DrawString(t, _font, new SolidBrush(FG), t_size2);
             }
         }
