@@ -931,7 +931,10 @@ namespace RotaControls
               }
               else
               {
-                _activeTimeLine.Paint(this.CreateGraphics());
+                using (Graphics g = this.CreateGraphics())
+                {
+                  _activeTimeLine.Paint(g);
+                }
               }
             }
           }
@@ -1506,7 +1509,7 @@ namespace RotaControls
         e.Handled = false;
       }
 
-      base.OnKeyDown(e);
+      base.OnKeyUp(e);
     }
 
     /// <summary>
@@ -2143,6 +2146,11 @@ namespace RotaControls
     private void _toolTip_ShowToolTip(object sender, EventArgs e)
     {
       Hotspot hotspot = mHotspots.GetHotspot(_toolTip.X, _toolTip.Y);
+
+      if (hotspot == null)
+      {
+        return;
+      }
       bool hasTooltip = false;
 
       if (hotspot.Action is TimeLineHotspotAction)
