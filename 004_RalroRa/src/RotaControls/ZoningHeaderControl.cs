@@ -462,10 +462,10 @@ namespace RotaControls
 			int intPos = (int)((x-mCurrentCaptionWidth) / mColumnWidth) + 1;
 			if (intPos > (mZCC.Columns - mZCC.NoOfTotalColumns))
 			{
-				// Past the normal columns, positions are counted in steps of twice mColumnWidth.
-				// For example, with a caption of 70, width 100, 6 normal columns and x = 790: (790
-				// - 70 - 600) / 200 = 0, plus 7, gives column 7.
-				int totalPos = (mZCC.Columns - mZCC.NoOfTotalColumns) + (int)((x - mCurrentCaptionWidth - mColumnWidth * (mZCC.Columns - mZCC.NoOfTotalColumns)) / (2 * mColumnWidth)) + 1;
+				// Past the normal columns, positions are counted in steps of totalColumnWidth.
+				// For example, with a caption of 70, widths 100, 6 normal columns and x = 750: (750
+				// - 70 - 600) / 100 = 0, plus 7, gives column 7.
+				int totalPos = (mZCC.Columns - mZCC.NoOfTotalColumns) + (int)((x - mCurrentCaptionWidth - mColumnWidth * (mZCC.Columns - mZCC.NoOfTotalColumns)) / totalColumnWidth) + 1;
 				foreach(ZoningColumn zc in mZCC.Values)
 				{
 					if (zc.OrdinalPos == totalPos)
