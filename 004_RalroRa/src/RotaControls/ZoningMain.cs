@@ -160,8 +160,7 @@ namespace RotaControls {
 
 				// Compared with DayOfWeek numbering, where Sunday is 0. With the default of 1, a
 				// week starting on a Wednesday flags column 6.
-				if ( (int)tempDate.DayOfWeek == _firstDayOfWeek)
-					this.mZCC[t.ToString()].FirstDayOfWeek = true;
+				this.mZCC[t.ToString()].FirstDayOfWeek = ( (int)tempDate.DayOfWeek == _firstDayOfWeek);
 
 				this.mZCC[t.ToString()].Footer1 = "";
 				this.mZCC[t.ToString()].Footer2 = "";
