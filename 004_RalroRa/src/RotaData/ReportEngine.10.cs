@@ -33,7 +33,7 @@ namespace RotaData
                         if (((bg.R + bg.G + bg.B) < 450))
                         {
                             fg = System.Drawing.Color.White;
-                            bgc = bgc + fg.R.ToString("X2") + fg.G.ToString("X2") + fg.B.ToString("X2");
+                            bgc = bgc + "; COLOR: #" + fg.R.ToString("X2") + fg.G.ToString("X2") + fg.B.ToString("X2");
                         }
 
                     }
@@ -82,7 +82,7 @@ namespace RotaData
                                 if (((rbg.R + rbg.G + rbg.B) < 450))
                                 {
                                     fg = System.Drawing.Color.White;
-                                    rbgc = rbgc + " COLOR: " + fg.R.ToString("X2") + fg.G.ToString("X2") + fg.B.ToString("X2");
+                                    rbgc = rbgc + "; COLOR: #" + fg.R.ToString("X2") + fg.G.ToString("X2") + fg.B.ToString("X2");
                                 }
 
                             }
@@ -112,7 +112,7 @@ namespace RotaData
                         if (((bg.R + bg.G + bg.B) < 450))
                         {
                             System.Drawing.Color fg = System.Drawing.Color.White;
-                            bgc = bgc + " COLOR: " + fg.R.ToString("X2") + fg.G.ToString("X2") + fg.B.ToString("X2");
+                            bgc = bgc + "; COLOR: #" + fg.R.ToString("X2") + fg.G.ToString("X2") + fg.B.ToString("X2");
                         }
 
                     }
