@@ -173,7 +173,14 @@ namespace RotaData
 									y.ItemStatus = x.StatusRow.Description;
 								}
 
-								y.ItemStatusColor = Session.GetInstance().ColorNames.Colors.FindByID( x.StatusRow.BGColor ).Data;
+								if (!x.StatusRow.IsBGColorNull())
+								{
+									y.ItemStatusColor = Session.GetInstance().ColorNames.Colors.FindByID( x.StatusRow.BGColor ).Data;
+								}
+								else
+								{
+									y.ItemStatusColor = "'Color.Transparent";
+								}
 
 								y.StartHour = x.StartHour;
 								y.StartMinute = x.StartMinute;
