@@ -318,7 +318,7 @@ namespace RotaData
                 else
                 {
                     TimeSpan ts = ((DateTime) end) - ((DateTime) start);										
-                    nTrueHours = (int)ts.TotalHours;
+                    nTrueHours = end.Hour - start.Hour;
                }
             }
             
@@ -405,7 +405,7 @@ namespace RotaData
                 }
                 else
                 {
-                    nTrueHours = (int)(((DateTime) end) - ((DateTime) start)).TotalHours;										
+                    nTrueHours = end.Hour - start.Hour;										
                 }
             }
             
@@ -625,7 +625,7 @@ namespace RotaData
             // cannot be removed from the table.
             dt.PrimaryKey = null;
             dt.Columns.Remove("HideRoleID");
-            dt.DefaultView.Sort = "tmMainDate, HideRoleID";
+            dt.DefaultView.Sort = "tmMainDate";
             
             return dt;	 
 

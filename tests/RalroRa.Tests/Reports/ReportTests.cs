@@ -223,6 +223,15 @@ namespace RalroRa.Tests.Reports
 			Assert.Equal(2, Pages(new RalroRa.Reports.HalfHourlyLevels(_re, _re.Start, _re.End, null, 8, 18)));
 			Assert.Equal(2, Pages(new RalroRa.Reports.HourlyRota(_re, false)));
 			Assert.Equal(2, Pages(new RalroRa.Reports.HourlyRota(_re, true)));
+
+			// Ann on Tuesday 09:10-11:05: hour 10 is worked through, hour 11 only its first quarter
+			dsRota2.RotaStaffHoursRow tuesday = Day(_ann, Monday.AddDays(1)).GetRotaStaffHoursRows()[0];
+			tuesday.StartMinute = 10;
+			tuesday.Hours = 115 / 60F;
+			DataRow hourly = _engine.GetStaffLevelInfo(_re, _re.Start, _re.End, ReportEngine.StaffLevelReportType.LevelsByDate, null, 8, 18).Tables[ReportEngine.STAFF_LEVEL_DATA].Rows.Find(Monday.AddDays(1));
+			Assert.Equal(new object[] { 1.0, 1.0, 0.25 }, new[] { hourly[2], hourly[3], hourly[4] });
+			DataRow halfHourly = _engine.GetStaffLevelInfo(_re, _re.Start, _re.End, ReportEngine.StaffLevelReportType.LevelsByDateHalfHourly, null, 8, 18).Tables[ReportEngine.STAFF_LEVEL_DATA].Rows.Find(Monday.AddDays(1));
+			Assert.Equal(new object[] { 1.0, 1.0, 5 / 30.0, 0.0 }, new[] { halfHourly[5], halfHourly[6], halfHourly[7], halfHourly[8] });
 		}
 
 		[Fact]
