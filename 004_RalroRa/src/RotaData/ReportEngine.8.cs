@@ -240,7 +240,7 @@ namespace RotaData
                 PaidHolHoursLeftOnOwnLeaveAppropriateDay = 0;
 				PaidOtherHoursLeftOnOwnLeaveAppropriateDay = 0;
 			}
-            decimal WorkPayAmount = (decimal)(hours - nwHours - PaidWorkHoursLeftOnOwnLeaveAppropriateDay) * paidRate;
+            decimal WorkPayAmount = (decimal)(hours - PaidWorkHoursLeftOnOwnLeaveAppropriateDay) * paidRate;
             decimal NWorkPayAmount = (decimal)(paidHours - PaidOtherHoursLeftOnOwnLeaveAppropriateDay) * paidRateNW;
             decimal HolPayAmount = (decimal)(holHours - PaidHolHoursLeftOnOwnLeaveAppropriateDay) * holidayRate;
 
