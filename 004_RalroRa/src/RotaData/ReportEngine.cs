@@ -106,7 +106,7 @@ namespace RotaData {
 						}
 					}
 					if ((weekdays != null)) {
-						row[("WeekDay" + num3.ToString())] = weekdays;
+						row[(num3 + 4)] = weekdays;
 					}
 				}
 			}
@@ -258,10 +258,10 @@ namespace RotaData {
 														+ (System.Drawing.Color.White.R.ToString("X2") 
 														+ (System.Drawing.Color.White.G.ToString("X2") + System.Drawing.Color.White.B.ToString("X2")))));
 									}
-									cellValue = ((cellValue + "<DIV class=\"RoleSwap\">\r\n") 
+									cellValue = ((cellValue + "<DIV class=\"RoleSwap\" Style=\"") 
 												+ (rcolorString 
 												+ ("\"><DIV Class=\"RoleCaption\">ON " 
-												+ (System.Web.HttpUtility.HtmlEncode(re.RotaData.Roles.FindByID(workrow.RoleID).Description) + "</Div>\r\n"))));
+												+ (System.Web.HttpUtility.HtmlEncode(re.RotaData.Roles.FindByID(workrow.RoleID).Description) + "</Div></DIV>\r\n"))));
 								}
 							}
 						}
