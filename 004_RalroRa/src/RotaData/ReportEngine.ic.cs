@@ -670,7 +670,7 @@ namespace RotaData
                         if (!r.IsStatusNull())
                         {
                             dsRota2.StatusRow sRow = re.RotaData.Status.FindByStatus(r.Status);
-                            dr["XX" + r.DaysRow.Day] = sRow.Description;
+                            dr[4 + Convert.ToInt32(r.DaysRow.Day)] = sRow.Description;
                         }
                         else
                         {
@@ -703,7 +703,7 @@ namespace RotaData
                                     details = details + " (" + re.RotaData.Roles.FindByID(sth.RoleID).Description + ")";
                             }
 
-                            dr["XX" + day.Day] = details;
+                            dr[4 + Convert.ToInt32(day.Day)] = details;
                         }
                     }
                 }
