@@ -91,64 +91,80 @@ namespace RotaData
 		{
 			try
 			{
-				// A name that FromName does not recognise gives a colour whose alpha, red, green
-				// and blue are all zero rather than an exception, so a bad name is not detected
-				// here.
-				mControlBackColor = System.Drawing.Color.FromName(row.ControlBackColor);
-				mControlForeColor = System.Drawing.Color.FromName(row.ControlForeColor);
-				mControlHighlight = System.Drawing.Color.FromName(row.ControlHighlight);
-				mControlCaptionBackColor = System.Drawing.Color.FromName(row.ControlCaptionBackColor);
-				mControlCaptionForeColor = System.Drawing.Color.FromName(row.ControlCaptionForeColor);
-				mControlDisabledForeColor = System.Drawing.Color.FromName(row.ControlDisabledForeColor);
-				mControlDividingLineColor = System.Drawing.Color.FromName(row.ControlDividingLineColor);
-				mControlInactiveBackColor = System.Drawing.Color.FromName(row.ControlInactiveBackColor);
-				mControlValueForeColor = System.Drawing.Color.FromName(row.ControlValueForeColor);
-				mControlValueBackColor = System.Drawing.Color.FromName(row.ControlValueBackColor);
-				mControlEditableValueBackColor = System.Drawing.Color.FromName(row.ControlEditableValueBackColor);
-				mControlClosedColor = System.Drawing.Color.FromName(row.ControlClosedColor);
-				mControlHolidayColor = System.Drawing.Color.FromName(row.ControlHolidayColor);
-				mStaffQuiet = System.Drawing.Color.FromName(row.StaffQuiet);
-				mStaffAverage = System.Drawing.Color.FromName(row.StaffAverage);
-				mStaffBusy = System.Drawing.Color.FromName(row.StaffBusy);
-				mStaffSpecial = System.Drawing.Color.FromName(row.StaffSpecial);
-				mStaffCustom = System.Drawing.Color.FromName(row.StaffCustom);
-				mHistoryGood = System.Drawing.Color.FromName(row.HistoryGood);
-				mHistoryAverage = System.Drawing.Color.FromName(row.HistoryAverage);
-				mHistoryBad = System.Drawing.Color.FromName(row.HistoryBad);
+				// A stored hexadecimal ARGB value is read back as that colour. Any other name that
+				// FromName does not recognise gives a colour whose alpha, red, green and blue are
+				// all zero rather than an exception, so a bad name is not detected here.
+				mControlBackColor = ColorFromStoredName(row.ControlBackColor);
+				mControlForeColor = ColorFromStoredName(row.ControlForeColor);
+				mControlHighlight = ColorFromStoredName(row.ControlHighlight);
+				mControlCaptionBackColor = ColorFromStoredName(row.ControlCaptionBackColor);
+				mControlCaptionForeColor = ColorFromStoredName(row.ControlCaptionForeColor);
+				mControlDisabledForeColor = ColorFromStoredName(row.ControlDisabledForeColor);
+				mControlDividingLineColor = ColorFromStoredName(row.ControlDividingLineColor);
+				mControlInactiveBackColor = ColorFromStoredName(row.ControlInactiveBackColor);
+				mControlValueForeColor = ColorFromStoredName(row.ControlValueForeColor);
+				mControlValueBackColor = ColorFromStoredName(row.ControlValueBackColor);
+				mControlEditableValueBackColor = ColorFromStoredName(row.ControlEditableValueBackColor);
+				mControlClosedColor = ColorFromStoredName(row.ControlClosedColor);
+				mControlHolidayColor = ColorFromStoredName(row.ControlHolidayColor);
+				mStaffQuiet = ColorFromStoredName(row.StaffQuiet);
+				mStaffAverage = ColorFromStoredName(row.StaffAverage);
+				mStaffBusy = ColorFromStoredName(row.StaffBusy);
+				mStaffSpecial = ColorFromStoredName(row.StaffSpecial);
+				mStaffCustom = ColorFromStoredName(row.StaffCustom);
+				mHistoryGood = ColorFromStoredName(row.HistoryGood);
+				mHistoryAverage = ColorFromStoredName(row.HistoryAverage);
+				mHistoryBad = ColorFromStoredName(row.HistoryBad);
 				// AllocationRequirementBackColor defaults to SystemColors.Desktop, so its stored
 				// name is a system colour name and it resolves to whatever the desktop colour is
 				// on the machine that loads it.
-				mAllocationRequirementBackColor = System.Drawing.Color.FromName(row.AllocationRequirementBackColor);
-				mAllocationRequirementForeColor = System.Drawing.Color.FromName(row.AllocationRequirementForeColor);
-				mAllocationAppropriateBackColor = System.Drawing.Color.FromName(row.AllocationAppropriateBackColor);
-				mAllocationInAppropriateForeColor = System.Drawing.Color.FromName(row.AllocationInAppropriateForeColor);
-				mAllocationOverBackColor = System.Drawing.Color.FromName(row.AllocationOverBackColor);
-				mAllocationEmptyBackColor = System.Drawing.Color.FromName(row.AllocationEmptyBackColor);
-				mAllocationUnallocatedBackColor = System.Drawing.Color.FromName(row.AllocationUnallocatedBackColor);
-				mCommentBackColor = System.Drawing.Color.FromName(row.CommentBackColor);
-				mCommentForeColor = System.Drawing.Color.FromName(row.CommentForeColor);
-				mWorkingDaysWorkingForeColor = System.Drawing.Color.FromName(row.WorkingDaysWorkingForeColor);
-				mWorkingDaysWorkingBackColor = System.Drawing.Color.FromName(row.WorkingDaysWorkingBackColor);
-				mWorkingDaysNotWorkingForeColor = System.Drawing.Color.FromName(row.WorkingDaysNotWorkingForeColor);
-				mWorkingDaysNotWorkingBackColor = System.Drawing.Color.FromName(row.WorkingDaysNotWorkingBackColor);
-				mAttendanceWorkedForeColor = System.Drawing.Color.FromName(row.AttendanceWorkedForeColor);
-				mAttendanceWorkedBackColor = System.Drawing.Color.FromName(row.AttendanceWorkedBackColor);
-				mAttendanceAbsentForeColor = System.Drawing.Color.FromName(row.AttendanceAbsentForeColor);
-				mAttendanceAbsentBackColor = System.Drawing.Color.FromName(row.AttendanceAbsentBackColor);
-				mAttendanceUnplannedBackColor = System.Drawing.Color.FromName(row.AttendanceUnplannedBackColor);
-				mAttendanceUnplannedForeColor = System.Drawing.Color.FromName(row.AttendanceUnplannedForeColor);
-				mTimesheetHolidayBackColor = System.Drawing.Color.FromName(row.TimesheetHolidayBackColor);
-				mTimesheetAbsentBackColor = System.Drawing.Color.FromName(row.TimesheetAbsentBackColor);
-				mTimesheetPaidNotWorkingBackColor = System.Drawing.Color.FromName(row.TimesheetPaidNotWorkingBackColor);
-				mTimesheetNoHoursBackColor = System.Drawing.Color.FromName(row.TimesheetNoHoursBackColor);
-				mReportsHolidayBackColor = System.Drawing.Color.FromName(row.ReportsHolidayBackColor);
-				mReportsWorkingBackColor = System.Drawing.Color.FromName(row.ReportsWorkingBackColor);
-				mReportsNotWorkingBackColor = System.Drawing.Color.FromName(row.ReportsNotWorkingBackColor);
+				mAllocationRequirementBackColor = ColorFromStoredName(row.AllocationRequirementBackColor);
+				mAllocationRequirementForeColor = ColorFromStoredName(row.AllocationRequirementForeColor);
+				mAllocationAppropriateBackColor = ColorFromStoredName(row.AllocationAppropriateBackColor);
+				mAllocationInAppropriateForeColor = ColorFromStoredName(row.AllocationInAppropriateForeColor);
+				mAllocationOverBackColor = ColorFromStoredName(row.AllocationOverBackColor);
+				mAllocationEmptyBackColor = ColorFromStoredName(row.AllocationEmptyBackColor);
+				mAllocationUnallocatedBackColor = ColorFromStoredName(row.AllocationUnallocatedBackColor);
+				mCommentBackColor = ColorFromStoredName(row.CommentBackColor);
+				mCommentForeColor = ColorFromStoredName(row.CommentForeColor);
+				mWorkingDaysWorkingForeColor = ColorFromStoredName(row.WorkingDaysWorkingForeColor);
+				mWorkingDaysWorkingBackColor = ColorFromStoredName(row.WorkingDaysWorkingBackColor);
+				mWorkingDaysNotWorkingForeColor = ColorFromStoredName(row.WorkingDaysNotWorkingForeColor);
+				mWorkingDaysNotWorkingBackColor = ColorFromStoredName(row.WorkingDaysNotWorkingBackColor);
+				mAttendanceWorkedForeColor = ColorFromStoredName(row.AttendanceWorkedForeColor);
+				mAttendanceWorkedBackColor = ColorFromStoredName(row.AttendanceWorkedBackColor);
+				mAttendanceAbsentForeColor = ColorFromStoredName(row.AttendanceAbsentForeColor);
+				mAttendanceAbsentBackColor = ColorFromStoredName(row.AttendanceAbsentBackColor);
+				mAttendanceUnplannedBackColor = ColorFromStoredName(row.AttendanceUnplannedBackColor);
+				mAttendanceUnplannedForeColor = ColorFromStoredName(row.AttendanceUnplannedForeColor);
+				mTimesheetHolidayBackColor = ColorFromStoredName(row.TimesheetHolidayBackColor);
+				mTimesheetAbsentBackColor = ColorFromStoredName(row.TimesheetAbsentBackColor);
+				mTimesheetPaidNotWorkingBackColor = ColorFromStoredName(row.TimesheetPaidNotWorkingBackColor);
+				mTimesheetNoHoursBackColor = ColorFromStoredName(row.TimesheetNoHoursBackColor);
+				mReportsHolidayBackColor = ColorFromStoredName(row.ReportsHolidayBackColor);
+				mReportsWorkingBackColor = ColorFromStoredName(row.ReportsWorkingBackColor);
+				mReportsNotWorkingBackColor = ColorFromStoredName(row.ReportsNotWorkingBackColor);
 			}
 			catch
 			{
 				// don't worry
 			}
+		}
+
+		/// <summary>
+		/// Resolves a stored colour name. Known and system names go through FromName; a name
+		/// that is a hexadecimal ARGB value, as Color.Name gives for ARGB colours, is read back
+		/// as that value.
+		/// </summary>
+		private static System.Drawing.Color ColorFromStoredName(string name)
+		{
+			System.Drawing.Color color = System.Drawing.Color.FromName(name);
+			int argb;
+			if (!color.IsKnownColor && int.TryParse(name, System.Globalization.NumberStyles.HexNumber, System.Globalization.CultureInfo.InvariantCulture, out argb))
+			{
+				return System.Drawing.Color.FromArgb(argb);
+			}
+			return color;
 		}
 
 		/// <summary>
@@ -160,11 +176,10 @@ namespace RotaData
 		{
 			try
 			{
-				// Only the name is stored, so a colour survives a save and load only if FromName
-				// resolves that name back to it. Known and system colours do, for example
-				// SystemColors.Highlight saves as "Highlight". A colour made from ARGB values has
-				// a Name that is not a colour name, and GetFromRow turns it into an all-zero
-				// colour.
+				// Only the name is stored. Known and system colours are resolved back by name, for
+				// example SystemColors.Highlight saves as "Highlight". A colour made from ARGB
+				// values has a Name that is its hexadecimal ARGB value, and GetFromRow reads that
+				// value back.
 				row.ControlBackColor = mControlBackColor.Name;
 				row.ControlForeColor = mControlForeColor.Name;
 				row.ControlHighlight = mControlHighlight.Name;
@@ -287,8 +302,8 @@ namespace RotaData
 		private bool mSaveAsDefault = false;
 
 		/// <summary>
-		/// The colour setters accept any Color without checking. To persist, a value must be a
-		/// named colour, because UpdateRow stores only Color.Name.
+		/// The colour setters accept any Color without checking. UpdateRow stores only Color.Name,
+		/// which is a colour name or, for ARGB colours, the hexadecimal ARGB value.
 		/// </summary>
 		public System.Drawing.Color ControlBackColor
 		{
