@@ -22,7 +22,7 @@ namespace ZalveRen
 		private int _startHour = 0, _endHour = 23;
 
 		/// <summary>
-		/// Leaves _re unset. RestoreShiftPatternDayHandler and RestoreDiaryDayHandler call _re.
+		/// Leaves _re unset, so the menu offers no restore items, whose handlers call _re.
 		/// </summary>
 		public DayContextMenu(TemplateEngine te, int startHour, int endHour)
 		{
@@ -457,9 +457,9 @@ namespace ZalveRen
 			MenuItem rootMenu = new MenuItem(RotaText.Local.Get().DayContextMenu_NMIT1119);
 			items.Add(rootMenu);
 
-			// Rota data keeps the root enabled even with no templates, because the restore items
-			// are always appended to it.
-			if (!(this._storedData is dsRota2))
+			// Rota data with a rota engine keeps the root enabled even with no templates, because
+			// the restore items are always appended to it.
+			if (!(this._storedData is dsRota2) || this._re == null)
 			{
 				if (templates.Count == 0)
 					rootMenu.Enabled = false;
@@ -468,7 +468,7 @@ namespace ZalveRen
             foreach(dsStaff.DayTemplatesRow templateRow in templates.Select(string.Empty, "Description"))
 				rootMenu.MenuItems.Add(new TaggedMenuItem(templateRow.Description, templateRow.ID, new EventHandler(this.DayTemplateHandler)));
 
-			if (!(this._storedData is dsRota2))
+			if (!(this._storedData is dsRota2) || this._re == null)
 				return;
 
 			if (rootMenu.MenuItems.Count > 0)
