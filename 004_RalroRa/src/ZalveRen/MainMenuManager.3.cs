@@ -10,7 +10,8 @@ namespace ZalveRen {
          
     /// <summary>
     /// Enables the shared controls first so the level checks below only have to switch things off
-    /// for lower levels.
+    /// for lower levels. Add staff and the rota data update keep the open rota's rule from
+    /// ConfigureMenu.
     /// </summary>
     public void SetRestrictions() {
       int userLevel = Session.GetInstance().User.UserLevel;
@@ -25,6 +26,34 @@ namespace ZalveRen {
       tbbSystem.Visible = true;
       mnuRotaExport.Enabled = true;
       tbbAddStaff.Enabled = true;
+      mnuSortPayScale.Enabled = true;
+      mnuSplitPayScale.Enabled = true;
+      mnuAddStaffForm.Enabled = mnuAddStaffForm.Visible;
+      mnuStaffPayByStaff.Enabled = true;
+      mnuStaffPayByWeek.Enabled = true;
+      mnuStaffPayByWeekDay.Enabled = true;
+      mnuPayByRole.Enabled = true;
+      mnuStaffPayByStaffWeek.Enabled = true;
+      mnuStaffPayByStaff2.Enabled = true;
+      mnuStaffPayByWeek2.Enabled = true;
+      mnuStaffPayByWeekDay2.Enabled = true;
+      mnuPayByRole2.Enabled = true;
+      mnuStaffPayByStaffWeek2.Enabled = true;
+      mnuPayrollByMonth.Enabled = true;
+      mnuPayrollByMonth2.Enabled = true;
+      mnuPayrollByStaffMonth.Enabled = true;
+      mnuPayrollByStaffMonth2.Enabled = true;
+      mnuPayrollByMonthDay.Enabled = true;
+      mnuPayrollByMonthDay2.Enabled = true;
+      mnuPayrollMixedByWeek.Enabled = true;
+      mnuPayrollMixedByStaff.Enabled = true;
+      mnuPayrollMixedByMonth.Enabled = true;
+      mnuPayrollMixedByStaffWeek.Enabled = true;
+      mnuPayrollMixedByWeekAndDay.Enabled = true;
+      mnuCopyStaffDaysFromRota.Enabled = (_activeRota == null || _activeRota.RotaEngine.Syncronised);
+      mnuImportStaff.Enabled = true;
+      mnuBulkUpdate.Enabled = true;
+      mnuManageGroups.Enabled = true;
 
       // The log menu follows the DisplayLog option alone, whatever the user's level.
       mnuLogWindow.Visible = Session.GetInstance().GetOptionState("DisplayLog");
