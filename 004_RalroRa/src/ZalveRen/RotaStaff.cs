@@ -2081,7 +2081,7 @@ namespace ZalveRen
 				menuSelection.Row[menuSelection.Column].BoldValue = (row.ActualHours != row.ForecastHours);
 				menuSelection.Row[menuSelection.Column].BGColor = SelectCellColor(row);
 			}
-			else if (!RotaData.Session.GetInstance().GetOptionState(RotaData.Session.ZERO_UNPAID_HOURS) && row[RotaText.Local.Get().ActualHours].Equals(0f) && !isUnpaid)
+			else if (!RotaData.Session.GetInstance().GetOptionState(RotaData.Session.ZERO_UNPAID_HOURS) && !row.IsActualHoursNull() && row.ActualHours.Equals(0f) && !isUnpaid)
 			{
 				// Without zeroing, a previous zero actual is cleared so that the forecast applies
 				// again.
