@@ -1306,10 +1306,10 @@ namespace ZalveRen
         {
             if (calWorking.ReadOnly || e.Row[e.Column].ColumnObject.ShowValues || e.Row[e.Column].IsNull) return;
 
-            // The pattern day is the start DayOfYear plus the zero-based column, the same
-            // numbering FillCalendar uses without offset or preview. Only working-view cells that
+            // The day is read back from the cell's timeline ID, which FillCalendar sets to the
+            // StaffDays row ID shown in that cell. Only working-view cells that
             // hold a day open the menu.
-            _dayMenu.Configure(currentData, new dsStaff.StaffDaysRow[] {currentData.StaffDays.FindByStaffIDDay(Convert.ToInt32(e.Row.ID), e.Column + this.dpStartDate.Value.DayOfYear)});
+            _dayMenu.Configure(currentData, new dsStaff.StaffDaysRow[] {GetStaffDaysRowFromTimeLine(Convert.ToInt32(e.Row[e.Column].TimeLine.ID))});
             _dayMenu.Show(this.calWorking, new Point(e.X, e.Y));
 		}
 

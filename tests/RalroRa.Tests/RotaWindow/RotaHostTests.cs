@@ -203,6 +203,27 @@ namespace RalroRa.Tests.RotaWindow
 		}
 
 		[Fact]
+		public void TheWorkingDaysMenuTakesTheDayShownInAPreviewCell()
+		{
+			frmDefineWorkingDays days = new frmDefineWorkingDays(false);
+			days.StaffSql = "ID = " + Ann.ID;
+			days.Show();
+			Application.DoEvents();
+			System.Reflection.BindingFlags hidden = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+			((CheckBox)typeof(frmDefineWorkingDays).GetField("chkPreviewDates", hidden).GetValue(days)).Checked = true;
+			Application.DoEvents();
+			// The preview starts on the Monday on or after today, day 1 of Ann's weekly pattern.
+			RotaControls.CalendarRow ann = Grid(days).Rows.Find(Ann.ID.ToString());
+			DayContextMenu menu = (DayContextMenu)typeof(frmDefineWorkingDays).GetField("_dayMenu", hidden).GetValue(days);
+			// An emptied menu shows nothing and hands back at once, as one that the user closes.
+			menu.Popup += delegate { menu.MenuItems.Clear(); };
+			typeof(frmDefineWorkingDays).GetMethod("calWorking_CellMenu", hidden).Invoke(days, new object[] { null, new RotaControls.CalendarCellEventArgs(ann, 0, 5, 5) });
+			System.Data.DataRow[] rows = (System.Data.DataRow[])typeof(DayContextMenu).GetField("_activeRows", hidden).GetValue(menu);
+			Assert.Equal(1, ((dsStaff.StaffDaysRow)rows[0]).Day);
+			days.Dispose();
+		}
+
+		[Fact]
 		public void TheDiaryShowsTheEntriesAfterOneWithAnError()
 		{
 			DateTime start = DateTime.Today;
