@@ -593,6 +593,7 @@ namespace ZalveRen
         /// </summary>
         private void cboStatus_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (cboStatus.SelectedIndex < 0) return;
             /// check if section ID toggling stuff needs to happen
             if ((bool) ((DataTable) cboStatus.DataSource).Rows[cboStatus.SelectedIndex][2])
             {
