@@ -1489,12 +1489,6 @@ namespace v4HelperControls
 				// TotalWidth 800, 5 flexible columns and CellPadding 2, the factor is 700 / (800 +
 				// 10) = 0.864.
 				ScaleFactor = e.MarginBounds.Width / (TotalWidth + (FlexibleWidthCount * CellPadding));
-
-				for(int Col = 0; Col < Columns.Count ; Col++ )
-				{
-					ReportColumn Column = (ReportColumn)Columns[Col];
-					Column.Width = (int)(Column.Width * ScaleFactor);
-				}
 			}
 			else
 				ScaleFactor = 0;

@@ -144,6 +144,28 @@ namespace RalroRa.Tests.Reports
 		}
 
 		[Fact]
+		public void AReportWiderThanThePageIsShrunkToTheWidthOfThePage()
+		{
+			// in portrait the payroll report's columns are wider than the page
+			RalroRa.Reports.PayrollReport report = new RalroRa.Reports.PayrollReport(_re, true, false, false, 0, false);
+			report.DefaultPageSettings.Landscape = false;
+			Assert.Equal(2, Pages(report));
+			Bitmap page = (Bitmap)((PreviewPrintController)report.PrintController).GetPreviewPageInfo()[0].Image;
+			int left = report.DefaultPageSettings.Margins.Left, right = page.Width - report.DefaultPageSettings.Margins.Right;
+			// the table lies between the rules under the report header and over the page footer,
+			// which run from the first quarter of the width to the right margin; it reaches into
+			// the last tenth of the width
+			Func<int, bool> rule = y => page.GetPixel(left + (right - left) / 4, y).GetBrightness() < 0.9 && page.GetPixel(right - 2, y).GetBrightness() < 0.9;
+			int top = 0, bottom = page.Height - 1, ink = 0;
+			while (!rule(top)) top++;
+			while (!rule(bottom)) bottom--;
+			for (int y = top + 3; y < bottom - 3; y++)
+				for (int x = right - (right - left) / 10; x < right - 3; x++)
+					if (page.GetPixel(x, y).GetBrightness() < 0.5) ink++;
+			Assert.NotEqual(0, ink);
+		}
+
+		[Fact]
 		public void TheMailMergeNamesEachStaffMemberWithTheirPayrollID()
 		{
 			_session.StaffEngine.StaffData.Staff.FindByID(_bob).PayRollID = "P2";
