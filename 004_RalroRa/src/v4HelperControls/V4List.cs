@@ -92,7 +92,7 @@ namespace v4HelperControls
 		public void ScrollToSelection()
 		{
 			// Uses the bounds recorded at the last paint; __index must refer to an existing item.
-			AutoScrollPosition = new Point(0, ((LogItem)_items[__index]).Bounds.Bottom);
+			AutoScrollPosition = new Point(0, ((LogItem)_items[__index]).Bounds.Bottom - AutoScrollPosition.Y);
 		}
 		public int AddItem(string text, int id)
 		{
