@@ -527,7 +527,7 @@ namespace RalroRa
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (msg.Msg == 0x100)
+            if (msg.Msg == ZalveRen.Windows.WM_KEYDOWN)
             {
                 if (keyData == Keys.Escape)
                 {

@@ -443,9 +443,9 @@ namespace RalroRa
 
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			// 0x100 is WM_KEYDOWN. Escape cancels the dialog unless it goes to a dropped-down
+			// Escape cancels the dialog unless it goes to a dropped-down
 			// combo box, which is left to close its own list.
-			if (msg.Msg == 0x100 && keyData == Keys.Escape)
+			if (msg.Msg == ZalveRen.Windows.WM_KEYDOWN && keyData == Keys.Escape)
 			{
 				if (!IsDroppedDownComboBox(msg.HWnd))
 				{

@@ -346,9 +346,9 @@ namespace RalroRa
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // 0x100 is WM_KEYDOWN. Escape on an open drop-down goes to the base handling so it
+            // Escape on an open drop-down goes to the base handling so it
             // closes the list instead of cancelling the dialog.
-            if (msg.Msg == 0x100)
+            if (msg.Msg == ZalveRen.Windows.WM_KEYDOWN)
             {
                 if (keyData == Keys.Escape)
                 {

@@ -39,9 +39,9 @@ namespace RalroRa
  
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // 0x100 is WM_KEYDOWN. Escape from any text box except txtProfileName is left to that
+            // Escape from any text box except txtProfileName is left to that
             // box.
-            if (msg.Msg == 0x100 && keyData == Keys.Escape && !IsCalendarControl(msg.HWnd))
+            if (msg.Msg == ZalveRen.Windows.WM_KEYDOWN && keyData == Keys.Escape && !IsCalendarControl(msg.HWnd))
             {    
                 if (wizard1.SelectedPage == wizProcess)
                 {

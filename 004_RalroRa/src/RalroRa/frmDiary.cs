@@ -1052,7 +1052,7 @@ namespace RalroRa
 		/// <returns>The outcome of base.ProcessCmdKey</returns>
 		protected override bool ProcessCmdKey( ref Message	msg, Keys keyData )
 		{
-			if( msg.Msg == 0x100)
+			if( msg.Msg == ZalveRen.Windows.WM_KEYDOWN)
 			{
 				if( keyData== Keys.Escape)
 				{

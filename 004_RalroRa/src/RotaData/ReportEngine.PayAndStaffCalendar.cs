@@ -580,26 +580,26 @@ namespace RotaData
 
 			DataSet ds = new DataSet("StaffCalendar");
 			DataTable weekTable = new DataTable("WeekTable");
-			DataColumn dcStaffID = weekTable.Columns.Add("StaffID");
-			DataColumn dcStaffName = weekTable.Columns.Add("StaffName");
-			DataColumn dcJobTitle = weekTable.Columns.Add("Full_Name");
-			DataColumn dcWeekCount = weekTable.Columns.Add("staff_id", typeof(int));
-			DataColumn dcHours = weekTable.Columns.Add("Payroll_ID");
-			DataColumn dcMon = weekTable.Columns.Add("day1", typeof(DateTime));
-			DataColumn dcTue = weekTable.Columns.Add("day2", typeof(DateTime));
-			DataColumn dcWed = weekTable.Columns.Add("day3", typeof(DateTime));
-			DataColumn dcThur = weekTable.Columns.Add("day4", typeof(DateTime));
-			DataColumn dcFri = weekTable.Columns.Add("day5", typeof(DateTime));
-			DataColumn dcSat = weekTable.Columns.Add("day6", typeof(DateTime));
-			DataColumn dcSun = weekTable.Columns.Add("day7", typeof(DateTime));
+			weekTable.Columns.Add("StaffID");
+			weekTable.Columns.Add("StaffName");
+			weekTable.Columns.Add("Full_Name");
+			weekTable.Columns.Add("staff_id", typeof(int));
+			weekTable.Columns.Add("Payroll_ID");
+			weekTable.Columns.Add("day1", typeof(DateTime));
+			weekTable.Columns.Add("day2", typeof(DateTime));
+			weekTable.Columns.Add("day3", typeof(DateTime));
+			weekTable.Columns.Add("day4", typeof(DateTime));
+			weekTable.Columns.Add("day5", typeof(DateTime));
+			weekTable.Columns.Add("day6", typeof(DateTime));
+			weekTable.Columns.Add("day7", typeof(DateTime));
 			DataColumn dcTotalWorkHours = weekTable.Columns.Add("TotalWorkHours", typeof(float));
 
 			DataTable timeTable = new DataTable("TimeTable");
-			DataColumn dcDate = timeTable.Columns.Add("a_date", typeof(DateTime));
-			DataColumn dcWeekCountT = timeTable.Columns.Add("staff_id", typeof(int));
-			DataColumn dcDetails = timeTable.Columns.Add("Activity_Code");
-			DataColumn dcHoursWorked = timeTable.Columns.Add("Hours", typeof(float));
-			DataColumn dcComments = timeTable.Columns.Add("Comments");
+			timeTable.Columns.Add("a_date", typeof(DateTime));
+			timeTable.Columns.Add("staff_id", typeof(int));
+			timeTable.Columns.Add("Activity_Code");
+			timeTable.Columns.Add("Hours", typeof(float));
+			timeTable.Columns.Add("Comments");
 			timeTable.Columns.Add("Start_Time");
 
 			ds.Tables.Add(weekTable);

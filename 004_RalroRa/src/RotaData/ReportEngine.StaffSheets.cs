@@ -218,19 +218,19 @@ namespace RotaData
 		{
 			DataTable t = new DataTable("statsummary");
 
-			DataColumn staffID = t.Columns.Add("staff_id", typeof(int));
-			DataColumn staffwc = t.Columns.Add("Payroll_ID");
+			t.Columns.Add("staff_id", typeof(int));
+			t.Columns.Add("Payroll_ID");
 
-			DataColumn d = t.Columns.Add("date", typeof(System.DateTime));
-			DataColumn name = t.Columns.Add("rota");
+			t.Columns.Add("date", typeof(System.DateTime));
+			t.Columns.Add("rota");
 
-			DataColumn actual = t.Columns.Add("forecastHours", typeof(double));
-			DataColumn forecast = t.Columns.Add("actualHours", typeof(double));
-			DataColumn diff = t.Columns.Add("netHours", typeof(double));
+			t.Columns.Add("forecastHours", typeof(double));
+			t.Columns.Add("actualHours", typeof(double));
+			t.Columns.Add("netHours", typeof(double));
 
-			DataColumn rota = t.Columns.Add("absence");
-			DataColumn comments = t.Columns.Add("comments");
-			DataColumn grp = t.Columns.Add("Full_Name");
+			t.Columns.Add("absence");
+			t.Columns.Add("comments");
+			t.Columns.Add("Full_Name");
 
 			NameFormatter nf = new NameFormatter(Session.GetInstance().StaffNameFormat, re.RotaData);
 

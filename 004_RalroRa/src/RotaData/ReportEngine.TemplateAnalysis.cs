@@ -21,15 +21,15 @@ public partial class ReportEngine : System.ComponentModel.Component
     public DataTable TemplateAnalysis(RotaEngine2 re, DateTime start, DateTime end, bool byTemplate)
     {
         var data = new DataTable("Template Analysis");
-        var idCol = data.Columns.Add("StaffID", typeof(int));
-        var staffIdCol = data.Columns.Add("TemplateID", typeof(int));
-        var staffNameCol = data.Columns.Add("Staff Name");
+        data.Columns.Add("StaffID", typeof(int));
+        data.Columns.Add("TemplateID", typeof(int));
+        data.Columns.Add("Staff Name");
         data.Columns.Add("Template Label");
         data.Columns.Add("Staff Grade");
-        var countCol = data.Columns.Add("No. Template", typeof(int));
+        data.Columns.Add("No. Template", typeof(int));
         data.Columns.Add("Scheduled Hours", typeof(double));
         data.Columns.Add("Paid Hours", typeof(double));
-        var daysWorkedCol = data.Columns.Add("Days Worked", typeof(int));
+        data.Columns.Add("Days Worked", typeof(int));
 
         var curDate = start;
 
