@@ -80,34 +80,33 @@ namespace RalroRa
 			// list stays empty and the whole form is disabled.
 			if (_host != null && !_host.RotaEngine.ReadOnly && (_host.RotaEngine.Syncronised && _host.RotaEngine.IsPartialRota))
 			{
-				// al1 holds ids of included groups without fixed patterns and al2 those with them.
-				// al3 and al4 split included staff ids the same way.
-				ArrayList		al2	= new ArrayList();
-				ArrayList		al1	= new ArrayList();
+				// The ids of included groups and staff, split by whether their patterns are fixed.
+				ArrayList		fixedPatternGroups	= new ArrayList();
+				ArrayList		includedGroups	= new ArrayList();
 				// first get a list of the staff ids for staff groups which are already included in the rota and the variant locations
 
 				foreach(RotaData.dsRota2.InclusionRow drei in _re.RotaData.Inclusion.Select(RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter1)))
 				{
 					if (drei.FixedPatterns == true)
 					{
-						al2.Add(drei.GroupID);
+						fixedPatternGroups.Add(drei.GroupID);
 					}
 					else
 					{
-						al1.Add(drei.GroupID);
+						includedGroups.Add(drei.GroupID);
 					}
 				}
-				ArrayList		al4	= new ArrayList();
-				ArrayList		al3	= new ArrayList();
+				ArrayList		fixedPatternStaff	= new ArrayList();
+				ArrayList		includedStaff	= new ArrayList();
 				foreach(RotaData.dsRota2.InclusionRow drei in _re.RotaData.Inclusion.Select(RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_Filter2)))
 				{
 					if (drei.FixedPatterns == true)
 					{
-						al4.Add(drei.StaffID);
+						fixedPatternStaff.Add(drei.StaffID);
 					}
 					else
 					{
-						al3.Add(drei.StaffID);
+						includedStaff.Add(drei.StaffID);
 					}
 				}
 				foreach(RotaData.dsStaff.StaffGroupsRow dre in _se.StaffData.StaffGroups)
@@ -118,13 +117,13 @@ namespace RalroRa
 
 					// A fixed-patterns tick always comes with an Include tick. A group in neither
 					// list shows both unticked.
-					if (al2.Contains(dre.ID))
+					if (fixedPatternGroups.Contains(dre.ID))
 					{
 						// if the group is already included in the rota then check off the checkbox
 						check = true;
 						chkFP = true;
 					}
-					else if (al1.Contains(dre.ID))
+					else if (includedGroups.Contains(dre.ID))
 					{
 						check = true;
 					}
@@ -155,13 +154,13 @@ namespace RalroRa
 					string			grp		= string.Empty;	// this string gets the name of the group is there is one
 					bool			enabled = false;	
 
-					if (al4.Contains(dre.ID))
+					if (fixedPatternStaff.Contains(dre.ID))
 					{
 						// if the Staff is already included in the rota then check off the checkbox
 						check	= true;
 						chkFP	= true;
 					}
-					else if (al3.Contains(dre.ID))
+					else if (includedStaff.Contains(dre.ID))
 					{
 						check = true;
 					}
@@ -169,11 +168,11 @@ namespace RalroRa
 					{
 						// get the group that this staff is in
 						grp = this._re.RotaData.Groups.FindByID(dre.GroupID).Description;
-						if (al2.Contains(dre.GroupID))
+						if (fixedPatternGroups.Contains(dre.GroupID))
 						{
 							grp += RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_beingIncluded);
 						}
-						else if (al1.Contains(dre.GroupID))
+						else if (includedGroups.Contains(dre.GroupID))
 						{
 							grp += RotaText.Local.GetRotaText(RotaText.IDs.Advanced_AddStaff_beingAlteredFixed);
 						}

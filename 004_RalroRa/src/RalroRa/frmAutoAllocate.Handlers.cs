@@ -10,7 +10,7 @@ using System.IO;
 
 using RotaControls;
 using ZalveRen;
-using Rulesds = RalroRa.Rules.dsRules;
+using RalroRa.Rules;
 using XPTable;
 using XPTable.Models;
 
@@ -241,8 +241,8 @@ namespace RalroRa
 			}
 
 			//	Delete any old rule.
-			Rulesds.RuleProfilesRow oldRule = null;
-			foreach (Rulesds.RuleProfilesRow rule in _ruleData.RuleProfiles)
+			dsRules.RuleProfilesRow oldRule = null;
+			foreach (dsRules.RuleProfilesRow rule in _ruleData.RuleProfiles)
 			{
 				// The current row is skipped, so re-saving under its own name does not prompt.
 				if (rule[Strings.Name].ToString() == txtProfileName.Text &&
@@ -438,10 +438,10 @@ namespace RalroRa
                 roleID = Convert.ToInt32(e.Row.ID);
             }
             // Only the first match is used, so one row per profile and filter is expected.
-            Rulesds.StaffRulesRow ruleRow = null;
+            dsRules.StaffRulesRow ruleRow = null;
             foreach (DataRow row in _ruleData.StaffRules.Select(selectString))
             {
-                ruleRow = row as Rulesds.StaffRulesRow;
+                ruleRow = row as dsRules.StaffRulesRow;
                 break;
             }
 
@@ -531,10 +531,10 @@ namespace RalroRa
                 selectString = Strings.DetailRoleClause + e.Row.ID + Strings.DetailRoleSelectWhereProfileIs + _ruleRow.ID;
                 roleID = Convert.ToInt32(e.Row.ID);
             }
-            Rulesds.StaffRulesRow ruleRow = null;
+            dsRules.StaffRulesRow ruleRow = null;
             foreach (DataRow dsRow in _ruleData.StaffRules.Select(selectString))
             {
-                ruleRow = dsRow as Rulesds.StaffRulesRow;
+                ruleRow = dsRow as dsRules.StaffRulesRow;
                 break;
             }
 
@@ -621,7 +621,7 @@ namespace RalroRa
         /// <summary>
         /// A staff rule row is kept only while at least one limit or weekday setting is non-null.
         /// </summary>
-        private bool CheckRow(Rulesds.StaffRulesRow row)
+        private bool CheckRow(dsRules.StaffRulesRow row)
         {
             if (!row.IsMaxHoursNull())
                 return true;
@@ -654,7 +654,7 @@ namespace RalroRa
         /// cleared. Example: Monday to Sunday all 3 becomes Requirement 3 with no day values. The
         /// row is changed even when this is only used as a test.
         /// </summary>
-        private bool CheckRow(Rulesds.RequirementsRow row)
+        private bool CheckRow(dsRules.RequirementsRow row)
         {
             // A whole-week value wins at once, so any day values left beside it are neither folded
             // nor cleared.
@@ -802,11 +802,11 @@ namespace RalroRa
 
 			// When the ID has no role part, the role-null clause has been appended instead of a
 			// role value.
-			Rulesds.RequirementsRow reqRow = null;
+			dsRules.RequirementsRow reqRow = null;
 			DataRow[] requirements = _ruleData.Requirements.Select(select);
 			if (requirements.Length > 0)
 			{
-				reqRow = requirements[0] as Rulesds.RequirementsRow;
+				reqRow = requirements[0] as dsRules.RequirementsRow;
 			}
 			else
 			{
@@ -841,7 +841,7 @@ namespace RalroRa
         /// A whole-week value replaces all per-day values. A newValue of 0 clears Requirement as
         /// well, so CheckRow will drop the row.
         /// </summary>
-        private void UpdateRequirement(Rulesds.RequirementsRow update, int newValue)
+        private void UpdateRequirement(dsRules.RequirementsRow update, int newValue)
         {
             update[Strings.Requirement] = ZN(newValue);
             update.SetMondayNull();

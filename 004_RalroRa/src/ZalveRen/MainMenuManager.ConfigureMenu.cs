@@ -11,30 +11,29 @@ namespace ZalveRen
 	public partial class MainMenuManager : System.ComponentModel.Component
 	{
 		/// <summary>
-		/// Rebuilds menus and toolbars from _activeRota. b means a rota is open, bEdit means
-		/// editing is allowed, and bXP means the template engine can change timelines. Called with
+		/// Rebuilds menus and toolbars from _activeRota. Called with
 		/// no rota open, it hides the rota items and leaves only the New/Open captions and the
 		/// recent-file list.
 		/// </summary>
 		private void ConfigureMenu() {
 			// Check menu availability
-			bool b = false; bool bEdit = true; bool bXP = false;
+			bool rotaOpen = false; bool canEdit = true; bool canChangeTimelines = false;
 			if (_activeRota != null) {
-				b = true;
+				rotaOpen = true;
 				// A read-only rota is never editable. An unsynchronised rota is editable only when
 				// at least one of the per-field update rights below is granted.
 				if (_activeRota.RotaEngine.ReadOnly) {
-					bEdit = false;
+					canEdit = false;
 				} else if (! _activeRota.RotaEngine.Syncronised) {
-					bEdit = false;
+					canEdit = false;
 					if (_activeRota.RotaEngine.CanUpdateAttendance || _activeRota.RotaEngine.CanUpdateComments
 						|| _activeRota.RotaEngine.CanUpdateHours || _activeRota.RotaEngine.CanChangeTimelines
 						|| _activeRota.RotaEngine.CanUpdateStatus || _activeRota.RotaEngine.CanUpdateRoles) {
-						bEdit = true;
+						canEdit = true;
 					}
 				}
 				if (_activeRota.TemplateEngine.CanChangeTimelines) {
-					bXP = true;
+					canChangeTimelines = true;
 				}
 
 				// Remove all extra menuitems
@@ -272,18 +271,18 @@ namespace ZalveRen
 
 			// CheckHeights runs only when a toolbar's visibility is about to change, and before
 			// the new value is applied.
-			if (tbrRoles.Visible != (_rolesToolbar && b)) {
+			if (tbrRoles.Visible != (_rolesToolbar && rotaOpen)) {
 				CheckHeights();
 			}
-			tbrRoles.Visible = (_rolesToolbar && b);
-			if (tbrStatus.Visible != (_statusToolbar && b)) {
+			tbrRoles.Visible = (_rolesToolbar && rotaOpen);
+			if (tbrStatus.Visible != (_statusToolbar && rotaOpen)) {
 				CheckHeights();
 			}
-			tbrStatus.Visible = (_statusToolbar && b);
-			if (tbrTemplates.Visible != (_templatesToolbar && b)) {
+			tbrStatus.Visible = (_statusToolbar && rotaOpen);
+			if (tbrTemplates.Visible != (_templatesToolbar && rotaOpen)) {
 				CheckHeights();
 			}
-			tbrTemplates.Visible = (_templatesToolbar && b);
+			tbrTemplates.Visible = (_templatesToolbar && rotaOpen);
 		
 			// Check rota-specific potential controls
 			if (_activeRota != null) {
@@ -295,137 +294,137 @@ namespace ZalveRen
 
 
 			// ALL of the menu items that are production-specific
-			mnuStaffGroups.Visible = b;
+			mnuStaffGroups.Visible = rotaOpen;
 
 			// Several items set here are assigned again further down, and the later value wins.
 			// The pay reports are reset by GUIDMatch, mnuSep2 by the editing branch, mnuSep3 by
 			// the recent-file block, and add-staff by the partial-rota rule.
-			mnuCloseRota.Visible = b;
-			mnuRotaExport.Visible = b;
-			mnuSep1.Visible = b;
-			mnuSep2.Visible = b;
-			mnuSep3.Visible = b;
-			mnuSep4.Visible = b;
-			mnuPrint.Visible = b;
-			mnuPrintEx.Visible = b;
+			mnuCloseRota.Visible = rotaOpen;
+			mnuRotaExport.Visible = rotaOpen;
+			mnuSep1.Visible = rotaOpen;
+			mnuSep2.Visible = rotaOpen;
+			mnuSep3.Visible = rotaOpen;
+			mnuSep4.Visible = rotaOpen;
+			mnuPrint.Visible = rotaOpen;
+			mnuPrintEx.Visible = rotaOpen;
 
-			mnuView.Enabled = b;
-			mnuView.Visible = b;
-			mnuRotaProperties.Visible = b;
-			mnuCopyStaffDaysFromRota.Visible = b;
-			mnuRotaOptionsSep.Visible = b;
-			mnuAutoSchedule.Visible = b;
+			mnuView.Enabled = rotaOpen;
+			mnuView.Visible = rotaOpen;
+			mnuRotaProperties.Visible = rotaOpen;
+			mnuCopyStaffDaysFromRota.Visible = rotaOpen;
+			mnuRotaOptionsSep.Visible = rotaOpen;
+			mnuAutoSchedule.Visible = rotaOpen;
 
-			mnuRota.Visible = b;
-			mnuRotaByStaff.Visible = b;
-			mnuRotaByStaffWithHours.Visible = b;
-			mnuColorRota.Visible = b;
-			mnuRotaWithRoles.Visible = b;
-			mnuRotaWithRolesByStaff.Visible = b;
-			mnuRotaWithRolesByStaffWithHours.Visible = b;
-			mnuColorRotaWithRoles.Visible = b;
-			mnuSectionRota.Visible = b;
-			mnuSectionRotaColor.Visible = b;
-			mnuSectionRotaAllowed.Visible = b;
-			mnuSectionRotaAlt.Visible = b;
-			mnuSectionRotaAltb.Visible = b;
-			mnuStatusAnalysis.Visible = b;
-			mnuStatusAnalysis2.Visible = b;
-			mnuRoleAnalysis.Visible = b;
-			mnuRoleAnalysis2.Visible = b;
-			mnuAbsenceAnalysis.Visible = b;
-			mnuAbsenceAnalysis2.Visible = b;
-			mnuTemplateAnalysis.Visible = b;
-			mnuTemplateAnalysis2.Visible = b;
-			mnuOvertimeReport.Visible = b;
-			mnuStaffAvailability.Visible = b;
-			mnuStaffLevelReport.Visible = b;
-			mnuStaffLevelReportAdvanced.Visible = b;
-			mnuHourlyRotaReport.Visible = b;
-			mnuHalfHourlyRotaReport.Visible = b;
-			mnuHourlyRotaByRoleReport.Visible = b;
-			mnuStaffSummaryReport.Visible = b;
-			mnuStaffCalendarReport.Visible = b;
-			mnuCalendarWithHours.Visible = b;
-			mnuStaffPayByStaff.Visible = b;
-			mnuStaffPayByWeek.Visible = b;
-			mnuStaffPayByWeekDay.Visible = b;
-			mnuStaffPayByStaffWeek.Visible = b;
-			mnuPayByRole.Visible = b;
-			mnuStaffPayByStaff2.Visible = b;
-			mnuStaffPayByWeek2.Visible = b;
-			mnuStaffPayByWeekDay2.Visible = b;
-			mnuStaffPayByStaffWeek2.Visible = b;
-			mnuSignInSignOut.Visible = b;
-			mnuPayrollMixedByWeekAndDay.Visible = b;
-			mnuPayrollMixedByStaffWeek.Visible = b;
-			mnuPayByRole2.Visible = b;
-			mnuCompactCalendar.Visible = b;
-			mnuTimesheet.Visible = b;
-			mnuTimesheetByGroup.Visible = b;
-			mnuMoreReports.Visible = b;
-			mnuAnalysisReports.Visible = b;
-			mnuTimesheetReports.Visible = b;
-			mnuRotaByStatus.Visible = b;
-			mnuRoleColorRota.Visible = b;
-			mnuRotaByGroup.Visible = b;
-			mnuRoleColorRotaByGroup.Visible = b;
-			mnuRotaWithRolesByStaffGroup.Visible = b;
-			mnuRotaByRoleByGroup.Visible = b;
-			mnuRotaByStatusByGroup.Visible = b;
-			mnuCustomAnalysis.Visible = b;
-			mnuRotaSplitRole.Visible = b;
-			mnuRotaSplitRoleColor.Visible = b;
-			mnuRotaSplitStatus.Visible = b;
-			mnuRotaSplitStatusColor.Visible = b;
-			tbbGotoDate.Visible = b;
-			mnuTimesheetExRole.Visible = b;
-			mnuTimesheetExStatus.Visible = b;
-			mnuTimesheetExRoleThenStatus.Visible = b;
-			mnuTimesheetExStatusAndRole.Visible = b;
-			mnuTimesheetExRoleByGroup.Visible = b;
-			mnuTimesheetExStatusByGroup.Visible = b;
-			mnuTimesheetExRoleThenStatusByGroup.Visible = b;
-			mnuTimesheetExStatusAndRoleByGroup.Visible = b;
-			mnuRotaShiftNames.Visible = b;
-			mnuRotaShiftNamesByGroup.Visible = b;
-			mnuRoleColorRotaWithRoles.Visible = b;
-			mnuRulesReport.Visible = b;
-			mnuMoreTimesheets.Visible = b;
-			mnuRotaEmployeeType.Visible = b;
-			mnuRotaWithRolesEmployeeType.Visible = b;
-			mnuRotaByRoleEmployeeType.Visible = b;
-			mnuRotaByStatusEmployeeType.Visible = b;
+			mnuRota.Visible = rotaOpen;
+			mnuRotaByStaff.Visible = rotaOpen;
+			mnuRotaByStaffWithHours.Visible = rotaOpen;
+			mnuColorRota.Visible = rotaOpen;
+			mnuRotaWithRoles.Visible = rotaOpen;
+			mnuRotaWithRolesByStaff.Visible = rotaOpen;
+			mnuRotaWithRolesByStaffWithHours.Visible = rotaOpen;
+			mnuColorRotaWithRoles.Visible = rotaOpen;
+			mnuSectionRota.Visible = rotaOpen;
+			mnuSectionRotaColor.Visible = rotaOpen;
+			mnuSectionRotaAllowed.Visible = rotaOpen;
+			mnuSectionRotaAlt.Visible = rotaOpen;
+			mnuSectionRotaAltb.Visible = rotaOpen;
+			mnuStatusAnalysis.Visible = rotaOpen;
+			mnuStatusAnalysis2.Visible = rotaOpen;
+			mnuRoleAnalysis.Visible = rotaOpen;
+			mnuRoleAnalysis2.Visible = rotaOpen;
+			mnuAbsenceAnalysis.Visible = rotaOpen;
+			mnuAbsenceAnalysis2.Visible = rotaOpen;
+			mnuTemplateAnalysis.Visible = rotaOpen;
+			mnuTemplateAnalysis2.Visible = rotaOpen;
+			mnuOvertimeReport.Visible = rotaOpen;
+			mnuStaffAvailability.Visible = rotaOpen;
+			mnuStaffLevelReport.Visible = rotaOpen;
+			mnuStaffLevelReportAdvanced.Visible = rotaOpen;
+			mnuHourlyRotaReport.Visible = rotaOpen;
+			mnuHalfHourlyRotaReport.Visible = rotaOpen;
+			mnuHourlyRotaByRoleReport.Visible = rotaOpen;
+			mnuStaffSummaryReport.Visible = rotaOpen;
+			mnuStaffCalendarReport.Visible = rotaOpen;
+			mnuCalendarWithHours.Visible = rotaOpen;
+			mnuStaffPayByStaff.Visible = rotaOpen;
+			mnuStaffPayByWeek.Visible = rotaOpen;
+			mnuStaffPayByWeekDay.Visible = rotaOpen;
+			mnuStaffPayByStaffWeek.Visible = rotaOpen;
+			mnuPayByRole.Visible = rotaOpen;
+			mnuStaffPayByStaff2.Visible = rotaOpen;
+			mnuStaffPayByWeek2.Visible = rotaOpen;
+			mnuStaffPayByWeekDay2.Visible = rotaOpen;
+			mnuStaffPayByStaffWeek2.Visible = rotaOpen;
+			mnuSignInSignOut.Visible = rotaOpen;
+			mnuPayrollMixedByWeekAndDay.Visible = rotaOpen;
+			mnuPayrollMixedByStaffWeek.Visible = rotaOpen;
+			mnuPayByRole2.Visible = rotaOpen;
+			mnuCompactCalendar.Visible = rotaOpen;
+			mnuTimesheet.Visible = rotaOpen;
+			mnuTimesheetByGroup.Visible = rotaOpen;
+			mnuMoreReports.Visible = rotaOpen;
+			mnuAnalysisReports.Visible = rotaOpen;
+			mnuTimesheetReports.Visible = rotaOpen;
+			mnuRotaByStatus.Visible = rotaOpen;
+			mnuRoleColorRota.Visible = rotaOpen;
+			mnuRotaByGroup.Visible = rotaOpen;
+			mnuRoleColorRotaByGroup.Visible = rotaOpen;
+			mnuRotaWithRolesByStaffGroup.Visible = rotaOpen;
+			mnuRotaByRoleByGroup.Visible = rotaOpen;
+			mnuRotaByStatusByGroup.Visible = rotaOpen;
+			mnuCustomAnalysis.Visible = rotaOpen;
+			mnuRotaSplitRole.Visible = rotaOpen;
+			mnuRotaSplitRoleColor.Visible = rotaOpen;
+			mnuRotaSplitStatus.Visible = rotaOpen;
+			mnuRotaSplitStatusColor.Visible = rotaOpen;
+			tbbGotoDate.Visible = rotaOpen;
+			mnuTimesheetExRole.Visible = rotaOpen;
+			mnuTimesheetExStatus.Visible = rotaOpen;
+			mnuTimesheetExRoleThenStatus.Visible = rotaOpen;
+			mnuTimesheetExStatusAndRole.Visible = rotaOpen;
+			mnuTimesheetExRoleByGroup.Visible = rotaOpen;
+			mnuTimesheetExStatusByGroup.Visible = rotaOpen;
+			mnuTimesheetExRoleThenStatusByGroup.Visible = rotaOpen;
+			mnuTimesheetExStatusAndRoleByGroup.Visible = rotaOpen;
+			mnuRotaShiftNames.Visible = rotaOpen;
+			mnuRotaShiftNamesByGroup.Visible = rotaOpen;
+			mnuRoleColorRotaWithRoles.Visible = rotaOpen;
+			mnuRulesReport.Visible = rotaOpen;
+			mnuMoreTimesheets.Visible = rotaOpen;
+			mnuRotaEmployeeType.Visible = rotaOpen;
+			mnuRotaWithRolesEmployeeType.Visible = rotaOpen;
+			mnuRotaByRoleEmployeeType.Visible = rotaOpen;
+			mnuRotaByStatusEmployeeType.Visible = rotaOpen;
 
-			if (bEdit) {
-				mnuSaveRota.Visible = b;
-				mnuSaveRotaAs.Visible = b;
-				tbbSave.Visible = b;
-				if (bXP) {
-					tbbEnable.Visible = b;
-					mnuViewSep1.Visible = b;
-					mnuActiveTimeLine.Visible = b;
+			if (canEdit) {
+				mnuSaveRota.Visible = rotaOpen;
+				mnuSaveRotaAs.Visible = rotaOpen;
+				tbbSave.Visible = rotaOpen;
+				if (canChangeTimelines) {
+					tbbEnable.Visible = rotaOpen;
+					mnuViewSep1.Visible = rotaOpen;
+					mnuActiveTimeLine.Visible = rotaOpen;
 				} else {
 					tbbEnable.Visible = false;
 					mnuViewSep1.Visible = false;
 					mnuActiveTimeLine.Visible = false;
 				}
-				mnuSep2.Visible = b;
+				mnuSep2.Visible = rotaOpen;
 				if (_activeRota != null && _activeRota.RotaEngine.CanReset) {
-					mnuReset.Visible = b;
-					tbbReset.Visible = b;
-					mnuResetAll.Visible = b;
-					mnuResetFromHere.Visible = b;
+					mnuReset.Visible = rotaOpen;
+					tbbReset.Visible = rotaOpen;
+					mnuResetAll.Visible = rotaOpen;
+					mnuResetFromHere.Visible = rotaOpen;
 				} else {
 					mnuReset.Visible = false;
 					tbbReset.Visible = false;
 					mnuResetAll.Visible = false;
 					mnuResetFromHere.Visible = false;
 				}
-				mnuDiscard.Visible = b;
-				tbbDiscard.Visible = b;
-				mnuAddStaffForm.Visible = b;
-				tbbAddStaff.Visible = b;
+				mnuDiscard.Visible = rotaOpen;
+				tbbDiscard.Visible = rotaOpen;
+				mnuAddStaffForm.Visible = rotaOpen;
+				tbbAddStaff.Visible = rotaOpen;
 			} else {
 				mnuSaveRota.Visible = false;
 				mnuSaveRotaAs.Visible = false;
@@ -450,7 +449,7 @@ namespace ZalveRen
 			}
 
 			// Toolbar specific menus
-			if (b) {
+			if (rotaOpen) {
 				// Toolbar captions for New and Open are shown only when no rota is open. The "&"
 				// access-key markers in the menu text are stripped out.
 				tbbNew.Text = null;
@@ -459,27 +458,27 @@ namespace ZalveRen
 				tbbNew.Text = mnuNewRota.Text.Replace("&", "");
 				tbbOpen.Text = mnuOpenRota.Text.Replace("&", "");
 			}
-			tbbRoleToolbar.Visible = b;
-			tbbStatusToolbar.Visible = b;
-			tbbTemplateToolbar.Visible = b;
+			tbbRoleToolbar.Visible = rotaOpen;
+			tbbStatusToolbar.Visible = rotaOpen;
+			tbbTemplateToolbar.Visible = rotaOpen;
 			tbbRoleToolbar.Pushed = _rolesToolbar;
 			tbbStatusToolbar.Pushed = _statusToolbar;
 			tbbTemplateToolbar.Pushed = _templatesToolbar;
 			
-			tbbPrint.Visible = b;
-			if (bXP) {
-				tbbSep1.Visible = b;
+			tbbPrint.Visible = rotaOpen;
+			if (canChangeTimelines) {
+				tbbSep1.Visible = rotaOpen;
 			} else {
 				tbbSep1.Visible = false;
 			}
-			tbbView.Visible = b;
-			tbbRoles.Visible = b;
-			tbbStatus.Visible = b;
-			tbbSep0.Visible = b;
-			tbbAddStaff.Visible = b;
-			tbbSkillSearch.Visible = b;
+			tbbView.Visible = rotaOpen;
+			tbbRoles.Visible = rotaOpen;
+			tbbStatus.Visible = rotaOpen;
+			tbbSep0.Visible = rotaOpen;
+			tbbAddStaff.Visible = rotaOpen;
+			tbbSkillSearch.Visible = rotaOpen;
 
-			if (b) {
+			if (rotaOpen) {
 				// Only 1, 3, 7, 14, 21, 28 and 42 days tick an item; any other count leaves them
 				// all unticked. Calendar month view then overrides all of them.
 				int days = _activeRota.DaysShown;

@@ -665,14 +665,14 @@ namespace RalroRa.Rules
 
                     #region foreach Requirement
 
-					foreach(RequirementDay foo in rd.RequirementDays)
+					foreach(RequirementDay requirementDay in rd.RequirementDays)
 					{
 						// Requirements are added in stages: template ones always (when allocating
 						// staff), status ones from lowCount 1, and role or other ones from
 						// lowCount 2.
-						if(!(foo.Requirement.Template))
+						if(!(requirementDay.Requirement.Template))
 						{
-							if(foo.Requirement.Status)
+							if(requirementDay.Requirement.Status)
 							{
 								if(lowCount < 1)
 									continue;
@@ -683,7 +683,7 @@ namespace RalroRa.Rules
 						else if(!(_allocatingStaff))
 							continue;
 
-						if(foo.IsFull)
+						if(requirementDay.IsFull)
 							continue;
 
 						ArrayList scores	= new ArrayList();
@@ -701,9 +701,9 @@ namespace RalroRa.Rules
 							// A participant following a fixed pattern only competes for the
 							// template requirement matching the template already on that day, and
 							// only when the requirement has a role.
-							if(foo.Requirement.Template && p.Participant.UsedPrototype)
+							if(requirementDay.Requirement.Template && p.Participant.UsedPrototype)
 							{
-								if(foo.Requirement.Rule.TemplateID != p.DayItem.TemplateID || !foo.Requirement.Role)
+								if(requirementDay.Requirement.Rule.TemplateID != p.DayItem.TemplateID || !requirementDay.Requirement.Role)
 									continue;
 							}
 
@@ -712,7 +712,7 @@ namespace RalroRa.Rules
 							// With same-shift-all-week or days-from-pattern, a participant gets a
 							// prototype week the first time it is needed. A week locked to a
 							// template rejects every other template and favours the locked one.
-							if(foo.Requirement.Template && !p.Participant.UsedPrototype)
+							if(requirementDay.Requirement.Template && !p.Participant.UsedPrototype)
 							{
 								if((_sameShiftAllWeek || _daysFromPattern) && !p.Participant.PrototypeWeeks.Contains(p.WeekRef))
 									p.Participant.PrototypeWeeks.Add(p.WeekRef);
@@ -721,7 +721,7 @@ namespace RalroRa.Rules
 								{
 									if(p.Participant.PrototypeWeeks[p.WeekRef].LockToTemplateID != -1)
 									{
-										if(p.Participant.PrototypeWeeks[p.WeekRef].LockToTemplateID != foo.Requirement.Rule.TemplateID)
+										if(p.Participant.PrototypeWeeks[p.WeekRef].LockToTemplateID != requirementDay.Requirement.Rule.TemplateID)
 											continue;
 										else
 											favor = true;
@@ -737,16 +737,16 @@ namespace RalroRa.Rules
 
 							RuleScore score = new RuleScore(p);
 
-							foo.Requirement.Rule.GetUnitsToAllocate(score,foo,p,this);
+							requirementDay.Requirement.Rule.GetUnitsToAllocate(score,requirementDay,p,this);
 
 							// if it's bad score move on to the next participant.
 							if(!score.Complies)
 								continue;
 
-							if(!foo.CheckRequirement(null,score))
+							if(!requirementDay.CheckRequirement(null,score))
 								continue;
 
-							if(!foo.Requirement.Rule.CheckBlockingSubRules(p))
+							if(!requirementDay.Requirement.Rule.CheckBlockingSubRules(p))
 								continue;
 
 							if(favor)
@@ -756,7 +756,7 @@ namespace RalroRa.Rules
 							}
 
 							// ok it's complied, time to mark it up as valid.
-							score.RequirementDay = foo;
+							score.RequirementDay = requirementDay;
 							scores.Add(score);
 						}
 						#endregion
@@ -765,7 +765,7 @@ namespace RalroRa.Rules
 							continue;
 
 						// get the scores for the specific sub rules
-						foo.Requirement.Rule.GetSubRuleScores(scores);
+						requirementDay.Requirement.Rule.GetSubRuleScores(scores);
 						scores.Sort();
 
 						// if we do it quick we don't want to do all of them
@@ -794,7 +794,7 @@ namespace RalroRa.Rules
 								if(!r.Rule.AppliesToParticipant(score.ParticipantDay.Participant))
 									continue;
 
-								RuleScore rscore = r.Rule.CheckRule(score.ParticipantDay,this,(Rule)foo.Requirement.Rule);
+								RuleScore rscore = r.Rule.CheckRule(score.ParticipantDay,this,(Rule)requirementDay.Requirement.Rule);
 
 								if(rscore.Broken)
 								{
@@ -855,13 +855,13 @@ namespace RalroRa.Rules
 
 							if(winner.Complies)
 							{
-								winner.RequirementDay = foo;
+								winner.RequirementDay = requirementDay;
 
 								if(cache == null)
 									cache = winner.ParticipantDay.WeekRef;
 
-								if(foo.Requirement.Template)
-									winner.RequirementScore = foo.GetRequirementScore(null,winner.AvailableUnits);
+								if(requirementDay.Requirement.Template)
+									winner.RequirementScore = requirementDay.GetRequirementScore(null,winner.AvailableUnits);
 
 								// In the default mode, Requirement.Highest points at the
 								// participant whose Tag holds this requirement's current best
@@ -909,7 +909,7 @@ namespace RalroRa.Rules
 													break;
 
 												w--;
-												while(!foo.CheckRequirement(placed,winners[w] as RuleScore))
+												while(!requirementDay.CheckRequirement(placed,winners[w] as RuleScore))
 												{
 													w--;
 													if(w < 0)
@@ -932,7 +932,7 @@ namespace RalroRa.Rules
 											break;
 
 										w--;
-										while(!foo.CheckRequirement(placed,winners[w] as RuleScore))
+										while(!requirementDay.CheckRequirement(placed,winners[w] as RuleScore))
 										{
 											w--;
 											if(w < 0)
@@ -982,7 +982,7 @@ namespace RalroRa.Rules
 												break;
 
 											w--;
-											while(!foo.CheckRequirement(placed,winners[w] as RuleScore))
+											while(!requirementDay.CheckRequirement(placed,winners[w] as RuleScore))
 											{
 												w--;
 												if(w < 0)
@@ -1011,7 +1011,7 @@ namespace RalroRa.Rules
 								else
 								{
 									w--;
-									while(!foo.CheckRequirement(placed,winners[w] as RuleScore))
+									while(!requirementDay.CheckRequirement(placed,winners[w] as RuleScore))
 									{
 										w--;
 										if(w < 0)
@@ -1676,10 +1676,10 @@ namespace RalroRa.Rules
 		/// </summary>
 		private RuleTime GetOverlapEnd(RotaData.dsRota2.RotaStaffHoursRow rshr)
 		{
-			RuleTime foo = new RuleTime(rshr.StartHour,rshr.StartMinute);
+			RuleTime end = new RuleTime(rshr.StartHour,rshr.StartMinute);
 
-			foo += rshr.Hours;
-			return foo;
+			end += rshr.Hours;
+			return end;
 		}
 		#endregion
 		#endregion
@@ -1721,7 +1721,7 @@ namespace RalroRa.Rules
 				{
 					bool all				= false;
 					bool pending			= false;
-					RuleParticipantDayCollection foo	= (RuleParticipantDayCollection)parts[week];
+					RuleParticipantDayCollection firstDayParts	= (RuleParticipantDayCollection)parts[week];
 					
 					ArrayList	scores		= new ArrayList();
 					ArrayList	noScores	= new ArrayList();
@@ -1738,7 +1738,7 @@ namespace RalroRa.Rules
 
 						// Participants are taken from the first day of the week, as stored in
 						// parts.
-						foreach(RuleParticipantDay part in foo)
+						foreach(RuleParticipantDay part in firstDayParts)
 						{
 							foreach(RuleParticipantDay day in part.Participant.Days)
 							{
