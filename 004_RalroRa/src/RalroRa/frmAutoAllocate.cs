@@ -341,7 +341,7 @@ namespace RalroRa
 			bool includeAll = ((selGroup.Count == 0) && (selStaff.Count == 0) && !optSelectedStaffOnly.Checked);
 
 			// Add "everyone" row
-			int rowEveryone = calStaff.Rows.Add(ConfigureRow(new CalendarRow("< Everyone >", ""),
+			calStaff.Rows.Add(ConfigureRow(new CalendarRow("< Everyone >", ""),
 				null, null, null));
 
 			if (chkStaffShowGroups.Checked)
@@ -353,7 +353,7 @@ namespace RalroRa
 					// unless everything is included.
 					if (!selGroup.Contains(group.ID) && !includeAll)
 						continue;
-					int rowGroup = calStaff.Rows.Add(ConfigureRow(new CalendarRow(group[RotaConstants.AtmozConstants.ATMOZ_NAME].ToString(), Strings.GroupID + group.ID.ToString()),
+					calStaff.Rows.Add(ConfigureRow(new CalendarRow(group[RotaConstants.AtmozConstants.ATMOZ_NAME].ToString(), Strings.GroupID + group.ID.ToString()),
 						null, group.ID, null));
 					
 				}
@@ -361,7 +361,7 @@ namespace RalroRa
 				// -1 stands for "no group" in the inclusion list.
 				if (selGroup.Contains(-1) || includeAll)
 				{
-					int rowNoGroup = calStaff.Rows.Add(ConfigureRow(new CalendarRow("< Ungrouped >", Strings.GroupID + "-1"),
+					calStaff.Rows.Add(ConfigureRow(new CalendarRow("< Ungrouped >", Strings.GroupID + "-1"),
 						null, -1, null));
 				}
 
@@ -372,7 +372,7 @@ namespace RalroRa
 				DataRow[] ecs = RotaData.Session.GetInstance().StaffEngine.StaffData.EmploymentCategories.Select(String.Empty, RotaConstants.AtmozConstants.ATMOZ_NAME);
 				foreach (RotaData.dsStaff.EmploymentCategoriesRow ec in ecs)
 				{
-					int rowECs= calStaff.Rows.Add(ConfigureRow(new CalendarRow(ec[RotaConstants.AtmozConstants.ATMOZ_NAME].ToString(), "EC" + ec.ID.ToString()),
+					calStaff.Rows.Add(ConfigureRow(new CalendarRow(ec[RotaConstants.AtmozConstants.ATMOZ_NAME].ToString(), "EC" + ec.ID.ToString()),
 						null, null, ec));
 				}
 			}

@@ -239,11 +239,11 @@ namespace RotaData
             //Form up the columns for the data table from the window selected parameters
             for (float count = windowStart; printableTo.Date ==printableFrom.Date && printableTo.Hour <= windowEnd && data.Columns.Count < 18; printableTo = printableTo.AddMinutes(30), count += 0.5F)
             {
-                DataColumn z = data.Columns.Add(count.ToString(), typeof(System.Double));
+                data.Columns.Add(count.ToString(), typeof(System.Double));
             }
 
             //Loop through the data in the dataset 
-            foreach(DataRow source in retVal.Tables["StaffLevelData"].Rows)
+            foreach(DataRow source in retVal.Tables[STAFF_LEVEL_DATA].Rows)
             {
                 DataRow destination = null;
 

@@ -258,9 +258,7 @@ public partial class ReportEngine : System.ComponentModel.Component
     /// </summary>
     private Hashtable GetTimesheetRows(RotaEngine2 re, DateTime start, DateTime end, ArrayList staffGroupLookup)
     {
-        var retVal = GetTimesheetRows(re, start, end, staffGroupLookup, TimesheetBreakdown.None);
-
-        return retVal; 
+        return GetTimesheetRows(re, start, end, staffGroupLookup, TimesheetBreakdown.None);
     }
 }
 }

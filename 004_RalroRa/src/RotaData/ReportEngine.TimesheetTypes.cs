@@ -85,11 +85,9 @@ namespace RotaData {
 			} while (endLast == DateTime.MinValue);
 
 			if (endLast != DateTime.MinValue) {
-				int temp = templateID;
-
 				// The template description is added only when the engine is synchronised and the
 				// template is found. Otherwise only the time is returned.
-				if (temp >= 0)
+				if (templateID >= 0)
 					if (re.Syncronised) {
 						dsStaff.DayTemplatesRow dtr = Session.GetInstance().StaffEngine.StaffData.DayTemplates.FindByID(templateID);
 						if (dtr != null)
@@ -146,9 +144,7 @@ namespace RotaData {
 			} while (startNext == DateTime.MaxValue);
 
 			if (startNext != DateTime.MaxValue) {
-				int temp = templateID;
-
-				if (temp >= 0)
+				if (templateID >= 0)
 					if (re.Syncronised) {
 						dsStaff.DayTemplatesRow dtr = Session.GetInstance().StaffEngine.StaffData.DayTemplates.FindByID(templateID);
 						if (dtr != null)

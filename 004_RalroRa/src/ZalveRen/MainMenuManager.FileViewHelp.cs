@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Diagnostics;
-using WinMenu = System.Windows.Forms.MenuItem;
-using WinBar = System.Windows.Forms.MainMenu;
 
 using v4HelperControls;
 
@@ -101,8 +99,7 @@ namespace ZalveRen
 
 			// The welcome form is created only when this option reads false. _welcomeForm stays
 			// null otherwise, and license_key checks for that.
-			if ( ! Session.GetInstance().GetOptionState( RotaText.Option.ShowWelcomeFormOnStart
-				.ToString() ) )
+			if ( ! Session.GetInstance().GetOptionState( RotaText.Option.ShowWelcomeFormOnStart ) )
 			{
 				_welcomeForm = new frmWelcome();
 				_welcomeForm.MdiParent = _mainForm;

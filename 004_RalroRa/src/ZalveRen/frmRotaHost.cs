@@ -153,7 +153,6 @@ namespace ZalveRen
 			_roleCaption = !RotaData.Session.GetInstance().GetOptionState("OPT_NOROLECAPTION");
 			_statusCaption = !RotaData.Session.GetInstance().GetOptionState("OPT_NOSTATUSCAPTION");
 			_rolesViewStatusCaption = !RotaData.Session.GetInstance().GetOptionState("OPT_ROLESHOWSTATUS");
-			_roleCaption = !RotaData.Session.GetInstance().GetOptionState("OPT_NOROLECAPTION");
 			_shiftCaption = RotaData.Session.GetInstance().GetOptionState("OPT_ROLEREPINDICATE");
 			_advCaption = RotaData.Session.GetInstance().GetOptionState("OPT_SHOWADVANCEDCAPTION");
 			_rolesViewNames = !RotaData.Session.GetInstance().GetOptionState("OPT_DONTSHOWROLENAME");
