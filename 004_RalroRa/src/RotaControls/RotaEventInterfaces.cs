@@ -8,7 +8,7 @@ using RotaErrors;
 using RalroRa;
 namespace RotaControls
 {
-	#region RotaEvents
+	#region IRotaEvents2
 	/// <summary>
 	/// IRotaEvents2: Interface that provides events regarding UI activity.
 	/// </summary>
@@ -102,7 +102,7 @@ namespace RotaControls
 	#endregion
 
 
-    #region RotaEvents2
+    #region IRotaEvents3
 	/// <summary>
 	/// IRotaEvents3: Cell, row and column notifications.
 	/// </summary>
@@ -127,7 +127,7 @@ namespace RotaControls
     #endregion
 
 
-	#region RotaEvents4
+	#region IRotaEvents4
 	/// <summary>
 	/// IRotaEvents4: This interface supports IZoning events.
 	/// </summary>
@@ -150,7 +150,7 @@ namespace RotaControls
 	#endregion
 
 
-    #region RotaEvents4_1
+    #region IRotaEvents5
     /// <summary>
 	/// IRotaEvents5: A single call-back for redrawing after a resize.
 	/// </summary>

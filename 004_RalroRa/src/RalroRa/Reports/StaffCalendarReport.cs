@@ -124,7 +124,7 @@ namespace RalroRa.Reports
 				if(!this._compact)
 				{
 					// get dataset that contains info for this date
-					DataRow[] rows = this._data.Tables[1].Select("staff_id=" + dr["staff_id"].ToString() + " AND a_date='" + ((DateTime)dr[Column + 4]).ToString("yyyy-MM-dd") + "'");
+					DataRow[] rows = this._data.Tables[1].Select("staff_id=" + dr["staff_id"].ToString() + " AND a_date='" + ((DateTime)dr[Column + 4]).ToString(ReportEngine.DB_DATE_FORMAT) + "'");
 					for(int x = 0; x < rows.Length;x++)
 					{
 						DataRow dr1 = rows[x];
@@ -155,7 +155,7 @@ namespace RalroRa.Reports
 				else
 				{
 					// get dataset that contains info for this date
-					DataRow[] rows = this._data.Tables[1].Select("staff_id=" + dr["staff_id"].ToString() + " AND a_date='" + ((DateTime)dr[Column + 4]).ToString("yyyy-MM-dd") + "'");
+					DataRow[] rows = this._data.Tables[1].Select("staff_id=" + dr["staff_id"].ToString() + " AND a_date='" + ((DateTime)dr[Column + 4]).ToString(ReportEngine.DB_DATE_FORMAT) + "'");
 					for(int x = 0; x < rows.Length;x++)
 					{
 						DataRow dr1 = rows[x];
