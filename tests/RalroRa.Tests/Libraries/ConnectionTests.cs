@@ -140,24 +140,14 @@ namespace RalroRa.Tests.Libraries
 
             Assert.True(db.execute_sql_select(select + teamA));
             Assert.Equal(new object[] { "Ann", "Bea" }, Column(db.ret_datatable));
-            store.dbcon_close();
-        }
 
-        [Fact]
-        public void MongoStandInReadsNumbersAndDatesSortedByTheirDisplayName()
-        {
-            dstore_conn store = new dstore_conn();
-            store.setdbconn("MONGODB");
-            ds_gencon db = store.dbconnObj;
-            db.dbsettings.set_dbconn_setting("SERVER", "test-" + Guid.NewGuid());
-            db.dbsettings.set_dbconn_setting("DBNAME", "rota");
-            Assert.True(store.dbcon_open());
+            // numbers and dates read back as their text, sorted under the display name
             foreach (string hours in new[] { "37.5", "40" })
-                Assert.True(db.execute_sql_InsUpdDel("action{#INSERT#}collection{#staff#}dataflds{#" +
+                Assert.True(db.execute_sql_InsUpdDel("action{#INSERT#}collection{#hours#}dataflds{#" +
                     "fld{#fldname{#hours#}datavalue{#" + hours + "#}datatype{#nbr#}#}fld" +
                     "fld{#fldname{#start#}datavalue{#2024-01-02#}datatype{#dte#}#}fld#}dataflds"));
 
-            Assert.True(db.execute_sql_select("action{#SELECT#}collection{#staff#}dataflds{#" +
+            Assert.True(db.execute_sql_select("action{#SELECT#}collection{#hours#}dataflds{#" +
                 "fld{#fldname{#hours#}dtname{#Hrs#}orderby{#desc#}#}fld fld{#fldname{#start#}#}fld#}dataflds"));
             Assert.Equal(new object[] { "40", "37.5" }, Column(db.ret_datatable));
             Assert.Equal("2024-01-02T00:00:00Z", db.ret_datatable.Rows[0]["start"]);
