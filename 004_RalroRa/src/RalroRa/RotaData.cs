@@ -557,11 +557,6 @@ namespace RalroRa
             }
           }
         }
-
-        lock (Sync)
-        {
-          InProgress = false;
-        }
       }
       finally
       {
