@@ -311,15 +311,7 @@ namespace RotaData
 
                 // The hour start.Hour + nTrueHours is treated as the last hour and given
                 // endHalfHour. For 9:20-11:40 that offset is 2.
-                if (endHalfHour == 0 || (startHalfHour < 1 && endHalfHour > 0))
-                {
-                    nTrueHours = end.Hour - start.Hour;
-                }
-                else
-                {
-                    TimeSpan ts = ((DateTime) end) - ((DateTime) start);										
-                    nTrueHours = end.Hour - start.Hour;
-               }
+                nTrueHours = end.Hour - start.Hour;
             }
             
             // Now the work part - loop through the hours that this estimated range exists in
@@ -399,14 +391,7 @@ namespace RotaData
                     startHalfHour = 1.0f;
                 }
 
-                if (endHalfHour == 0 || (startHalfHour < 1 && endHalfHour > 0))
-                {
-                    nTrueHours = end.Hour - start.Hour;
-                }
-                else
-                {
-                    nTrueHours = end.Hour - start.Hour;										
-                }
+                nTrueHours = end.Hour - start.Hour;
             }
             
             // Now the work part - loop through the hours that this estimated range exists in
