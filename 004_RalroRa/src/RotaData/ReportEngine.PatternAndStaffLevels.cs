@@ -142,14 +142,7 @@ namespace RotaData
 							dsStaff.StatusRow z = se.StaffData.Status.FindByStatus(sdr.Status);
                             r["StatusDescription" + fieldname] = z.Description;
 
-							if (!z.IsBGColorNull())
-							{
-                                r["StatusColor" + fieldname] = Session.GetInstance().ColorNames.Colors.FindByID(z.BGColor).Data;
-							}
-							else
-							{
-                                r["StatusColor" + fieldname] = "'Color.Transparent";
-							}
+                            r["StatusColor" + fieldname] = StatusColorData(z);
 						}
 						else 
 						{
@@ -173,14 +166,7 @@ namespace RotaData
 									y.ItemStatus = x.StatusRow.Description;
 								}
 
-								if (!x.StatusRow.IsBGColorNull())
-								{
-									y.ItemStatusColor = Session.GetInstance().ColorNames.Colors.FindByID( x.StatusRow.BGColor ).Data;
-								}
-								else
-								{
-									y.ItemStatusColor = "'Color.Transparent";
-								}
+								y.ItemStatusColor = StatusColorData(x.StatusRow);
 
 								y.StartHour = x.StartHour;
 								y.StartMinute = x.StartMinute;
@@ -218,6 +204,17 @@ namespace RotaData
 			}
 
 			return outds;
+		}
+
+		/// <summary>
+		/// The colour data of a status's background colour, or "'Color.Transparent" for a status
+		/// with none.
+		/// </summary>
+		private static string StatusColorData(dsStaff.StatusRow status)
+		{
+			if (status.IsBGColorNull())
+				return "'Color.Transparent";
+			return Session.GetInstance().ColorNames.Colors.FindByID(status.BGColor).Data;
 		}
 
         public dsReporting GetPrintableHalfHourlyStaffLevelReport(RotaEngine2 re, DateTime start, DateTime end, StaffLevelReportType type, object roleFilter, int windowStart, int windowEnd)
