@@ -17,17 +17,18 @@ namespace RotaData
 			DataColumn name = t.Columns.Add("name");
 			t.Columns.Add("address");
 			t.Columns.Add("address2");
-			t.Columns.Add("town");
+			t.Columns.Add("start");
+			DataColumn endColumn = t.Columns.Add("end");
+			t.Columns.Add("category");
+			t.Columns.Add("group");
+			t.Columns.Add("role");
+			DataColumn email = t.Columns.Add("email");
 			t.Columns.Add("county");
 			DataColumn pr = t.Columns.Add("pr");
-			DataColumn endColumn = t.Columns.Add("end");
-			t.Columns.Add("tel");
-			DataColumn email = t.Columns.Add("email");
 			DataColumn ecname = t.Columns.Add("ecname");
 			t.Columns.Add("ectel");
-			DataColumn emerg = t.Columns.Add("emerg");
-			DataColumn alt = t.Columns.Add("alt");
-			// The mail-merge rows are ordered by staff name.
+			// The values below fill these columns in order; "pr" takes the postcode. The mail-merge
+			// rows are ordered by staff name.
 			foreach( dsStaff.StaffRow staff in data.Staff.Select("", "staffname") )
 			{
 				// Staff whose end date is before today are left out. An end date of today is kept.

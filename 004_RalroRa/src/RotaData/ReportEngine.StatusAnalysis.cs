@@ -34,8 +34,8 @@ namespace RotaData
             data.Columns.Add("Staff Name");
             data.Columns.Add("Secondary ID");
             data.Columns.Add("Employment Category ID");
-            data.Columns.Add("Employment Category");
             data.Columns.Add("Group ID");
+            data.Columns.Add("Employment Category");
             data.Columns.Add("Group");
             data.Columns.Add("Role ID");
             data.Columns.Add("Role");
@@ -401,8 +401,8 @@ namespace RotaData
                                         periodStatus,
                                         periodStatusPaid,
                                         periodStatusHolidayPaid,
-                                        periodRoleDesc,
                                         periodRoleID,
+                                        periodRoleDesc,
                                         periodPaidHours,
                                         periodUnpaidHours,
 

@@ -110,7 +110,7 @@ public partial class ReportEngine : System.ComponentModel.Component
                             if (rotaMember.IsTemplateIDNull() == false)
                             {
                                 if (rotaMember.TemplateID.StartsWith("DT_"))
-                                    templateID = int.Parse(rotaMember.TemplateID.Substring(2));
+                                    templateID = int.Parse(rotaMember.TemplateID.Substring(3));
                                 else
                                     templateID = -1;
                             }

@@ -141,7 +141,7 @@ namespace RotaReports
 				}
 				else
 				{
-					DataRow[] groups = _data.Select( _primaryColumn + " = " + row[_primaryColumn] + " AND " + _secondaryColumn + " IS NULL" );
+					DataRow[] groups = _data.Select( _primaryColumn + " = '" + row[_primaryColumn].ToString().Replace( "'", "''" ) + "' AND " + _secondaryColumn + " IS NULL" );
 					if( groups.Length > 0 )
 						result = groups[0];
 				}

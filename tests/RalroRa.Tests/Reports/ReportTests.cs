@@ -169,8 +169,9 @@ namespace RalroRa.Tests.Reports
 		public void TheMailMergeNamesEachStaffMemberWithTheirPayrollID()
 		{
 			_session.StaffEngine.StaffData.Staff.FindByID(_bob).PayRollID = "P2";
+			_session.StaffEngine.StaffData.Staff.FindByID(_bob)["county"] = "Kent";
 			DataRow bob = _engine.GetStaffMailMerge(_session.StaffEngine.StaffData).Rows[1];
-			Assert.Equal(new object[] { "P2", "Bob" }, new[] { bob["iD"], bob["name"] });
+			Assert.Equal(new object[] { "P2", "Bob", "Kent" }, new[] { bob["iD"], bob["name"], bob["county"] });
 		}
 
 		[Fact]
@@ -209,6 +210,17 @@ namespace RalroRa.Tests.Reports
 			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Role, true)));
 			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Template, false)));
 			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Status, false)));
+			_session.SetOptionState(RotaReports.GenericDefines.OPT_DURATION_TIMES, true);
+			Assert.Equal(1, Pages(new RotaReports.AnalysisReport(_re, RotaReports.AnalysisReport.AnalType.Role, true)));
+
+			// a day kept under its template's string, the export's staff and period columns
+			dsRota2.RotaStaffRow bobsMonday = Day(_bob, Monday);
+			bobsMonday.SetShiftIDNull();
+			bobsMonday.TemplateID = "DT_7";
+			Assert.Equal(1, _engine.TemplateAnalysis(_re, _re.Start, _re.End, false).Select("TemplateID = 7 AND StaffID = " + _bob)[0]["No. Template"]);
+			_re.RotaData.Staff.FindByID(_ann).GroupID = 4;
+			DataRow annsMonday = _engine.CompleteAnalysisExport(_re, Monday, Monday).Select("[Staff ID] = '" + _ann + "'")[0];
+			Assert.Equal(new object[] { "4", "Nurse" }, new[] { annsMonday["Group ID"], annsMonday["Period Role"] });
 		}
 
 		[Fact]
