@@ -239,6 +239,21 @@ namespace RalroRa.Tests.Rules
 			Assert.Equal(0, re.RotaData.RotaStaff.Select("ShiftID = " + early).Length);
 		}
 
+		/// <summary>
+		/// A yearly date rule on 29 February skips the years without one; a yearly range over the
+		/// year end holds on both sides of it in later years.
+		/// </summary>
+		[Fact]
+		public void YearlyDateRulesComeBackEachYear()
+		{
+			DateTime leapDay = new DateTime(2024, 2, 29), christmas = new DateTime(2023, 12, 20);
+			Rule onLeapDay = new Rule(1, RuleAppliesTo.Everyone, 1).ApplyToDate(leapDay).ApplyEveryNthYear(1, leapDay);
+			Assert.Equal(new[] { false, true }, new[] { onLeapDay.DoesRuleApply(new DateTime(2025, 2, 28)), onLeapDay.DoesRuleApply(new DateTime(2028, 2, 29)) });
+			Rule overChristmas = new Rule(2, RuleAppliesTo.Everyone, 1).ApplyToDateRange(christmas, new DateTime(2024, 1, 5)).ApplyEveryNthYear(1, christmas);
+			Assert.Equal(new[] { true, true, false }, new[] { overChristmas.DoesRuleApply(new DateTime(2024, 12, 25)),
+				overChristmas.DoesRuleApply(new DateTime(2025, 1, 2)), overChristmas.DoesRuleApply(new DateTime(2025, 6, 1)) });
+		}
+
 		private static object Member(frmAutoAllocate wizard, string name)
 		{
 			return typeof(frmAutoAllocate).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);

@@ -189,9 +189,8 @@ namespace RalroRa.Rules
 					}
 					else if (this._rotation == RuleRotation.RotationYears)
 					{
-						DateTime yearly = new DateTime(date.Year, this._start.Month, this._start.Day);
-						// yearly has no time of day, so only a date at midnight can match.
-						flag = (yearly == date);
+						// Only a date at midnight can match, and 29 February only in a leap year.
+						flag = (date == date.Date) && (date.Month == this._start.Month) && (date.Day == this._start.Day);
 					}
 					else
 					{
@@ -207,8 +206,12 @@ namespace RalroRa.Rules
 					}
 					else if (this._rotation == RuleRotation.RotationYears)
 					{
-						DateTime yearlyStart = new DateTime(date.Year, this._start.Month, this._start.Day);
-						DateTime yearlyEnd = new DateTime(date.Year, this._end.Month, this._end.Day);
+						// The range is moved by whole years to the last start on or before the date, so
+						// a range over the year end keeps its length.
+						DateTime yearlyStart = this._start.AddYears(date.Year - this._start.Year);
+						if (yearlyStart > date)
+							yearlyStart = yearlyStart.AddYears(-1);
+						DateTime yearlyEnd = this._end.AddYears(yearlyStart.Year - this._start.Year);
 						flag = (date >= yearlyStart) && (date <= yearlyEnd);
 					}
 					else
