@@ -164,7 +164,7 @@ namespace RotaControls
 
 		protected override void OnPaint(PaintEventArgs e)
 		{										
-			e.Graphics.FillRectangle (SystemBrushes.Control, Bounds);
+			e.Graphics.FillRectangle (SystemBrushes.Control, ClientRectangle);
 
 			// This layout leaves 13px for the captions, 19px for the ruler and a 15px strip at the
 			// bottom for the drag caption.

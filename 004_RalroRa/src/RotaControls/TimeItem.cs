@@ -240,16 +240,16 @@ namespace RotaControls
 			{
 				if ( _paid == false )
 				{
-					retValue += ( (float) GetLength() / 60 ).ToString( "f2" + RotaText.Local.Get().Hours + "h" ) + ", " + RotaText.Local.Get().Paid + ")" ;
+					retValue += " (" + ( (float) GetLength() / 60 ).ToString( "f2" ) + RotaText.Local.Get().Hours + ", " + RotaText.Local.Get().Paid + ")" ;
 				}
 				else if ( _unpaid != 0.0 )
 				{
 					float totalHours = ( (float) GetLength() / 60 ) ;
-					retValue += totalHours.ToString( "f2" + RotaText.Local.Get().Hours ) + "\n (" + ( totalHours - this._unpaid).ToString( "f2" + RotaText.Local.Get().Paid + ")" ) ;
+					retValue += " (" + totalHours.ToString( "f2" ) + RotaText.Local.Get().Hours + ")\n (" + ( totalHours - this._unpaid).ToString( "f2" ) + " " + RotaText.Local.Get().Paid + ")" ;
 				}
 				else
 				{
-					retValue += ( (float) GetLength() / 60 ).ToString( "f2" + RotaText.Local.Get().Hours + ")" ) ;
+					retValue += " (" + ( (float) GetLength() / 60 ).ToString( "f2" ) + RotaText.Local.Get().Hours + ")" ;
 				}
 			}
 

@@ -10,8 +10,8 @@ namespace RalroRa.Tests.Controls
 	{
 		/// <summary>
 		/// Timeline editing, as the rota pages set it up (AutoUpdate off): a drag along an empty
-		/// day from 09:00 to 15:00 reports a new period (ID 0) of six hours on that day's time
-		/// line to the owner.
+		/// day from 09:00 to 15:00 shows its six hours while dragging, and reports a new period
+		/// (ID 0) of six hours on that day's time line to the owner.
 		/// </summary>
 		[Fact]
 		public void DraggingAlongATimeLineReportsANewPeriod()
@@ -28,6 +28,10 @@ namespace RalroRa.Tests.Controls
 
 				editor.Start(form, day, 90, 10, new DateTime(1, 1, 1, 0, 0, 0), new DateTime(1, 1, 2, 0, 0, 0), 15);
 				editor.Update(150);
+				using (Bitmap screen = new Bitmap(240, 40))
+				using (Graphics g = Graphics.FromImage(screen))
+					editor.Paint(g);
+				Assert.Contains("(6.00", editor.CurrentCaption);
 				editor.End();
 
 				Assert.Equal(new object[] { 9, 0, 6f, 0, 5 }, new object[] { got._startHour, got._startMinute, got._hours, got._iD, got._timeLineID });
