@@ -1,8 +1,8 @@
 // Stand-in for the legacy (1.x) MongoDB C# driver API that connection_classes/mongodb_ds_conn.cs
 // calls: MongoServer, MongoDatabase, MongoCollection and the query, update and sort documents.
 // No MongoDB server can be had here, so this is an in-process store keyed by server, database and
-// collection. It really inserts, replaces, removes and finds documents, and applies the query
-// (equality on each element) and sort (1 ascending, -1 descending) documents.
+// collection. It really inserts, updates ($set), removes and finds documents, and
+// applies the query (equality on each element) and sort (1 ascending, -1 descending) documents.
 using System.Collections.Generic;
 using System.Linq;
 using MongoDB.Bson;
@@ -89,13 +89,13 @@ namespace MongoDB.Driver
             lock (_documents) _documents.Add((TDefault)document.DeepClone());
         }
 
-        /// <summary>Replaces the first document that the query matches with the update's fields.</summary>
+        /// <summary>Sets the fields of the update's $set document on the first document that the query matches.</summary>
         public void Update(QueryDocument query, UpdateDocument update)
         {
             lock (_documents)
             {
                 int index = _documents.FindIndex(query.Matches);
-                if (index >= 0) _documents[index] = (TDefault)(BsonDocument)update.DeepClone();
+                if (index >= 0) _documents[index].Merge(update["$set"].AsBsonDocument.DeepClone().AsBsonDocument, true);
             }
         }
 

@@ -190,14 +190,15 @@ namespace connection_classes {
                     if ((cl_controldict["action"].ToUpper()
                                 == "UPDATE") || (cl_controldict["action"].ToUpper() == "UPD"))
                     {
-                        // The update document holds plain fields, not operators, so the matched
-                        // document's content is replaced by just these fields.
+                        // The fields go under $set, so the matched document keeps the fields
+                        // that the command does not list.
                         UpdateDocument updateDocument = new UpdateDocument();
                         foreach (string tmp_key in keys_list)
                         {
                             mydict_key = tmp_key;
-                            updateDocument.Add(cl_datadict[mydict_key].bson_element);
+                            one_document.Add(cl_datadict[mydict_key].bson_element);
                         }
+                        updateDocument.Add("$set", one_document);
                         db_collection.Update(whereDocument, updateDocument);
                     }
                     if ((cl_controldict["action"].ToUpper()

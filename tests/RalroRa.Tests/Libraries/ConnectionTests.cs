@@ -131,15 +131,15 @@ namespace RalroRa.Tests.Libraries
             Assert.True(db.execute_sql_select(select + teamA));
             Assert.Equal(new object[] { "Ann", "Cy" }, Column(db.ret_datatable));
 
+            // an update that lists only some fields keeps the others
             Assert.True(db.execute_sql_InsUpdDel("action{#UPD#}collection{#staff#}dataflds{#" +
-                "fld{#fldname{#name#}datavalue{#Bea#}datatype{#str#}#}fld" +
                 "fld{#fldname{#team#}datavalue{#A#}datatype{#str#}#}fld#}dataflds" +
                 "whereflds{#fld{#fldname{#name#}datavalue{#Bob#}datatype{#str#}#}fld#}whereflds"));
             Assert.True(db.execute_sql_InsUpdDel("action{#DELETE#}collection{#staff#}" +
                 "whereflds{#fld{#fldname{#name#}datavalue{#Cy#}datatype{#str#}#}fld#}whereflds"));
 
             Assert.True(db.execute_sql_select(select + teamA));
-            Assert.Equal(new object[] { "Ann", "Bea" }, Column(db.ret_datatable));
+            Assert.Equal(new object[] { "Ann", "Bob" }, Column(db.ret_datatable));
 
             // numbers and dates read back as their text, sorted under the display name
             foreach (string hours in new[] { "37.5", "40" })
