@@ -27,11 +27,15 @@ namespace RalroRa.Tests.Rota
 		}
 
 		/// <summary>
-		/// Drops the session, as a new start of the program would, and loads it again.
+		/// Drops the session, as a new start of the program would, and loads it again. The old
+		/// session's refresh timer stops with it, as it would with the old program.
 		/// </summary>
 		public static Session Restart()
 		{
-			typeof(Session).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+			FieldInfo instance = typeof(Session).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static);
+			if (instance.GetValue(null) != null)
+				((System.Windows.Forms.Timer)typeof(Session).GetField("_refreshTimer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(instance.GetValue(null))).Stop();
+			instance.SetValue(null, null);
 			return Session.GetInstance();
 		}
 	}
