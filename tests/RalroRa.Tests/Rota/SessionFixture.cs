@@ -28,13 +28,14 @@ namespace RalroRa.Tests.Rota
 
 		/// <summary>
 		/// Drops the session, as a new start of the program would, and loads it again. The old
-		/// session's refresh timer stops with it, as it would with the old program.
+		/// session's refresh timer stops, as it would when the old program ended.
 		/// </summary>
 		public static Session Restart()
 		{
 			FieldInfo instance = typeof(Session).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static);
-			if (instance.GetValue(null) != null)
-				((System.Windows.Forms.Timer)typeof(Session).GetField("_refreshTimer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(instance.GetValue(null))).Stop();
+			Session old = (Session)instance.GetValue(null);
+			if (old != null)
+				((System.Windows.Forms.Timer)typeof(Session).GetField("_refreshTimer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(old)).Stop();
 			instance.SetValue(null, null);
 			return Session.GetInstance();
 		}
